@@ -1,4 +1,3 @@
-using PosInformation;
 using System;
 using System.Collections.Generic;
 

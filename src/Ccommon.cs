@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using PosInformation;
-using SarmayeWinApp;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -86,7 +84,7 @@ namespace FentaTec
             int daysInMonth;
             if (month <= 6) daysInMonth = 31;
             else if (month <= 11) daysInMonth = 30;
-            else daysInMonth = 29; // اسفند
+            else daysInMonth = new PersianCalendar().IsLeapYear(year) ? 30 : 29; // اسفند
 
             if (day < 1 || day > daysInMonth)
                 return "";

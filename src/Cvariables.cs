@@ -44,6 +44,7 @@ namespace FentaTec
         public static int FormHeight = Screen.PrimaryScreen.WorkingArea.Height;
         public static int ScreenWidth = Screen.PrimaryScreen.Bounds.Width;
         public static int ScreenHeight = Screen.PrimaryScreen.Bounds.Height;
+        public static int TXT_SIZE = 10;
         public static int controlsHeight = 30; //ارتفاع برای کنترهای متنی
         public static int CategoryHeight = 40; //نوار دسته بندی بالای فرمها
         public static Font ScaleFont;

@@ -299,7 +299,7 @@ namespace FentaTec
             }
             else
             {
-                DB.ExecuteNonQuery(finalsql, "");
+                DB.ExecuteNonQuery(finalsql, tdata);
 
                 return true;
             }
@@ -665,6 +665,77 @@ namespace FentaTec
                     return result.ToString();
                 }
             }
+        }
+
+        /// <summary>
+        /// Runs upgrade steps and returns the labels of those applied. A step is (statements,
+        /// label): its ';'-separated statements run one by one, and a statement that fails (a
+        /// column that already exists, say) is passed over. A step that is one bare word is a
+        /// hidden helper key with its value: it is added to Params when no row has that Name.
+        /// </summary>
+        public static List<string> ExecuteMigration(List<(string, string)> steps)
+        {
+            List<string> applied = new List<string>();
+            using (OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString))
+            {
+                conn.Open();
+                foreach (var (text, label) in steps)
+                {
+                    string step = (text ?? "").Trim();
+                    if (step.Length > 0 && step.IndexOfAny(new[] { ' ', ';', '(' }) < 0)
+                    {
+                        OleDbCommand find = new OleDbCommand("SELECT COUNT(*) FROM Params WHERE Name=@Name", conn);
+                        find.Parameters.AddWithValue("@Name", step);
+                        if (Convert.ToInt32(find.ExecuteScalar()) == 0)
+                        {
+                            OleDbCommand add = new OleDbCommand("INSERT INTO Params (Name, ParamValue) VALUES (@Name, @ParamValue)", conn);
+                            add.Parameters.AddWithValue("@Name", step);
+                            add.Parameters.AddWithValue("@ParamValue", label);
+                            add.ExecuteNonQuery();
+                            applied.Add(step);
+                        }
+                        continue;
+                    }
+                    bool done = true;
+                    foreach (string statement in step.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        try
+                        {
+                            new OleDbCommand(statement, conn).ExecuteNonQuery();
+                        }
+                        catch
+                        {
+                            done = false;
+                        }
+                    }
+                    if (done && !applied.Contains(label))
+                        applied.Add(label);
+                }
+            }
+            return applied;
+        }
+
+        /// <summary>KEY for new SQL: the values are passed as parameters @p0, @p1, ... in order.</summary>
+        public static string KEY(string sql, params object[] values)
+        {
+            DataTable dt = GetDataTable(sql, values);
+            if (dt.Rows.Count == 0 || dt.Columns.Count == 0 || dt.Rows[0][0] == DBNull.Value)
+                return "";
+            return dt.Rows[0][0].ToString();
+        }
+
+        /// <summary>GetDataTable for new SQL: the values are passed as parameters @p0, @p1, ... in order.</summary>
+        public static DataTable GetDataTable(string sql, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            using (OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString))
+            using (OleDbDataAdapter da = new OleDbDataAdapter(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                da.Fill(dt);
+            }
+            return dt;
         }
 
         public static List<string> ManyKEYs(params string[] sqls)

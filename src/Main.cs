@@ -1,18 +1,14 @@
 namespace FentaTec
 {
     using FentaTec.Properties;
-    using Microsoft.Web.WebView2.Core;
     using Microsoft.Win32;
     using Newtonsoft.Json;
-    using Sadad.PcPos.Core.Model;
-    using PosInfo;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Linq;
-    using System.Management;
     using System.Net.Http;
     using System.Net.NetworkInformation;
     using System.Text.Json;

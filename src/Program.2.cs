@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
-using FentaTec.localFunctions;
-using System.Diagnostics.Eventing.Reader;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Net.NetworkInformation;

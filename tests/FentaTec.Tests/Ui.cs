@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace FentaTec.Tests
+{
+    /// <summary>Runs program code on an STA thread with a message loop, and reaches private members.</summary>
+    public static class Ui
+    {
+        /// <summary>
+        /// Runs start on its own UI thread. Whenever the loop is idle, onIdle sees the open forms
+        /// and may close them; the run ends when the loop ends or after the timeout.
+        /// </summary>
+        public static void Run(Action start, Func<List<Form>, bool> onIdle, int timeoutMs = 20000)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                EventHandler idle = (s, e) =>
+                {
+                    var forms = new List<Form>();
+                    foreach (Form f in Application.OpenForms) forms.Add(f);
+                    if (forms.Count > 0 && onIdle(forms))
+                        foreach (var f in forms) f.Close();
+                };
+                Application.Idle += idle;
+                try { start(); }
+                catch (Exception ex) { error = ex; }
+                finally { Application.Idle -= idle; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(timeoutMs))
+            {
+                thread.Abort();
+                throw new TimeoutException("the UI run did not end");
+            }
+            if (error != null) throw new Exception("UI run failed", error);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            var type = target as Type ?? target.GetType();
+            var m = type.GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            try { return m.Invoke(target is Type ? null : target, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+    }
+}

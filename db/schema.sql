@@ -67,3 +67,80 @@ CREATE TABLE IF NOT EXISTS TblHesabFactor (
   CheckState VARCHAR(50),
   Vaziat VARCHAR(50)
 );
+
+-- Goods, warehouses and stock (FMojodiAnbar, Caccounting).
+CREATE TABLE IF NOT EXISTS tbl_Kala (
+  KalaId INT AUTO_INCREMENT PRIMARY KEY,
+  KalaName VARCHAR(255),
+  PriceKharid DOUBLE DEFAULT 0,
+  VahedMasrafCode INT,
+  KalaTypeId INT DEFAULT 1,
+  CountAval DOUBLE DEFAULT 0,
+  PriceAval DOUBLE DEFAULT 0,
+  Price DOUBLE DEFAULT 0,
+  HasService TINYINT(1) DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS VahedMasraf (
+  Code INT AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS tbl_Anbar (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(100)
+);
+INSERT IGNORE INTO tbl_Anbar (id, Name) VALUES (1, 'انبار مرکزی');
+CREATE TABLE IF NOT EXISTS tbl_MojodiAnbar (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  KalaId INT,
+  AnbarId INT,
+  CountMojodi DOUBLE DEFAULT 0
+);
+-- Purchase lines.
+CREATE TABLE IF NOT EXISTS tbl_KharidSatr (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  FactorId INT,
+  KalaId INT,
+  AnbarName VARCHAR(100),
+  Count DOUBLE DEFAULT 0,
+  Price DOUBLE DEFAULT 0
+);
+-- Sales lines of the fast sale (FfroshFastAx).
+CREATE TABLE IF NOT EXISTS Fak (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  TedadFaktor VARCHAR(50),
+  kalaID INT,
+  Tedad DOUBLE DEFAULT 0,
+  BType VARCHAR(100),
+  Got DOUBLE DEFAULT 0,
+  `Return` DOUBLE DEFAULT 0,
+  Daramad VARCHAR(50),
+  Tozihat TEXT,
+  Personel VARCHAR(100),
+  ShomareFaktor VARCHAR(50),
+  ChekNumber_Vojh VARCHAR(100),
+  TotalMaliyat DOUBLE DEFAULT 0,
+  anbarID INT,
+  TotalAvarez DOUBLE DEFAULT 0,
+  TozihatGhimatKharid TEXT
+);
+
+-- People: customers and suppliers (addresses for printed statements).
+CREATE TABLE IF NOT EXISTS maincontact (
+  code INT AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(255),
+  Address TEXT,
+  Tel VARCHAR(50)
+);
+
+-- Header of printed reports (Fprint reads columns 4 to 8).
+CREATE TABLE IF NOT EXISTS AfterSaveView1 (
+  ID INT PRIMARY KEY,
+  FaktorTitle VARCHAR(255),
+  FaktorFooter VARCHAR(255),
+  Description TEXT,
+  NamTakafol VARCHAR(255),
+  TelTakafol VARCHAR(100),
+  SaveMail VARCHAR(100),
+  SaveCode VARCHAR(100),
+  SaveAdress TEXT
+);

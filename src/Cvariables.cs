@@ -172,6 +172,20 @@ namespace FentaTec
         public static string _MasrafSabt = "";
         public static string _VaziatDotarafeForPrint = "";
         public static bool SilentClose = false;
+        //چاپ گزارش
+        public static bool _USEVat = false;
+        public static bool _USECun = false;
+        public static bool _USEVN = false;
+        public static string _ReportTitle = "";
+        public static string _SendReportToPrint = "0";
+        public static string _NotRefresh = "0";
+        public static string _start = "";
+        public static string _end = "";
+        public static string _Type = "";
+        public static string _VazianSanadDarMojodi = "";
+        public static string _NamGorohKala = "";
+        public static string _CalaInfoPrintMission = "";
+        public static string _AkharShomarehChapFaktorForPrint = "";
 
     }
 }

@@ -724,6 +724,19 @@ namespace FentaTec
             return dt.Rows[0][0].ToString();
         }
 
+        /// <summary>Runs new SQL that changes data; the values are passed as parameters @p0, @p1, ... in order.</summary>
+        public static int Execute(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString))
+            using (OleDbCommand cmd = new OleDbCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                conn.Open();
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>GetDataTable for new SQL: the values are passed as parameters @p0, @p1, ... in order.</summary>
         public static DataTable GetDataTable(string sql, params object[] values)
         {

@@ -2,7 +2,6 @@ using Microsoft.Reporting.WinForms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaTec.A;
 
 namespace FentaTec
 {

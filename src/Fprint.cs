@@ -6,7 +6,7 @@ namespace FentaTec
 {
     public partial class Fprint : FInheritance
     {
-        private void Fprint_Load(object e,EventArgs m)
+        private void LoadReport()
         {
             // The query text comes from the caller through Cvariables._ReportQuery. Its result is
             // held here and bound to the report only at the end of this method.

@@ -16,7 +16,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class NamedElement
     {
+        private readonly System.Collections.Generic.Dictionary<string, string> custom = new System.Collections.Generic.Dictionary<string, string>();
         public string Name { get; set; } = "";
+        /// <summary>Custom properties such as "PixelPointWidth"; kept, not interpreted.</summary>
+        public string this[string name] { get => custom.TryGetValue(name, out string v) ? v : ""; set => custom[name] = value; }
     }
 
     /// <summary>Elements added without a name get the type name and a running number ("Series1").</summary>

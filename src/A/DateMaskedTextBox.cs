@@ -12,7 +12,7 @@ namespace A
 	/// year at 0-3, month at 5-6, day at 8-9. Time text has hour at 0-1 and minute at 3-4. Every
 	/// handler below depends on these offsets.
 	/// </summary>
-	internal sealed class DateMaskedTextBox : MaskedTextBox
+	internal class DateMaskedTextBox : MaskedTextBox
 	{
 		private Color borderColor;
 

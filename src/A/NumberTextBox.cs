@@ -1,6 +1,6 @@
 namespace A
 {
-	internal sealed class NumberTextBox : FentaTec.MyTextBox_Str
+	internal class NumberTextBox : FentaTec.MyTextBox_Str
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private bool _showSeparator;

@@ -23,5 +23,6 @@ namespace FentaTec.Properties
         public static Bitmap Chart_mainpage => Blank(32);
         public static Bitmap ChartDarsad_mainpage => Blank(32);
         public static Bitmap VB_mainpage => Blank(32);
+        public static Bitmap Print_32 => Blank(32);
     }
 }

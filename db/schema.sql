@@ -68,17 +68,44 @@ CREATE TABLE IF NOT EXISTS TblHesabFactor (
   Vaziat VARCHAR(50)
 );
 
--- Goods, warehouses and stock (FMojodiAnbar, Caccounting).
+-- Goods, warehouses and stock (FMojodiAnbar, Caccounting, FkalaAx). The goods screens of the
+-- program's versions name goods HKala and Kala: those are views of tbl_Kala.
 CREATE TABLE IF NOT EXISTS tbl_Kala (
   KalaId INT AUTO_INCREMENT PRIMARY KEY,
   KalaName VARCHAR(255),
+  BarCode VARCHAR(50),
   PriceKharid DOUBLE DEFAULT 0,
   VahedMasrafCode INT,
   KalaTypeId INT DEFAULT 1,
   CountAval DOUBLE DEFAULT 0,
   PriceAval DOUBLE DEFAULT 0,
   Price DOUBLE DEFAULT 0,
-  HasService TINYINT(1) DEFAULT 0
+  HasService TINYINT(1) DEFAULT 0,
+  ExpDate VARCHAR(10),
+  AtuMbt DOUBLE DEFAULT 0,
+  AtuKct DOUBLE DEFAULT 0,
+  AtuAvr DOUBLE DEFAULT 0,
+  TziKArz DOUBLE DEFAULT 0,
+  TziAArz DOUBLE DEFAULT 0,
+  MnsKArz DOUBLE DEFAULT 0,
+  MnsAArz DOUBLE DEFAULT 0,
+  CasherdBuyPrc DOUBLE DEFAULT 0,
+  GroupCode INT
+);
+CREATE OR REPLACE VIEW HKala AS
+  SELECT KalaId AS Code, KalaName AS Name, BarCode, CountAval AS HMojoodi, ExpDate, AtuMbt, AtuKct, AtuAvr,
+         Price AS SellPrc, TziKArz, TziAArz, MnsKArz, MnsAArz, PriceKharid AS BuyPrc, CasherdBuyPrc
+  FROM tbl_Kala;
+CREATE TABLE IF NOT EXISTS TblMahDaraei (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  `Year` INT,
+  `Month` INT,
+  IsRsmi TINYINT(1) DEFAULT 0
+);
+-- Warehouses and goods groups of the goods list (Fkala, Fgrohkala).
+CREATE TABLE IF NOT EXISTS AnbarList (
+  Code INT AUTO_INCREMENT PRIMARY KEY,
+  Nam VARCHAR(150)
 );
 CREATE TABLE IF NOT EXISTS VahedMasraf (
   Code INT AUTO_INCREMENT PRIMARY KEY,
@@ -89,6 +116,19 @@ CREATE TABLE IF NOT EXISTS tbl_Anbar (
   Name VARCHAR(100)
 );
 INSERT IGNORE INTO tbl_Anbar (id, Name) VALUES (1, 'انبار مرکزی');
+CREATE OR REPLACE VIEW Anbar AS SELECT Name AS Anbar, id AS AnbarID, id AS ID, Name AS BranchName, id AS Code FROM tbl_Anbar;
+-- Working rows of the stock-value print.
+CREATE TABLE IF NOT EXISTS tbl_Temp (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  Tarix VARCHAR(20),
+  `Count` DOUBLE,
+  Price DOUBLE,
+  `Number` VARCHAR(50),
+  StrValue TEXT,
+  StrValue2 TEXT,
+  IntValue INT,
+  SeDate VARCHAR(20)
+);
 CREATE TABLE IF NOT EXISTS tbl_MojodiAnbar (
   ID INT AUTO_INCREMENT PRIMARY KEY,
   KalaId INT,
@@ -143,4 +183,41 @@ CREATE TABLE IF NOT EXISTS AfterSaveView1 (
   SaveMail VARCHAR(100),
   SaveCode VARCHAR(100),
   SaveAdress TEXT
+);
+
+-- The goods list (Fkala) and the other sales screens read goods as Kala.
+CREATE OR REPLACE VIEW Kala AS
+  SELECT k.KalaName AS Nam, k.KalaId AS Code, k.BarCode AS CodeM,
+         IFNULL((SELECT SUM(m.CountMojodi) FROM tbl_MojodiAnbar m WHERE m.KalaId = k.KalaId), 0) AS MojodiKol,
+         k.Price AS MalTedad, k.PriceKharid AS KharidKol, k.KalaId AS Pdt,
+         0 AS BHA, 0 AS BHB, 0 AS BHC, 0 AS BHD, 0 AS BHE, 0 AS BHF,
+         k.KalaId AS ID, k.KalaName, k.PriceKharid, k.Price, k.KalaName AS Name, k.KalaName AS NamKala,
+         k.KalaId AS PPcode, k.GroupCode AS gorohKala
+  FROM tbl_Kala k;
+
+-- Produced goods (FTolidatAx) and the materials of their formula.
+CREATE TABLE IF NOT EXISTS KharidFactor (
+  KharidFactorID INT AUTO_INCREMENT PRIMARY KEY,
+  AnbarID VARCHAR(20), Moshakhasat VARCHAR(255), Vahed VARCHAR(50), Mojoodi VARCHAR(50),
+  TarikhMani VARCHAR(20), TarikhTolid VARCHAR(20), Tolid VARCHAR(20), ModatImani VARCHAR(50),
+  PCode VARCHAR(50), Barcode VARCHAR(50), Kod VARCHAR(50), KalaCode VARCHAR(50), PersianCode VARCHAR(50),
+  Qeymat VARCHAR(50), CCode VARCHAR(50), MablaghKol VARCHAR(50), Tozihat TEXT, MarjaTolid VARCHAR(50),
+  IDFaktor VARCHAR(50), Donelaveh VARCHAR(50), BadehTrackID VARCHAR(50), FormulKF VARCHAR(50),
+  Tedad VARCHAR(50), PFormulID VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS FormulKharidFactor (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  KalaName VARCHAR(255), Tedad VARCHAR(50), Vahed VARCHAR(50), FormulName VARCHAR(255),
+  FormulID VARCHAR(50), PFormulID VARCHAR(50), FormulKF VARCHAR(50), Marja VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS Vahed (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  VahedPoli VARCHAR(50)
+);
+INSERT IGNORE INTO Vahed (ID, VahedPoli) VALUES (1, 'ریال');
+
+-- Price update from a workbook (FxlsUpdateGhimat).
+CREATE TABLE IF NOT EXISTS Tkshop (
+  rowid INT AUTO_INCREMENT PRIMARY KEY,
+  kcode1 VARCHAR(50), fani VARCHAR(50), mshili VARCHAR(50), ghalabil VARCHAR(50)
 );

@@ -1,19 +1,14 @@
 using FentaTec;
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Policy;
 using System.Text.Json;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using System.Management;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Microsoft.Web.WebView2.Core;
 using System.Net.Http;
 using System.Drawing.Text;
-using QualaLia;
 
 namespace FentaTec
 {

@@ -10,7 +10,7 @@ namespace FentaTec
     /// throws, including the calls inside the connection string and the web API string, the whole
     /// class becomes unusable and raises TypeInitializationException.
     /// </summary>
-    public static class Cvariables
+    public static partial class Cvariables
     {
         public static string _AppCurrentVersion;
         public static string _AppNextVersion;
@@ -172,6 +172,7 @@ namespace FentaTec
         public static string _MasrafSabt = "";
         public static string _VaziatDotarafeForPrint = "";
         public static bool SilentClose = false;
+        public static string _PishvandTable = "";
         //چاپ گزارش
         public static bool _USEVat = false;
         public static bool _USECun = false;

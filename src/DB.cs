@@ -20,6 +20,10 @@ namespace FentaTec
         // -------------------------------
         public static List<string> DictionaryValues;
         public static Dictionary<string, string> MyDictionary = new Dictionary<string, string>();
+        // Entry screens: whether the add and edit buttons show, and the warehouse chosen first.
+        public static bool _VisibleButtonPlus = true;
+        public static bool _VisibleButtonEdit = true;
+        public static int _VisibleCmbAnbar = 0;
 
         public static void ExecuteNonQuery(string sql, string fields)
         {
@@ -496,6 +500,22 @@ namespace FentaTec
                 using (OleDbCommand myCmd = new OleDbCommand(query, dbCon))
                 using (OleDbDataReader reader = myCmd.ExecuteReader())
                 {
+                    // A query whose columns are named like the grid's columns fills them by name
+                    // (the others stay empty); any other query fills them by position.
+                    List<int> byName = Enumerable.Range(0, reader.FieldCount).Select(i => dgv.Columns.Contains(reader.GetName(i)) ? dgv.Columns[reader.GetName(i)].Index : -1).ToList();
+                    if (byName.Any(i => i >= 0))
+                    {
+                        while (reader.Read())
+                        {
+                            object[] cells = Enumerable.Repeat((object)"", dgv.Columns.Count).ToArray();
+                            for (int i = 0; i < byName.Count; i++)
+                                if (byName[i] >= 0)
+                                    cells[byName[i]] = reader.GetValue(i);
+                            dgv.Rows.Add(cells);
+                        }
+                        dgv.ResumeLayout();
+                        return;
+                    }
                     object[] row = new object[tedad + 2];
                     while (reader.Read())
                     {

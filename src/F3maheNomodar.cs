@@ -1,10 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using PosInformation;
-using P = PosInformation;
 using A;
 
 namespace FentaTec

@@ -112,7 +112,7 @@ namespace FentaTec
             btnSearch.Dock = System.Windows.Forms.DockStyle.Left;
             btnSearch.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular);
             btnSearch.ForeColor = System.Drawing.Color.White;
-            btnSearch.Image = global::QualaLia.Properties.Resources.Search_32;
+            btnSearch.Image = global::FentaTec.Properties.Resources.Search_32;
             btnSearch.Location = new System.Drawing.Point(0, 0);
             btnSearch.Name = "u3c9fa6cbcae08c05c05b530a56850b0a";
             btnSearch.OriginalChange = true;
@@ -400,7 +400,7 @@ namespace FentaTec
             // picInfo
             // 
             picInfo.Dock = System.Windows.Forms.DockStyle.Right;
-            picInfo.Image = global::QualaLia.Properties.Resources.star_24p;
+            picInfo.Image = global::FentaTec.Properties.Resources.star_24p;
             picInfo.Location = new System.Drawing.Point(808, 0);
             picInfo.Name = "446deb7b30c7a98a38ed7a2858e7797b8";
             picInfo.Size = new System.Drawing.Size(24, 36);

@@ -203,7 +203,7 @@ namespace FentaTec
             string searchText = txtSearch.Text.Replace("'", "''");
             string searchFilter = " and (KalaName like '%" + searchText + "%' or tbl_MojodiAnbar.KalaId like '%" + searchText +
                 "%' or VahedMasraf.Name like '%" + searchText + "%' or CountMojodi like '%" + searchText + "%')";
-            c5204d883af9598d716123f12a06976b4(searchFilter);
+            ShowMojodi(searchFilter);
         }
 
         private void txtSearch_KeyDown(object sender, KeyEventArgs e)
@@ -233,12 +233,12 @@ namespace FentaTec
         {
             UpdateAllMojodi();
             SetColumnWidths();
-            c5204d883af9598d716123f12a06976b4("");
+            ShowMojodi("");
         }
 
         private void chkWithoutVahed_CheckedChanged(object sender, EventArgs e)
         {
-            c5204d883af9598d716123f12a06976b4("");
+            ShowMojodi("");
 
         }
 
@@ -248,7 +248,7 @@ namespace FentaTec
                 selectedAnbarId = "همه";
             else
                 selectedAnbarId = DB.KEY("Select * from tbl_Anbar where Name='" + cmbAnbar.Text.Replace("'", "''") + "'");
-            c5204d883af9598d716123f12a06976b4("");
+            ShowMojodi("");
         }
 
         private void gridMojodi_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Ax;
 
 
 namespace FentaTec
@@ -241,9 +240,9 @@ namespace FentaTec
             if (txtValidate("New"))
             {
                 string S = DB.KEY("Select KharidFactorID from KharidFactor where Moshakhasat=N'" + textBoxMoshakhasat.Text.Replace("'", "''") + "'");
-                // The duplicate check treats "#" from DB.KEY as "no matching row". Saving goes
+                // The duplicate check treats "" from DB.KEY as "no matching row". Saving goes
                 // ahead only when no record has the same Moshakhasat text.
-                if (S == "#")
+                if (S == "")
                 {
                     MorghaDictionary();
                     // These keys are added after MorghaDictionary and only for a new record.

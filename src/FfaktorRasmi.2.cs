@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Net.Http;
-using System.Management;
 using System.Web.Security;
 using System.Net.NetworkInformation;
 using System.Web.Hosting;

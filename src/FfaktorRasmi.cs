@@ -1,14 +1,9 @@
 using A;
-using PosInformation.Models;
-using PosInformation.Utilities;
-using PosInformation.Utilities.Sale;
-using Sadad.PcPos.Core.Models.ResponseModels;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using static PosInformation.Utilities.Enums;
 
 namespace FentaTec
 {

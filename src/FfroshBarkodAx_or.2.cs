@@ -1,7 +1,6 @@
 using System.Data;
 using W = System.Windows.Forms;
 using FentaTec.Properties;
-using FentaTec_Class;
 
 namespace FentaTec
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using Classes.FormHeader;
-using PosInformation;
 
 namespace FentaTec
 {

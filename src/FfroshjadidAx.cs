@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Data.OleDb;
 using System.Web.Script.Serialization;
-using Microsoft.Web.WebView2.Core;
 
 
 namespace FentaTec

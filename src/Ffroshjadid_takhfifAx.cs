@@ -1,6 +1,3 @@
-using BrilatraHesab.DR;
-using BrilatraHesab.FR;
-using BrilatraHesab.M;
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -8,15 +5,6 @@ using System.Net.Mime;
 using System.Text.Json;
 using System.Web.UI;
 using System.Windows.Forms;
-using static BrilatraHesab.FR.Ffactor_kharid;
-using static BrilatraHesab.FR.FrmPrint;
-using static BrilatraHesab.M.Activities;
-using static BrilatraHesab.M.DB;
-using static BrilatraHesab.M.Functions;
-using static BrilatraHesab.M.LanguageChange;
-using static BrilatraHesab.M.MemoryTable;
-using static BrilatraHesab.M.OtherInfo;
-using static BrilatraHesab.M.PosInfo;
 using static System.Net.WebRequestMethods;
 
 namespace FentaTec

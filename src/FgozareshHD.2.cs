@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using BrilatraClasses;
-using BrilatraVariable;
 
 namespace FentaTec
 {

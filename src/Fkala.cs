@@ -692,7 +692,7 @@ namespace FentaTec
             {
                 FBlakUi fBlakUI = new FBlakUi();
                 fBlakUI.Show();
-                new FchangePriceDarsad_Kharid().ShowDialog();
+                new FchangePriceDarsad().ShowDialog();
                 fBlakUI.Close();
             }
             else

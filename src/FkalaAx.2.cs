@@ -89,10 +89,6 @@ namespace FentaTec
             c2c9e2aa2d9552491fb7fdd839a0d8fdf = DB.KEY(Cvariables.prefix + c0d01f02e0ba14247332ed99221182acb.Text.Replace("'", "''") + Cvariables.keybol);
             bool ss = c6199c4778fc769bf4955bcf8d8312659.Focus();
         }
-        private void FkalaAx_Load(object sender, EventArgs e)
-        {
-            ClearAll();   
-        }
         private void btnSaveKala_Click(object sender, EventArgs e)
         {
             if (check(""))

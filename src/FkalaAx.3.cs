@@ -1,7 +1,5 @@
-using PosInformation;
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -20,11 +18,11 @@ namespace FentaTec
             if (ValidateChildren(ValidationConstraints.Enabled))
             {
                 // Single quotes are doubled so a name containing an apostrophe still forms a valid
-                // string literal. The lookup returns "0" when no row matches, which is what marks
+                // string literal. The lookup returns "" when no row matches, which is what marks
                 // the name as free.
                 string Str = DB.KEY("select top 1 Code from dbo.HKala where Name=N'" + c6199c4778fc769bf4955bcf8d8312659.Text.Replace("'", "''") + "'");
 
-                if (Str == "0")
+                if (Str == "")
                 {
                     // Fills the code field before it is added to the dictionary below, so the
                     // insert carries a fresh code.

@@ -1,5 +1,3 @@
-using AppCommon;
-using PosInformation;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -140,6 +138,7 @@ namespace FentaTec
 
         private void FkalaAx_Load(object e, EventArgs m)
         {
+            ClearAll();
             // This default index holds for a new item. For an existing item, the stored value
             // replaces it further down.
             this.cmb5.SelectedIndex = NumberDecoder.GetInt(21244);

@@ -1,12 +1,10 @@
 using A;
-using FentaTec.A.A;
 using FentaTec;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Bill;
 using System.Threading;
 
 namespace FentaTec

@@ -1,6 +1,5 @@
 using A;
 using System;
-using System.Data.SqlClient;
 using System.Globalization;
 using System.Windows.Forms;
 

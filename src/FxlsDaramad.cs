@@ -316,7 +316,7 @@ namespace FentaTec
             {
                 // Excel is started through its COM class id and shown before formatting, so the
                 // user sees the sheet being built. The sheet is left open, unsaved.
-                Excel.Application excelApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Excel.Application excelApp = new Excel.Application();
                 Excel.Workbook workbook = excelApp.Workbooks.Add(Excel.XlSheetType.xlWorksheet);
                 Excel.Worksheet worksheet = workbook.Worksheets[1];
                 excelApp.Visible = true;

@@ -1,4 +1,3 @@
-using FentaTec.ADO;
 using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;

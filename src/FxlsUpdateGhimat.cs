@@ -384,9 +384,9 @@ namespace FentaTec
         {
             try
             {
-                // Excel is started from a CLSID through COM; any failure in this method is
+                // Excel is started through its automation class; any failure in this method is
                 // swallowed, so the user sees no message.
-                Excel.Application excel = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(84986))));
+                Excel.Application excel = new Excel.Application();
                 Excel.Workbook workbook = excel.Workbooks.Add(Excel.XlSheetType.xlWorksheet);
 
                 Excel.Worksheet worksheet = workbook.Worksheets[1];

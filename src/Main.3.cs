@@ -1,5 +1,3 @@
-using PosInformation;
-using Sadad.PcPos.Core;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,3 @@
-using PosInformation.Barcode_Scanner;
-using PosInformation.Printing;
-using Sadad.PcPos.Core.Config;
 using System;
 using System.Drawing.Printing;
 using System.Net.Http;
@@ -8,7 +5,6 @@ using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Windows.Forms;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TextBox;
-using FentaTec.localFunctions;
 namespace FentaTec
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using PosBankLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

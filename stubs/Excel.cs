@@ -30,7 +30,11 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly string Address;
         internal Range(Worksheet sheet, string address) { this.sheet = sheet; Address = address; }
 
-        public object Value2 { get => sheet.Cells.TryGetValue(Address, out object v) ? v : null; set => sheet.Cells[Address] = value; }
+        public object Value2
+        {
+            get => sheet.Cells.TryGetValue(Address, out object v) ? v : null;
+            set { sheet.Cells[Address] = value; sheet.Owner?.Write(); }
+        }
         public object NumberFormat { get; set; }
         public object HorizontalAlignment { get; set; }
         public object ColumnWidth { get; set; }
@@ -53,6 +57,7 @@ namespace Microsoft.Office.Interop.Excel
     public class Worksheet
     {
         internal readonly Dictionary<string, object> Cells = new Dictionary<string, object>();
+        internal Application Owner;
         public Worksheet() { Range = new RangeIndexer(this); Columns = new Range(this, ""); }
         public string Name { get; set; } = "Sheet1";
         public bool DisplayRightToLeft { get; set; }
@@ -64,7 +69,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal readonly List<Worksheet> Items = new List<Worksheet>();
         public int Count => Items.Count;
-        public object this[int index] => Items[index - 1];
+        public Worksheet this[int index] => Items[index - 1];
     }
 
     public class Workbook
@@ -75,11 +80,12 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbooks
     {
         internal readonly List<Workbook> Items = new List<Workbook>();
+        internal Application Owner;
 
         public Workbook Add(object template)
         {
             var book = new Workbook();
-            book.Worksheets.Items.Add(new Worksheet());
+            book.Worksheets.Items.Add(new Worksheet { Owner = Owner });
             Items.Add(book);
             return book;
         }
@@ -88,21 +94,26 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         private bool visible;
-        public Workbooks Workbooks { get; } = new Workbooks();
+        public Application() { Workbooks = new Workbooks { Owner = this }; }
+        public Workbooks Workbooks { get; }
 
-        /// <summary>Showing the workbook writes each sheet to ExportFolder as "export-N.txt" (cell address, tab, value per line).</summary>
+        /// <summary>
+        /// A shown workbook is kept in ExportFolder as "export-N.txt" (cell address, tab, value per
+        /// line), rewritten as its cells are filled.
+        /// </summary>
         public bool Visible
         {
             get => visible;
-            set
-            {
-                visible = value;
-                if (!value) return;
-                Directory.CreateDirectory(ExportFolder);
-                int n = 0;
-                foreach (var sheet in Workbooks.Items.SelectMany(b => b.Worksheets.Items))
-                    File.WriteAllLines(Path.Combine(ExportFolder, "export-" + (++n) + ".txt"), sheet.Cells.Select(c => c.Key + "\t" + c.Value));
-            }
+            set { visible = value; Write(); }
+        }
+
+        internal void Write()
+        {
+            if (!visible) return;
+            Directory.CreateDirectory(ExportFolder);
+            int n = 0;
+            foreach (var sheet in Workbooks.Items.SelectMany(b => b.Worksheets.Items))
+                File.WriteAllLines(Path.Combine(ExportFolder, "export-" + (++n) + ".txt"), sheet.Cells.Select(c => c.Key + "\t" + c.Value));
         }
 
         public static string ExportFolder = Path.Combine(Path.GetTempPath(), "FentaTec-Excel");

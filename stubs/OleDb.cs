@@ -4,7 +4,7 @@
 // import: the workbook is read with ExcelDataReader. Compiled into the exe, these types take
 // precedence over the framework's (warning CS0436, silenced in the project file).
 // SQL is passed on as written, except for the Access/SQL Server forms that MariaDB lacks
-// (TOP n, two-argument ISNULL, IIF, #date#), which Adapt rewrites.
+// (TOP n, two-argument ISNULL, IIF, #date#, the dbo schema, NOLOCK), which Adapt rewrites.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -82,7 +82,9 @@ namespace System.Data.OleDb
             }
             else
             {
-                var builder = new MySqlConnectionStringBuilder(connectionString) { AllowUserVariables = true };
+                // Pooled sessions keep their state, so "select @@identity" after an insert made on
+                // another OleDbConnection still sees that insert, as it did on one Access file.
+                var builder = new MySqlConnectionStringBuilder(connectionString) { AllowUserVariables = true, ConnectionReset = false };
                 Server = new MySqlConnection(builder.ConnectionString);
                 Server.Open();
             }
@@ -170,6 +172,8 @@ namespace System.Data.OleDb
             sql = Regex.Replace(sql, @"\bisnull\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\biif\s*\(", "IF(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"#(\d{1,4}[/-]\d{1,2}[/-]\d{1,4})#", "'$1'");
+            sql = Regex.Replace(sql, @"\[?\bdbo\]?\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
             return sql;
         }
 

@@ -40,12 +40,60 @@ namespace FentaTec.Tests
             if (error != null) throw new Exception("UI run failed", error);
         }
 
+        /// <summary>
+        /// Runs body on a UI thread while the program's message boxes (iPayam, the save/edit/delete
+        /// notices and the delete question) are answered at once: confirm says yes or no. Returns
+        /// the texts of the message boxes that were shown.
+        /// </summary>
+        public static List<string> Scenario(Action body, bool confirm = true)
+        {
+            var shown = new List<string>();
+            Exception failure = null;
+            Run(() =>
+            {
+                var host = new Form { ShowInTaskbar = false, Opacity = 0 };
+                host.Shown += (s, e) =>
+                {
+                    try { body(); }
+                    catch (Exception ex) { failure = ex; }
+                    finally { host.Close(); }
+                };
+                Application.Run(host);
+            }, forms =>
+            {
+                foreach (var f in forms)
+                {
+                    if (f is iPayam || f is FPayam || f is IpayamDelete)
+                    {
+                        if (f is iPayam || f is IpayamDelete)
+                        {
+                            shown.Add(string.Join(" | ", AllText(f)));
+                            Cvariables.ReturnMsg = confirm;
+                        }
+                        if (f.Visible) f.Close();
+                    }
+                }
+                return false;
+            });
+            if (failure != null) throw new Exception("scenario failed", failure);
+            return shown;
+        }
+
+        private static IEnumerable<string> AllText(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (child is Label && child.Text != "") yield return child.Text;
+                foreach (var t in AllText(child)) yield return t;
+            }
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             var type = target as Type ?? target.GetType();
             var m = type.GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             try { return m.Invoke(target is Type ? null : target, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
+            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
         public static T Field<T>(object target, string name)

@@ -173,6 +173,7 @@ namespace FentaTec
         public static string _VaziatDotarafeForPrint = "";
         public static bool SilentClose = false;
         public static string _PishvandTable = "";
+        public static string G_Name_Tarafe_Hesab = "ثبت درآمد";
         //چاپ گزارش
         public static bool _USEVat = false;
         public static bool _USECun = false;

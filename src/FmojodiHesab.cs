@@ -291,7 +291,7 @@ namespace FentaTec
         }
         private void buttonOther_Click(object sender, EventArgs e)
         {
-            DialogResult Result3 = new FmojodiHesabOR().ShowDialog();
+            DialogResult Result3 = new FmojodiHesab().ShowDialog();
 
         }
 

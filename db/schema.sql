@@ -65,8 +65,102 @@ CREATE TABLE IF NOT EXISTS TblHesabFactor (
   PardakhtShode DOUBLE DEFAULT 0,
   StartTime VARCHAR(10),
   CheckState VARCHAR(50),
-  Vaziat VARCHAR(50)
+  Vaziat VARCHAR(50),
+  SarResid VARCHAR(10)
 );
+-- Lines of a sales invoice (Ffroshjadid) and the print staging table T52.
+CREATE TABLE IF NOT EXISTS TblKalaFrosh (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  Shomare INT, KodCala INT, NameKala VARCHAR(255), Tedad DOUBLE DEFAULT 0, Vahed VARCHAR(50),
+  Fee DOUBLE DEFAULT 0, Vahed2 VARCHAR(50), Barcode VARCHAR(50), Takhfif DOUBLE DEFAULT 0, Tanzim VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS T52 (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  C1 VARCHAR(10) DEFAULT 'C1',
+  F1 VARCHAR(100), F2 VARCHAR(255), F3 VARCHAR(100), F4 VARCHAR(100), F5 TEXT, F6 VARCHAR(100), F7 VARCHAR(100),
+  F8 VARCHAR(100), F9 VARCHAR(100), F10 VARCHAR(100), F11 VARCHAR(100), F12 VARCHAR(100), F13 VARCHAR(100),
+  F14 VARCHAR(100), F15 VARCHAR(255)
+);
+-- Invoices with discounts (Ffroshjadid_takhfif) and official invoices (FfaktorRasmi).
+CREATE TABLE IF NOT EXISTS khtfactorha (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  daramad VARCHAR(50), ravesh VARCHAR(50), shakhsid VARCHAR(50), tozihat TEXT, mohlat VARCHAR(10), kol DOUBLE DEFAULT 0,
+  moshtarikid VARCHAR(50), _namouj VARCHAR(50), shomare INT, mablaghtakhfif DOUBLE DEFAULT 0, z001 VARCHAR(50),
+  tedadeghestha INT, tarikhsh VARCHAR(10)
+);
+CREATE TABLE IF NOT EXISTS khtfahid (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  hesabid VARCHAR(50), factorid INT, mablaghkol DOUBLE DEFAULT 0, takhfif DOUBLE DEFAULT 0, mablagh DOUBLE DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS gAksFac (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  customer_name VARCHAR(150), transaction_type VARCHAR(50), Sed_amount VARCHAR(50), hesab VARCHAR(50),
+  bedehi_before VARCHAR(50), gValueOfGood VARCHAR(50), payment_method VARCHAR(50), hesabNo VARCHAR(50), bal VARCHAR(50),
+  DeferredBall VARCHAR(50), tarikh_sabt VARCHAR(20), kosurat VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS gEms_aks_fac (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  factor VARCHAR(50), tarikh_sabt VARCHAR(20), tarikh_ird_kardan VARCHAR(20),
+  gEms_aks_fac_ItemCount VARCHAR(20), gEms_aks_fac_Item1 VARCHAR(50), gEms_aks_fac_Item2 VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS SMS_Taed_etebar_factor (ID INT AUTO_INCREMENT PRIMARY KEY, A18 VARCHAR(50), factor VARCHAR(50));
+CREATE TABLE IF NOT EXISTS ffaktorRasmi (ID INT AUTO_INCREMENT PRIMARY KEY, factor VARCHAR(50), tarikh_sabt VARCHAR(20));
+
+-- Payments of customers (FfroshPay, FfroshPayAx) and their balances (CfroshHesab).
+CREATE TABLE IF NOT EXISTS FFroshPay (
+  IDFRecord INT AUTO_INCREMENT PRIMARY KEY,
+  FK_Factor VARCHAR(50), Fnum VARCHAR(50), FKMoshtari VARCHAR(50), Num DOUBLE DEFAULT 0, `Date` VARCHAR(10),
+  FTime VARCHAR(10), FkTypeV VARCHAR(100), Description TEXT, Fk_Type VARCHAR(50), NamPatient VARCHAR(150),
+  FKind VARCHAR(50), FDescriptionH TEXT
+);
+CREATE TABLE IF NOT EXISTS Factor (
+  IDFRecord INT AUTO_INCREMENT PRIMARY KEY,
+  NamPatient VARCHAR(150), FkTypeV VARCHAR(100), Pachuli VARCHAR(50), Num DOUBLE DEFAULT 0, NRNum VARCHAR(50),
+  `Date` VARCHAR(10), Status VARCHAR(10), FKMoshtari VARCHAR(50), Description TEXT, RegDate VARCHAR(10)
+);
+CREATE TABLE IF NOT EXISTS Moshtari (
+  IDMoshtari VARCHAR(50) PRIMARY KEY,
+  Mande DOUBLE DEFAULT 0
+);
+-- Instalments (FghestBandiMoshtari, FghestMain).
+CREATE TABLE IF NOT EXISTS Aghsat (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  CustomerCode VARCHAR(50), Radif INT, Tarikh VARCHAR(10), Mablagh DOUBLE DEFAULT 0, Paid TINYINT(1) DEFAULT 0
+);
+-- Accounts of a person who is both buyer and seller (CDoTarafLinkHesabOR, FdoLinkPPlRpt).
+CREATE TABLE IF NOT EXISTS table_LinkHesab (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  `مبلغ` DOUBLE DEFAULT 0, `مانده` DOUBLE DEFAULT 0, `ID_تفصیل` INT, `ID_کل` INT
+);
+CREATE TABLE IF NOT EXISTS table_Darayi (ID INT AUTO_INCREMENT PRIMARY KEY, `مبلغ` DOUBLE DEFAULT 0, `مانده` DOUBLE DEFAULT 0, `ID_تفصیل` INT, `ID_کل` INT);
+CREATE TABLE IF NOT EXISTS table_Bestankar (ID INT AUTO_INCREMENT PRIMARY KEY, `مبلغ` DOUBLE DEFAULT 0, `ID_تفصیل` INT, `ID_کل` INT);
+CREATE TABLE IF NOT EXISTS table_Bedehkar (ID INT AUTO_INCREMENT PRIMARY KEY, `مبلغ` DOUBLE DEFAULT 0, `ID_تفصیل` INT, `ID_کل` INT);
+-- Two-sided accounts (FdoTarafePayAx); the column order is the one the screen reads.
+CREATE TABLE IF NOT EXISTS Tbl_Tafzil (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  Title VARCHAR(150), down_Title VARCHAR(150), Hesab_Name VARCHAR(150), offlinetafzil INT DEFAULT 0, Sanad VARCHAR(50),
+  Mablagh DOUBLE DEFAULT 0, Mande DOUBLE DEFAULT 0, Tarikh VARCHAR(10), Vaziat VARCHAR(50),
+  SelectKey VARCHAR(50), TafhilName VARCHAR(150), TafzilCode VARCHAR(50), TafzilPercent VARCHAR(20), TafzilPrice VARCHAR(50),
+  AccountNumber VARCHAR(50), IsBestankar VARCHAR(10), SelectKeyAct VARCHAR(50), Taraf VARCHAR(150), Zaman VARCHAR(20)
+);
+CREATE OR REPLACE VIEW UV_Tarafehesab AS SELECT ID AS Id, TafhilName AS Title, down_Title, Hesab_Name, offlinetafzil, Sanad FROM Tbl_Tafzil;
+-- Exit slips of batches (FmainBargeKhroj, FbargeKhrojN) and the print staging rows.
+CREATE TABLE IF NOT EXISTS bargeh_khroj (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  ID_Btch VARCHAR(50), Tarikh VARCHAR(10), Pelak VARCHAR(50), Be VARCHAR(150), Name VARCHAR(150), Vazn DOUBLE DEFAULT 0, K_BE3 VARCHAR(50)
+);
+CREATE OR REPLACE VIEW q_bargeh_gozar AS SELECT ID, Tarikh, Pelak, Be, Vazn, Name, ID_Btch, ID AS srPGBargeh FROM bargeh_khroj;
+CREATE TABLE IF NOT EXISTS TMPReportData (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  yes VARCHAR(5) DEFAULT 'yes', Batch VARCHAR(50), Pelak VARCHAR(50), Name VARCHAR(150), Be VARCHAR(150), Jam VARCHAR(50)
+);
+-- Barcode sale payments (FfroshBarkodAx).
+CREATE TABLE IF NOT EXISTS bch2 (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  kh_code VARCHAR(50), mablagh_to_p VARCHAR(50), mablagh_to_s VARCHAR(50), comment VARCHAR(255), comment1 VARCHAR(255),
+  comment2 VARCHAR(255), code_tafzili_2 VARCHAR(50), code_tafzili_3 VARCHAR(50), time VARCHAR(10)
+);
+CREATE TABLE IF NOT EXISTS pt2 (ID INT AUTO_INCREMENT PRIMARY KEY, code_tafzili_3 VARCHAR(50));
 
 -- Goods, warehouses and stock (FMojodiAnbar, Caccounting, FkalaAx). The goods screens of the
 -- program's versions name goods HKala and Kala: those are views of tbl_Kala.

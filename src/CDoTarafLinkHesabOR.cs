@@ -69,12 +69,12 @@ namespace FentaTec
             // update to keep values from leaking into the next one.
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("NوNضNغNی", uType);
-            DB.Update("table_LinkHesab", "ID=" + IDRecord, UserLock: false);
+            DB.Update("table_LinkHesab", "ID=" + IDRecord, false);
 
             DB.MyDictionary.Clear();
             // The signed difference is written, not its absolute value.
             DB.MyDictionary.Add("مانده", RetM.ToString());
-            DB.Update("table_Darayi", "ID=" + IDTafsili, UserLock: false);
+            DB.Update("table_Darayi", "ID=" + IDTafsili, false);
 
         }
 

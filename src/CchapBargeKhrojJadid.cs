@@ -10,6 +10,23 @@ namespace FentaTec
     {
         static double AllCost;
 
+        /// <summary>
+        /// Stages the exit slip of a batch for printing (TMPReportData): its vehicle, driver and
+        /// destination, and the payer's purchase rows with their total.
+        /// </summary>
+        public static void Chap(string batch, string kind, string pelak, string name, string be)
+        {
+            AddToDBNewOut(kind, batch, name);
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("yes", "yes");
+            DB.MyDictionary.Add("Batch", batch);
+            DB.MyDictionary.Add("Pelak", pelak);
+            DB.MyDictionary.Add("Name", name);
+            DB.MyDictionary.Add("Be", be);
+            DB.MyDictionary.Add("Jam", Caccounting.SeRaghami(AllCost.ToString()));
+            DB.Insert("TMPReportData", false);
+        }
+
         static void AddToDBNewOut(string TeaOrCofee, string Amount, string Payer)
         {
             AllCost = 0;

@@ -136,6 +136,27 @@ namespace FentaTec
         LF23.Close();
     }
 
+        /// <summary>A pre-invoice line of the statement: its number, description and date.</summary>
+        private static void AddPishKharid(string radif, string description, string fkMoshtari, string date)
+        {
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("[Radif]", radif);
+            DB.MyDictionary.Add("[Tarikh]", date);
+            DB.MyDictionary.Add("[Amalyat]", Properties.Resources.Pish);
+            DB.MyDictionary.Add("[Tozihat]", description);
+            DB.Insert(Properties.Resources.temp_chap, false);
+        }
+
+        /// <summary>An invoice line of the statement: its number, date and description.</summary>
+        private static void AddSoratFaktory(string radif, string date, string fkMoshtari, string description)
+        {
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("[Radif]", radif);
+            DB.MyDictionary.Add("[Tarikh]", date);
+            DB.MyDictionary.Add("[Tozihat]", description);
+            DB.Insert(Properties.Resources.temp_chap, false);
+        }
+
         private static void Pishkhan(string FK_moshtari, string AZ)
     {
         // The date is escaped before the resource suffix is appended, so the suffix itself goes

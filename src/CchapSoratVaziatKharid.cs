@@ -99,6 +99,31 @@ namespace FentaTec
             frm.ShowDialog();
             Form.Close();
         }
+        /// <summary>One document line of the day: its rubric's debit and credit on that date.</summary>
+        private static void CprintHesabMoshtari_Tafsili(string line, string rubric, string fkTaraf, string tarikh)
+        {
+            string amount = DB.KEY("SELECT SUM(besedhkr)-SUM(BedehKar) FROM " + Cvariables.NameTable + " WHERE " + Cvariables.where_Tarikh_And_Not_Pardakht + " Tarikh=@p0 AND RubricAsnad=@p1 AND FK_taraf=@p2", tarikh, rubric, fkTaraf);
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("Line", line);
+            DB.MyDictionary.Add("Rubric", rubric);
+            DB.MyDictionary.Add("Tedad", Caccounting.SeRaghami(amount));
+            DB.MyDictionary.Add("Query", tarikh);
+            DB.Insert(Cvariables.TablePrintView);
+        }
+
+        /// <summary>The day's total line.</summary>
+        private static void CprintHesabMoshtari_Rooz(string line, string tarikh, string fkTaraf)
+        {
+            string amount = DB.KEY("SELECT SUM(besedhkr)-SUM(BedehKar) FROM " + Cvariables.NameTable + " WHERE " + Cvariables.where_Tarikh_And_Not_Pardakht + " Tarikh=@p0 AND FK_taraf=@p1", tarikh, fkTaraf);
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("Line", line);
+            DB.MyDictionary.Add("Rubric", "0");
+            DB.MyDictionary.Add("Tedad", Caccounting.SeRaghami(amount));
+            DB.MyDictionary.Add("Tozihat", Caccounting.BedOrBes(amount));
+            DB.MyDictionary.Add("Query", "جمع " + tarikh);
+            DB.Insert(Cvariables.TablePrintView);
+        }
+
          private static void CprintHesabMoshtari_NoKotazh(string code, string Par)
         {
             string Takhfif = DB.KEY("ysnTakhfifFaktor from "+Cvariables.TableMoshtari+";");

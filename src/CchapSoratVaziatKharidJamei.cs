@@ -243,7 +243,7 @@ namespace FentaTec
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("KOD", KOD);
             DB.MyDictionary.Add("TA", TA);
-            DB.MyDictionary.Add("MOGH", CTarikh.GetTaskOfWeek(TA));
+            DB.MyDictionary.Add("MOGH", Cdate.GetDayOfWeek(TA, "1"));
 
             DB.MyDictionary.Add("DOREHESAB", DoreNamecode);
 

@@ -27,7 +27,7 @@ namespace FentaTec
             string ee = DB.KEY("select fk_taraf_link from m_taraf where id=" + e);
             if (ee != "")
             {
-                CDoTarafLinkHesab .DoJob (ee);
+                CDoTarafLinkHesabOR.DoJob(ee);
             }
         }
  

@@ -56,6 +56,11 @@ namespace FentaTec
         public static string qttfrmkala = "qttfrmkala";
         public static string tablekala = "tablekala";
         public static string Units_Msg = "Units_Msg";
+        public static string TablePrintView = "TablePrintView";
+        public static string NameTable = "NameTable";
+        public static string TableMoshtari = "TableMoshtari";
+        public static string where_Tarikh_And_Not_Pardakht = "where_Tarikh_And_Not_Pardakht";
+        public static string DateParametr = "DateParametr";
         public const string Show_HighestPastKharid = "Show_HighestPastKharid";
         public const string Show_LatestPastKharid = "Show_LatestPastKharid";
         public const string Show_LastPurchasePrice = "Show_LastPurchasePrice";

@@ -174,6 +174,9 @@ namespace FentaTec
         public static bool SilentClose = false;
         public static string _PishvandTable = "";
         public static string G_Name_Tarafe_Hesab = "ثبت درآمد";
+        public static string NOKhair = "خیر";
+        // Address of the tax-office (Moadian) service.
+        public static string _ModianIP = "";
         //چاپ گزارش
         public static bool _USEVat = false;
         public static bool _USECun = false;

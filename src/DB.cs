@@ -18,8 +18,8 @@ namespace FentaTec
         // -------------------------------
         // CRUD
         // -------------------------------
-        public static List<string> DictionaryValues;
-        public static Dictionary<string, string> MyDictionary = new Dictionary<string, string>();
+        public static List<object> DictionaryValues;
+        public static Dictionary<string, object> MyDictionary = new Dictionary<string, object>();
         // Entry screens: whether the add and edit buttons show, and the warehouse chosen first.
         public static bool _VisibleButtonPlus = true;
         public static bool _VisibleButtonEdit = true;
@@ -372,6 +372,12 @@ namespace FentaTec
         }
 
         //Update
+        /// <summary>Updates every row of the table with the values in MyDictionary.</summary>
+        public static void Update(string Table)
+        {
+            Update(Table, "1=1");
+        }
+
         public static void Update(string Table, string Condition, bool _ShowMsg = true)
         {
             ////// فری تایم برای اپدیت مشتریان انجام میشود

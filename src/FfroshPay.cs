@@ -297,7 +297,7 @@ namespace FentaTec
                 lblRialiMogavezi.Text = Cbtn.btn217;
                 btn_addBedf.Visible = Cnumber.Num(1) != Cnumber.Num(0);
                 lblRialiMogavezi.Visible = Cnumber.Num(1) != Cnumber.Num(0);
-                CDoTarafLinkHesab.DoJob(CodeShKhFactor);
+                CDoTarafLinkHesabOR.DoJob(CodeShKhFactor);
                 string ShR = DB.KEY(String.Concat(Cbtn.btn128, CodeShKhFactor));
                 lblRialiMogavezi.Text = String.Concat(Cbtn.btn129, ShR);
             }

@@ -417,7 +417,7 @@ namespace FentaTec
             CmbChapBargeKhoroj.Enabled = true;
             CmbChapNumObam.Enabled = true;
             // The party combo is switched to a simple combo only in this constructor.
-            CmbChapBargeKhoroj.DropDownStyle = ComboBoxStyle.SimpleCombo;
+            CmbChapBargeKhoroj.DropDownStyle = ComboBoxStyle.Simple;
         }
         /// <summary>
         /// Passes the input through only when it parses as an invariant-culture number with an

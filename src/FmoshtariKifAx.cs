@@ -109,7 +109,7 @@ namespace FentaTec
                     DB.MyDictionary.Add("UserName", c3f65fb0bce58eefeabda2b47cae5a9bc.Text + "-" + c3f65fb0bce58eefeabda2b47cae5a9bc.Text);
                     DB.Insert("linkhesab", true);
                     var linkKey = DB.KEY("linkhesab/getlastcode/");
-                    CDoTarafLinkHesab.DoJob(linkKey);
+                    CDoTarafLinkHesabOR.DoJob(linkKey);
                 }
             }
         }

@@ -41,12 +41,6 @@ namespace FentaTec
         public static float Float(int key) => HiddenValue.FontSize;
     }
 
-    /// <summary>Hidden-string pool of the cheque screen.</summary>
-    public static class StringTable
-    {
-        public static string Get(int key) => key.ToString();
-    }
-
     public static class StringPool
     {
         public static string Get(int key) => key.ToString();

@@ -1,3 +1,4 @@
+global using StringTable = A.StringTable;
 global using ComboBoxEx = FentaTec.MyComboBox;
 global using LabelEx = FentaTec.MyLabel;
 global using GroupBoxEx = System.Windows.Forms.GroupBox;

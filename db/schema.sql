@@ -391,3 +391,22 @@ CREATE TABLE IF NOT EXISTS ax_Hesab (
   rowid INT AUTO_INCREMENT PRIMARY KEY,
   CardKey VARCHAR(20), Coding VARCHAR(50), Originator VARCHAR(150), SaveDirectlyName VARCHAR(150), Bank VARCHAR(100)
 );
+
+-- Workers, their work and pay records (FMainWorkers, FworkerPay, FworkersAx, FworkersWork).
+CREATE TABLE IF NOT EXISTS tbl_workerSalary (
+  idRecord INT AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(150), Tel VARCHAR(50), Wage DOUBLE DEFAULT 0, IsActive TINYINT(1) DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS tbl_salaryRecords (
+  idRecord INT AUTO_INCREMENT PRIMARY KEY,
+  id INT, idWorker VARCHAR(20), mode VARCHAR(20), DateOfRun VARCHAR(10), value VARCHAR(50), AmountCalc DOUBLE DEFAULT 0,
+  AmountReceived DOUBLE DEFAULT 0, Amount DOUBLE DEFAULT 0, CheckDate VARCHAR(10), Description TEXT, CASHCO VARCHAR(50),
+  Checkno VARCHAR(50), token VARCHAR(50), ComboTarafHesab VARCHAR(150), NameBank VARCHAR(100), AccNumber VARCHAR(50),
+  Mallcolor VARCHAR(50), datetxt VARCHAR(20), salepaymentid VARCHAR(20)
+);
+CREATE TABLE IF NOT EXISTS tbl_workerSalaryRelation (ID INT AUTO_INCREMENT PRIMARY KEY, idWorker INT, idSalary INT);
+CREATE TABLE IF NOT EXISTS tbl_PayModes (ID INT AUTO_INCREMENT PRIMARY KEY, ModeName VARCHAR(50), IsActive TINYINT(1) DEFAULT 1);
+INSERT IGNORE INTO tbl_PayModes (ID, ModeName, IsActive) VALUES (1, 'نقدی', 1), (2, 'چک', 1);
+CREATE TABLE IF NOT EXISTS tbl_stockOperationRecords (idRecord INT AUTO_INCREMENT PRIMARY KEY, token VARCHAR(50));
+CREATE TABLE IF NOT EXISTS tbl_SalePaymentToken (idRecord INT AUTO_INCREMENT PRIMARY KEY, OperationToken VARCHAR(50));
+CREATE TABLE IF NOT EXISTS suppliertbl (SUPPLIERID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(150), Workers VARCHAR(50));

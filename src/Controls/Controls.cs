@@ -1,3 +1,4 @@
+global using c7e5ac3dec96182418d75f2fe1d63b8e1 = FentaTec.usercontrol_Catagory;
 global using StringTable = A.StringTable;
 global using ComboBoxEx = FentaTec.MyComboBox;
 global using LabelEx = FentaTec.MyLabel;

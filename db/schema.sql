@@ -410,3 +410,17 @@ INSERT IGNORE INTO tbl_PayModes (ID, ModeName, IsActive) VALUES (1, 'نقدی', 
 CREATE TABLE IF NOT EXISTS tbl_stockOperationRecords (idRecord INT AUTO_INCREMENT PRIMARY KEY, token VARCHAR(50));
 CREATE TABLE IF NOT EXISTS tbl_SalePaymentToken (idRecord INT AUTO_INCREMENT PRIMARY KEY, OperationToken VARCHAR(50));
 CREATE TABLE IF NOT EXISTS suppliertbl (SUPPLIERID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(150), Workers VARCHAR(50));
+
+-- Invoice heads of the reports (Main dashboard, F3maheNomodar, FGozareshFasliArzsh) and their kinds.
+CREATE TABLE IF NOT EXISTS TMP_FAKTORHEAD (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  Kind VARCHAR(50), JalaliDate VARCHAR(10), tmp_Faktorhead_total DOUBLE DEFAULT 0, tmp_FaktorHead_VatDiff DOUBLE DEFAULT 0,
+  Tmp_faktorhead_takhfif DOUBLE DEFAULT 0, FaktorType INT DEFAULT 1, TMP_FaktorHead_InOut INT DEFAULT 1,
+  tmp_fakturhead_hazine_bank VARCHAR(50) DEFAULT '', tmp_Faktorhead_ReshteParam INT
+);
+CREATE TABLE IF NOT EXISTS Reshte (ReshteParam INT PRIMARY KEY, ReshteName VARCHAR(100));
+-- Cash movements of the dashboard (Main).
+CREATE TABLE IF NOT EXISTS Cash (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  mablagh DOUBLE DEFAULT 0, Reason VARCHAR(10), Doer VARCHAR(50), vchrinsys VARCHAR(10)
+);

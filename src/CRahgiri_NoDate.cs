@@ -29,7 +29,7 @@ namespace FentaTec
 
             // Date is read once here and shared by every row written in this run, so all rows of
             // one rebuild carry the same stamp even if the run crosses midnight.
-            Date = Tarikh.Today;
+            Date = Cdate.Today();
 
             #region NoDate
 

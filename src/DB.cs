@@ -20,6 +20,12 @@ namespace FentaTec
         // -------------------------------
         public static List<object> DictionaryValues;
         public static Dictionary<string, object> MyDictionary = new Dictionary<string, object>();
+        /// <summary>Kinds of invoice; a kind is also the prefix of its setting keys.</summary>
+        public static class FACTORTYPE
+        {
+            public const string فروش = "فروش";
+        }
+
         // Entry screens: whether the add and edit buttons show, and the warehouse chosen first.
         public static bool _VisibleButtonPlus = true;
         public static bool _VisibleButtonEdit = true;

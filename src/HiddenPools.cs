@@ -12,9 +12,13 @@ namespace FentaTec
         internal static float FontSize => SystemFonts.DefaultFont.Size;
     }
 
+    /// <summary>
+    /// Pool of the price-change and sales-report screens: every integer key gives 2, because 0 is
+    /// no valid alignment there and 2 is valid for every property their designers set from it.
+    /// </summary>
     public static class Numbers
     {
-        public static int Int(int key) => 0;
+        public static int Int(int key) => 2;
         public static float Float(int key) => HiddenValue.FontSize;
         public static double Double(int key) => 0;
     }
@@ -35,9 +39,10 @@ namespace FentaTec
         public static string Get(int key) => key.ToString();
     }
 
+    /// <summary>Pool of the barcode-sale list: every integer key gives 2, for the same reason as Numbers.</summary>
     public static class ConstPool
     {
-        public static int Int(int key) => 0;
+        public static int Int(int key) => 2;
         public static float Float(int key) => HiddenValue.FontSize;
     }
 

@@ -424,3 +424,11 @@ CREATE TABLE IF NOT EXISTS Cash (
   id INT AUTO_INCREMENT PRIMARY KEY,
   mablagh DOUBLE DEFAULT 0, Reason VARCHAR(10), Doer VARCHAR(50), vchrinsys VARCHAR(10)
 );
+
+-- Fields shown in the contact lists (FfieldsShow).
+CREATE TABLE IF NOT EXISTS Contacts_Fields (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  FieldName VARCHAR(100) UNIQUE,
+  Visible TINYINT(1) DEFAULT 1
+);
+INSERT IGNORE INTO Contacts_Fields (FieldName, Visible) VALUES ('نام', 1), ('تلفن', 1), ('آدرس', 1), ('کد ملی', 0);

@@ -21,7 +21,7 @@ namespace FentaTec
             "_fastPrintBarcode", "_duplicateKala", "_showVahedDovomdrPrint", "_ChangeLastSellPrice",
             "_TypePrintFaktor", "_HideDaramad", "_TajmieKalaBarcode", "_ModianToken", "_MoadianTax_ID",
             "_UserNameModian", "_UserNameModian_sandBox", "WinCalendar", "_ShowDataFrom", "_ShowDataTo",
-            "_ModianIP"
+            "_ModianIP", "WinScale"
         };
 
         public static void setValuesCvariables()
@@ -35,7 +35,7 @@ namespace FentaTec
                     continue;
                 FieldInfo field = typeof(Cvariables).GetField(name, BindingFlags.Public | BindingFlags.Static);
                 if (field != null)
-                    field.SetValue(null, row[1].ToString());
+                    field.SetValue(null, Convert.ChangeType(row[1].ToString(), field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
             }
         }
 

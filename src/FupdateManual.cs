@@ -11,7 +11,7 @@ namespace FentaTec
     /// myStiStorage by number, with one try block per step. A failed step never stops the next one,
     /// and the empty catch blocks report nothing about which steps failed.
     /// </summary>
-    public class FupdateManual : FInheritance
+    public partial class FupdateManual : FInheritance
     {
         public FupdateManual()
         {

@@ -10,7 +10,7 @@ namespace FentaTec
         /// Copies each pro-forma invoice row matching the given invoice number into the TEST table,
         /// one insert per row, ordered by the configured print order.
         /// </summary>
-        static void CSearch_Los(string txtfaktorshomare)
+        internal static void CSearch_Los(string txtfaktorshomare)
         {
             string TYPECHAP = "ID";
             string sql1;

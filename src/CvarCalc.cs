@@ -21,7 +21,7 @@ namespace FentaTec
             "_fastPrintBarcode", "_duplicateKala", "_showVahedDovomdrPrint", "_ChangeLastSellPrice",
             "_TypePrintFaktor", "_HideDaramad", "_TajmieKalaBarcode", "_ModianToken", "_MoadianTax_ID",
             "_UserNameModian", "_UserNameModian_sandBox", "WinCalendar", "_ShowDataFrom", "_ShowDataTo",
-            "_ModianIP", "WinScale"
+            "_ModianIP", "WinScale", "_CloudBackupUrl"
         };
 
         public static void setValuesCvariables()

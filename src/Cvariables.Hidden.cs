@@ -67,6 +67,14 @@ namespace FentaTec
         public static double za_ro_so = 0;
         public static string za_re_so2 = "za_re_so2";
         public static readonly HiddenFunctions Functions_ = new HiddenFunctions();
+        public static readonly HiddenMenu winMenu = new HiddenMenu();
+
+        /// <summary>Where the main window's drop-down menus open: hidden values, the defaults here.</summary>
+        public class HiddenMenu
+        {
+            public System.Drawing.Point constructMenu = System.Drawing.Point.Empty;
+            public System.Windows.Forms.ToolStripDropDownDirection positionMenu = System.Windows.Forms.ToolStripDropDownDirection.Default;
+        }
         public static readonly HiddenLanguage _UserLang = new HiddenLanguage();
 
         public class HiddenFunctions

@@ -177,6 +177,8 @@ namespace FentaTec
         public static string NOKhair = "خیر";
         // Address of the tax-office (Moadian) service.
         public static string _ModianIP = "";
+        // Address of the cloud backup service's list of backups.
+        public static string _CloudBackupUrl = "";
         //چاپ گزارش
         public static bool _USEVat = false;
         public static bool _USECun = false;

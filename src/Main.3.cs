@@ -327,7 +327,7 @@ namespace FentaTec
         void mnuMoeinKharid_Click(object e, EventArgs m) {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            new FmoeinKharid().ShowDialog();
+            new FmoeinKharid_Multi().ShowDialog();
             blackUi.Close();
         }
         void mnuMoeinFrosh_Click(object e, EventArgs m) {
@@ -363,7 +363,7 @@ namespace FentaTec
         void mnuFroshList_Click(object e, EventArgs m) {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            new FfroshList().ShowDialog();
+            new FgozareshFroshKala().ShowDialog();
             blackUi.Close();
         }
         void mnuFroshPay_Click(object e, EventArgs m) {

@@ -118,7 +118,7 @@ namespace FentaTec
         {
             FBlakUi f = new FBlakUi();
             f.Show();
-            new Frahgiri_Masraf().ShowDialog();
+            new Frahgiri().ShowDialog();
             f.Close();
         }
 
@@ -151,7 +151,7 @@ namespace FentaTec
         {
             FBlakUi f = new FBlakUi();
             f.Show();
-            DialogResult dr = new FMojodiAnbar_sarmaye().ShowDialog();
+            DialogResult dr = new FMojodiAnbar().ShowDialog();
             f.Close();
         }
 
@@ -177,7 +177,7 @@ namespace FentaTec
         {
             FBlakUi f = new FBlakUi();
             f.Show();
-            new FbedehkarObestankar().ShowDialog();
+            new FbestankarAx().ShowDialog();
             f.Close();
         }
 
@@ -409,7 +409,7 @@ namespace FentaTec
         {
             FBlakUi f = new FBlakUi();
             f.Show();
-            new FListBargeKhroj().ShowDialog();
+            new FmainBargeKhroj().ShowDialog();
             f.Close();
         }
 

@@ -238,6 +238,7 @@ namespace FentaTec
             }
             else
             {
+                Cvariables.SilentClose = true;
                 Application.Exit();
             }
         }

@@ -23,7 +23,7 @@ namespace FentaTec.Tests
                     var forms = new List<Form>();
                     foreach (Form f in Application.OpenForms) forms.Add(f);
                     if (forms.Count > 0 && onIdle(forms))
-                        foreach (var f in forms) f.Close();
+                        foreach (var f in forms) f.Dispose();
                 };
                 Application.Idle += idle;
                 try { start(); }

@@ -321,9 +321,7 @@ namespace FentaTec
             this.c8a353249d29a40631747f85d5c780409 = new Panel();
             this.c8a353249d29a40631747f85d5c780409.Name = "c8a353249d29a40631747f85d5c780409";
             this.c8a353249d29a40631747f85d5c780409.Size = new Size(760, 4);
-            this.cf504b7482ef54a03b84bd28cb8dae46c = new MyComboBox();
-            this.cf504b7482ef54a03b84bd28cb8dae46c.Name = "cf504b7482ef54a03b84bd28cb8dae46c";
-            this.cf504b7482ef54a03b84bd28cb8dae46c.Size = new Size(180, 29);
+            this.cf504b7482ef54a03b84bd28cb8dae46c = this.yearComboBox;
             this.c2e25e5394d2366edfb404c217c569aff = new Panel();
             this.c2e25e5394d2366edfb404c217c569aff.Name = "c2e25e5394d2366edfb404c217c569aff";
             this.c2e25e5394d2366edfb404c217c569aff.Size = new Size(760, 4);
@@ -863,7 +861,6 @@ namespace FentaTec
             this.flowControls.Controls.Add(this.c76b5dbd6e609c7f3c8f1752ee06948e8);
             this.flowControls.Controls.Add(this.c7f6c06e60fd6f39c21dbad19be41d1f5);
             this.flowControls.Controls.Add(this.c8a353249d29a40631747f85d5c780409);
-            this.flowControls.Controls.Add(this.cf504b7482ef54a03b84bd28cb8dae46c);
             this.flowControls.Controls.Add(this.c2e25e5394d2366edfb404c217c569aff);
             this.flowControls.Controls.Add(this.c3b32567f294a8bf695b38a3c787ee6e4);
             this.flowControls.Controls.Add(this.c387191ddb07d2a4b64c93d958901190e);
@@ -986,7 +983,7 @@ namespace FentaTec
         private PictureBox c76b5dbd6e609c7f3c8f1752ee06948e8;
         private Panel c7f6c06e60fd6f39c21dbad19be41d1f5;
         private Panel c8a353249d29a40631747f85d5c780409;
-        private MyComboBox cf504b7482ef54a03b84bd28cb8dae46c;
+        private ComboBox cf504b7482ef54a03b84bd28cb8dae46c;
         private Panel c2e25e5394d2366edfb404c217c569aff;
         private Panel c3b32567f294a8bf695b38a3c787ee6e4;
         private Panel c387191ddb07d2a4b64c93d958901190e;

@@ -21,6 +21,7 @@ namespace FentaTec.Tests
             var opened = new List<string>();
             var queue = new Queue<string>(expected.Keys);
             Main main = null;
+            var before = Application.OpenForms.Cast<Form>().ToList();
             bool clicking = false;
             Ui.Run(() =>
             {
@@ -28,7 +29,7 @@ namespace FentaTec.Tests
                 Application.Run(main);
             }, forms =>
             {
-                var dialog = forms.FirstOrDefault(f => f != main && !(f is FBlakUi) && f.Visible);
+                var dialog = forms.FirstOrDefault(f => f != main && !(f is FBlakUi) && f.Visible && !before.Contains(f));
                 if (dialog != null)
                 {
                     opened.Add(dialog.GetType().Name);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,21 +11,34 @@ namespace FentaTec.Tests
     public class MainTests
     {
         [Fact]
-        public void MainsButtonsOpenTheirScreens()
+        public void EachMainButtonOpensTheScreenItNames()
         {
             var expected = new Dictionary<string, string>
             {
-                { "mnuKharid", "Fkharid" }, { "mnuKharidList", "FlistKharid" }, { "mnuSefaresh", "Fsefaresh" },
-                { "mnuSyncToWP", "FSyncToWP" }, { "btnChek", "Fchek" }, { "btnHazine", "FHazine" },
-                { "btn3_cdf28842", "FSendInvoiceMoadian" }, { "btn6_c6bf7939", "FcloudBackUp" }, { "btn29_ca4e960f", "FRemindersToday" }
+                { "btnQuickCashFlow", "Fuser" }, { "btngozaresh", "FgozareshHD" }, { "btnAghsat", "FghestMain" }, { "btndaramad", "Fdaramad" }, { "btnHazine", "FHazine" },
+                { "btnFroushVa", "FdoTarafe" }, { "btnChek", "Fchek" }, { "btnSupport", "Fsupport" }, { "btnSettings", "Fsettings" }, { "btnBackUp", "FbackUp" },
+                { "btnReloadDB", "Frestore" }, { "btnAbout", "Fabout" }, { "btnActive", "Factive" }, { "btnResize", "FresizePanel" }, { "mnuSyncToWP", "FSyncToWP" },
+                { "mnuFaktorAdd", "FfaktorAddMain" }, { "mnuFaktorList", "FlistFaktors" }, { "mnuKharid", "Fkharid" }, { "mnuKharidPay", "FkharidPay" },
+                { "mnuKharidList", "FlistKharid" }, { "mnuMoeinKharid", "FmoeinKharid_Multi" }, { "mnuKala", "Fkala" }, { "mnuFaktorTitle", "FfaktorTitle" },
+                { "mnuFroshFast", "FfroshFast" }, { "mnuFroshJadid", "Ffroshjadid_takhfif" }, { "mnuFroshPay", "FfroshPay" }, { "mnuSefaresh", "Fsefaresh" },
+                { "mnuSarResid", "FsarResidShow" }, { "mnuFishShow", "FlistFaktors" }, { "btn1_c56ef296", "FWorkerMoein" }, { "btn2_cd405aed", "FupVersion" },
+                { "btn3_cdf28842", "FSendInvoiceMoadian" }, { "btn5_c6bdf329", "FSerachKala" }, { "btn6_c6bf7939", "FcloudBackUp" }, { "btn8_ccb476b7", "Ftolidat" },
+                { "btn12_c20b139f", "Ftolid_Main" }, { "btn13_c0835fb3", "FMojodiTolidat" }, { "btn15_ccc24cdd", "FfaktorRasmiList_Kharid" },
+                { "btn16_c0aee603", "FworkersAx" }, { "btn17_ce6a3319", "FfaktorRasmiList_Pish" }, { "btn18_ca26ca11", "FMojodiAnbar" }, { "btn19_cb673c7d", "FShowHelpVideos" },
+                { "btn22_c3343b42", "FfieldsShow" }, { "btn28_c18ad00d", "FReminders" }, { "btn29_ca4e960f", "FRemindersToday" }, { "btn37_c38ceda7", "FkardeksKala" },
+                { "btn39_c9d054ae", "FkardeksKala" }, { "btn41_c750380f", "FGozareshFasliArzsh" }, { "btn42_c2139131", "FCompactDB" }
             };
-            var opened = new List<string>();
-            var queue = new Queue<string>(expected.Keys);
-            Main main = null;
+            var names = typeof(Main).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(f => typeof(Button).IsAssignableFrom(f.FieldType) && f.Name != "btnExit").Select(f => f.Name);
+            var queue = new Queue<string>(names);
+            var opened = new Dictionary<string, string>();
             var before = Application.OpenForms.Cast<Form>().ToList();
+            Main main = null;
             bool clicking = false;
+            string current = null;
             Ui.Run(() =>
             {
+                Application.ThreadException += (s, e) => { };
                 main = new Main();
                 Application.Run(main);
             }, forms =>
@@ -32,20 +46,51 @@ namespace FentaTec.Tests
                 var dialog = forms.FirstOrDefault(f => f != main && !(f is FBlakUi) && f.Visible && !before.Contains(f));
                 if (dialog != null)
                 {
-                    opened.Add(dialog.GetType().Name);
+                    if (!opened.ContainsKey(current) && dialog.GetType().Name != "MessageBoxForm")
+                        opened[current] = dialog.GetType().Name;
                     dialog.Close();
                     return false;
                 }
-                if (clicking || forms.Any(f => f is FBlakUi && f.Visible))
+                if (clicking)
                     return false;
                 if (queue.Count == 0)
+                {
+                    Application.ExitThread();
                     return true;
-                string name = queue.Dequeue();
+                }
+                current = queue.Dequeue();
                 clicking = true;
-                main.BeginInvoke((Action)(() => { Ui.Field<MyButton>(main, name).PerformClick(); clicking = false; }));
+                main.BeginInvoke((Action)(() =>
+                {
+                    try { Ui.Field<Button>(main, current).PerformClick(); }
+                    catch (Exception) { }
+                    foreach (var b in Application.OpenForms.OfType<FBlakUi>().ToList()) b.Dispose();
+                    clicking = false;
+                }));
                 return false;
-            }, 60000);
-            Assert.Equal(expected.Values, opened);
+            }, 120000);
+            foreach (var pair in expected)
+                Assert.Equal(pair.Key + " " + pair.Value, pair.Key + " " + (opened.TryGetValue(pair.Key, out string name) ? name : "-"));
+        }
+
+        [Fact]
+        public void DashboardShowsTheDaysIncomeAndExpense()
+        {
+            string today = Cdate.Today();
+            foreach (string t in new[] { "Cash", "TblHesabFactor", "Users_factors", "Users_factors_Detail", "Factor_Detail" })
+                DB.Execute("DELETE FROM " + t);
+            DB.Execute("INSERT INTO TblHesabFactor (Tarikh, TotalPaid, Takhfif) VALUES (@p0, 1000, 100), (@p0, 500, 0), ('1390/01/01', 700, 0)", today);
+            DB.Execute("INSERT INTO Cash (mablagh, Reason, Doer, vchrinsys) VALUES (200, '107', '', @p0), (40, '108', '', @p0), (300, '101', 'POS_Mashin', @p0), (900, '107', '', '1390/01/01')", today);
+            DB.Execute("INSERT INTO Users_factors (Type, vchrinsys) VALUES ('2202', @p0)", today);
+            string id = DB.KEY("SELECT MAX(ID) FROM Users_factors");
+            DB.Execute("INSERT INTO Factor_Detail (FactorID, LinkKala, mablagh, Active) VALUES (@p0, 1, 400, 0), (@p0, 1, 999, 1)", id);
+            DB.Execute("INSERT INTO Users_factors_Detail (FactorID, LinkKala, Takhfif, Maliat) VALUES (@p0, 1, 50, 10)", id);
+
+            var main = new Main();
+            Ui.Call(main, "c92bb06984b1a499b89ecc92a21761a9a", today);
+            Assert.Equal(Caccounting.SeRaghami("500"), Ui.Field<Label>(main, "c0889fe3e46283ce4ed3a05b2d8033195").Text);
+            Assert.Equal(Caccounting.SeRaghami("1600"), Ui.Field<Label>(main, "c692e0375370ed44afabb42a54ce928ec").Text);
+            Assert.Equal(Caccounting.SeRaghami("400"), Ui.Field<Label>(main, "ca33fb3b305ce7c0dc4b50f21d932eddb").Text);
         }
     }
 }

@@ -39,8 +39,8 @@ namespace FentaTec
 
         public static void Hesab(string worker)
         {
-            double earned = Caccounting.GetSafeDouble(DB.KEY("SELECT SUM(AmountCalc) FROM tbl_salaryRecords WHERE idWorker=@p0", worker));
-            double paid = Caccounting.GetSafeDouble(DB.KEY("SELECT SUM(AmountReceived) FROM tbl_salaryRecords WHERE idWorker=@p0", worker));
+            double earned = Caccounting.GetSafeDouble(DB.KEY("SELECT SUM(AmountCalc) FROM tbl_salaryRecords WHERE idWorker=@p0 AND mode='work'", worker));
+            double paid = Caccounting.GetSafeDouble(DB.KEY("SELECT SUM(AmountCalc) FROM tbl_salaryRecords WHERE idWorker=@p0 AND mode<>'work'", worker));
             Vaziat = Caccounting.BedOrBes((earned - paid).ToString());
         }
     }
@@ -145,7 +145,7 @@ namespace FentaTec
         public FWorkerMoein() : base("معین کارگران") { }
 
         protected override DataTable Rows() => DB.GetDataTable(
-            "SELECT w.idRecord AS 'کد', w.Name AS 'نام', IFNULL(SUM(r.AmountCalc), 0) AS 'کارکرد', IFNULL(SUM(r.AmountReceived), 0) AS 'پرداختی', IFNULL(SUM(r.AmountCalc), 0) - IFNULL(SUM(r.AmountReceived), 0) AS 'مانده' FROM tbl_workerSalary w LEFT JOIN tbl_salaryRecords r ON r.idWorker = w.idRecord GROUP BY w.idRecord, w.Name ORDER BY w.Name");
+            "SELECT w.idRecord AS 'کد', w.Name AS 'نام', IFNULL(SUM(IF(r.mode='work', r.AmountCalc, 0)), 0) AS 'کارکرد', IFNULL(SUM(IF(r.mode<>'work', r.AmountCalc, 0)), 0) AS 'پرداختی', IFNULL(SUM(IF(r.mode='work', r.AmountCalc, -r.AmountCalc)), 0) AS 'مانده' FROM tbl_workerSalary w LEFT JOIN tbl_salaryRecords r ON r.idWorker = w.idRecord GROUP BY w.idRecord, w.Name ORDER BY w.Name");
     }
 
     /// <summary>Parties a payment is made for (suppliertbl): add a name, remove the chosen one.</summary>

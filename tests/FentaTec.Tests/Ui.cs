@@ -63,9 +63,9 @@ namespace FentaTec.Tests
             {
                 foreach (var f in forms)
                 {
-                    if (f is iPayam || f is FPayam || f is IpayamDelete)
+                    if (f is iPayam || f is FPayam || f is IpayamDelete || f.GetType().Name == "MessageBoxForm")
                     {
-                        if (f is iPayam || f is IpayamDelete)
+                        if (!(f is FPayam))
                         {
                             shown.Add(string.Join(" | ", AllText(f)));
                             Cvariables.ReturnMsg = confirm;

@@ -15,6 +15,19 @@ namespace FentaTec
             StartPosition = FormStartPosition.CenterScreen;
         }
 
+        /// <summary>Fills the form with the fields as label and box rows, and the button under them.</summary>
+        protected void AddFields(Control button, params (string label, Control box)[] fields)
+        {
+            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
+            foreach (var (label, box) in fields)
+            {
+                layout.Controls.Add(new Label { Text = label, AutoSize = true });
+                layout.Controls.Add(box);
+            }
+            layout.Controls.Add(button);
+            Controls.Add(layout);
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             MyButton button = FindShortcut(this, keyData);

@@ -26,15 +26,7 @@ namespace FentaTec
             txtSarResid.Text = Cdate.Today();
             var save = new MyButton { Text = "ثبت", Size = new Size(110, 34), ShortcutKey = Keys.F2 };
             save.Click += (s, e) => { Save(); Close(); };
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
-            layout.Controls.Add(new Label { Text = "نحوه تسویه :", AutoSize = true });
-            layout.Controls.Add(cmbVaziat);
-            layout.Controls.Add(new Label { Text = "سررسید :", AutoSize = true });
-            layout.Controls.Add(txtSarResid);
-            layout.Controls.Add(new Label { Text = "توضیحات :", AutoSize = true });
-            layout.Controls.Add(txtTozihat);
-            layout.Controls.Add(save);
-            Controls.Add(layout);
+            AddFields(save, ("نحوه تسویه :", cmbVaziat), ("سررسید :", txtSarResid), ("توضیحات :", txtTozihat));
         }
 
         protected virtual void Save()

@@ -256,18 +256,12 @@ namespace FentaTec
             ClientSize = new Size(420, 260);
             string[] labels = { "نام شرکت :", "تلفن :", "پست الکترونیک :", "کد اقتصادی :", "نشانی :" };
             DataTable row = DB.GetDataTable("SELECT NamTakafol, TelTakafol, SaveMail, SaveCode, SaveAdress FROM AfterSaveView1 WHERE ID=1");
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
             _Boxes = new MyTextBox_Str[_Columns.Length];
             for (int i = 0; i < _Columns.Length; i++)
-            {
                 _Boxes[i] = new MyTextBox_Str { Name = "txt" + _Columns[i], Size = new Size(260, 29), BorderStyle = BorderStyle.FixedSingle, Text = row.Rows.Count > 0 ? row.Rows[0][i].ToString() : "" };
-                layout.Controls.Add(new Label { Text = labels[i], AutoSize = true });
-                layout.Controls.Add(_Boxes[i]);
-            }
             var save = new MyButton { Text = "ثبت", Size = new Size(110, 34), ShortcutKey = Keys.F2 };
             save.Click += (s, e) => Save();
-            layout.Controls.Add(save);
-            Controls.Add(layout);
+            AddFields(save, labels.Select((label, i) => (label, (Control)_Boxes[i])).ToArray());
         }
 
         private void Save()

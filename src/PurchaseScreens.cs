@@ -44,16 +44,9 @@ namespace FentaTec
             Font = new Font("Tahoma", 9.75f);
             ClientSize = new Size(400, 270);
             txtTarikh.Text = Cdate.Today();
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
-            foreach (var (label, box) in new[] { ("تاریخ :", txtTarikh), ("پلاک :", txtPelak), ("مقصد :", txtBe), ("راننده :", txtName), ("وزن :", txtVazn) })
-            {
-                layout.Controls.Add(new Label { Text = label, AutoSize = true });
-                layout.Controls.Add(box);
-            }
             var save = new MyButton { Text = "ثبت", Size = new Size(110, 34), ShortcutKey = Keys.F2 };
             save.Click += (s, e) => Save();
-            layout.Controls.Add(save);
-            Controls.Add(layout);
+            AddFields(save, ("تاریخ :", txtTarikh), ("پلاک :", txtPelak), ("مقصد :", txtBe), ("راننده :", txtName), ("وزن :", txtVazn));
         }
 
         public FbargeKhrojN(string id, string batch, string condition) : this(batch, condition)

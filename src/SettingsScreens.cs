@@ -277,15 +277,9 @@ namespace FentaTec
             Text = "فعالسازی";
             Font = new Font("Tahoma", 9.75f);
             ClientSize = new Size(420, 180);
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
-            layout.Controls.Add(new Label { Text = "شناسه رایانه :", AutoSize = true });
-            layout.Controls.Add(new TextBox { Text = Serial.SET(), ReadOnly = true, Size = new Size(260, 29) });
-            layout.Controls.Add(new Label { Text = "کد فعالسازی :", AutoSize = true });
-            layout.Controls.Add(txtKey);
             var run = new MyButton { Text = "فعالسازی", Size = new Size(110, 34) };
             run.Click += (s, e) => Activate(txtKey.Text.Trim());
-            layout.Controls.Add(run);
-            Controls.Add(layout);
+            AddFields(run, ("شناسه رایانه :", new TextBox { Text = Serial.SET(), ReadOnly = true, Size = new Size(260, 29) }), ("کد فعالسازی :", txtKey));
         }
 
         public bool Activate(string key)

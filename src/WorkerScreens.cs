@@ -78,16 +78,9 @@ namespace FentaTec
             Text = "کارگر جدید";
             Font = new Font("Tahoma", 9.75f);
             ClientSize = new Size(380, 200);
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10) };
-            foreach (var (label, box) in new[] { ("نام :", txtName), ("تلفن :", txtTel), ("دستمزد روزانه :", txtWage) })
-            {
-                layout.Controls.Add(new Label { Text = label, AutoSize = true });
-                layout.Controls.Add(box);
-            }
             var save = new MyButton { Text = "ثبت", Size = new Size(110, 34), ShortcutKey = Keys.F2 };
             save.Click += (s, e) => Save();
-            layout.Controls.Add(save);
-            Controls.Add(layout);
+            AddFields(save, ("نام :", txtName), ("تلفن :", txtTel), ("دستمزد روزانه :", txtWage));
         }
 
         private void Save()

@@ -500,12 +500,19 @@ CREATE TABLE IF NOT EXISTS tbl_financial (
   id INT AUTO_INCREMENT PRIMARY KEY,
   typePay VARCHAR(50), title VARCHAR(200), price DOUBLE DEFAULT 0, date_f VARCHAR(10), cat_id VARCHAR(10)
 );
--- Accounting documents sent to the tax office (FSendInvoiceMoadian, Ebtal).
+-- Accounting documents sent to the tax office (FSendInvoiceMoadian, Ebtal). Ebtal reads a row by
+-- position (5 date, 9 time, 13 number, 34 tax id); Col16..Col33 only keep those positions.
 CREATE TABLE IF NOT EXISTS hesabdari (
-  ID_faktor INT AUTO_INCREMENT PRIMARY KEY,
-  ShomarehFaktor VARCHAR(50), TarikhArzeshPardakht VARCHAR(10), TarikhFaktor VARCHAR(10), ID_taraf VARCHAR(50),
-  MojodiSahamTir TINYINT(1), MojodiSahamMobarez TINYINT(1), `open` TINYINT(1), Abstract TINYINT(1), RahehNo TINYINT(1),
-  RahehName TINYINT(1), MoeinNo TINYINT(1), MoeinName TINYINT(1), ref_moadian VARCHAR(200), Tax_ID VARCHAR(100), Referencenumber VARCHAR(100)
+  ID_faktor INT AUTO_INCREMENT PRIMARY KEY, ID INT AS (ID_faktor) VIRTUAL, ID_taraf VARCHAR(50),
+  MojodiSahamTir TINYINT(1), MojodiSahamMobarez TINYINT(1), TarikhFaktor VARCHAR(10), `open` TINYINT(1), Abstract TINYINT(1),
+  RahehNo TINYINT(1), TarikhArzeshPardakht VARCHAR(10), RahehName TINYINT(1), MoeinNo TINYINT(1), MoeinName TINYINT(1),
+  ShomarehFaktor VARCHAR(50), ref_moadian VARCHAR(200), Referencenumber VARCHAR(100),
+  Col16 VARCHAR(50), Col17 VARCHAR(50), Col18 VARCHAR(50), Col19 VARCHAR(50), Col20 VARCHAR(50), Col21 VARCHAR(50), Col22 VARCHAR(50), Col23 VARCHAR(50), Col24 VARCHAR(50), Col25 VARCHAR(50), Col26 VARCHAR(50), Col27 VARCHAR(50), Col28 VARCHAR(50), Col29 VARCHAR(50), Col30 VARCHAR(50), Col31 VARCHAR(50), Col32 VARCHAR(50), Col33 VARCHAR(50),
+  Tax_ID VARCHAR(100)
+);
+-- Stock flags of an invoice's goods (Ebtal.BiAsar): the good first.
+CREATE TABLE IF NOT EXISTS m_nerkh (
+  IDKala INT, ID_faktor INT, MojodiSahamTir TINYINT(1) DEFAULT 0, MojodiSahamMobarez TINYINT(1) DEFAULT 0
 );
 -- Online shop settings and staging tables (FSyncToWP).
 CREATE TABLE IF NOT EXISTS wp_login (

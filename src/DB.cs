@@ -121,7 +121,7 @@ namespace FentaTec
 
         public static bool DeleteSimpleByID(string Table, string IdData)
         {
-            string sql = "Delete From " + Table + " where " + IdData;
+            string sql = "Delete From " + Table + " where ID=" + IdData;
             FBlakUi bgPopup = new FBlakUi();
             bgPopup.Show();
             var deleteApprovalForm = new IpayamDelete();
@@ -831,6 +831,8 @@ namespace FentaTec
                 {
                     using (OleDbDataReader dr = command.ExecuteReader())
                     {
+                        // A row wider than 30 fields keeps them all (Ebtal reads field 34).
+                        if (dr.FieldCount > items.Length) items = Enumerable.Repeat("", dr.FieldCount).ToArray();
                         if (dr.Read())
                         {
                             for (int i = 0; i < dr.FieldCount; i++)

@@ -79,7 +79,7 @@ namespace FentaTec
                     // be cleared before each new set of fields.
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("ref_moadian", Ref_moadian);
-                    DB.Update("hesabdari", " where ID_faktor = " + FaktorIdLiteral(ID_faktor), false);
+                    DB.Update("hesabdari", "ID_faktor = " + FaktorIdLiteral(ID_faktor), false);
 
                     DB.MyDictionary.Clear();
 
@@ -88,7 +88,7 @@ namespace FentaTec
                     DB.MyDictionary.Add("Referencenumber", ReferenceNumber);
                     // The WHERE clause targets the cancelling row created by
                     // mdGenerateTransactionCode, not the cancelled invoice.
-                    DB.Update("hesabdari", " where ID_faktor = " + inno, false);
+                    DB.Update("hesabdari", "ID_faktor = " + inno, false);
                     Ebtal.BiAsar(ID_faktor);
                     CfroshHesab.Hesab(News);
                     DialogResult w = System.Windows.Forms.MessageBox.Show("به حسابداری خوداظهاری شد");
@@ -145,7 +145,7 @@ namespace FentaTec
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("MojodiSahamTir", true);
             DB.MyDictionary.Add("MojodiSahamMobarez", true);
-            DB.Update("m_nerkh", "where ID_faktor = " + FaktorIdLiteral(id_Faktor), true);
+            DB.Update("m_nerkh", "ID_faktor = " + FaktorIdLiteral(id_Faktor), true);
 
             List<string> Item = DB.AddToList("Select * From m_nerkh where ID_faktor = " + FaktorIdLiteral(id_Faktor));
             foreach (string IDKala in Item)

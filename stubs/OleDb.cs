@@ -174,6 +174,8 @@ namespace System.Data.OleDb
             sql = Regex.Replace(sql, @"#(\d{1,4}[/-]\d{1,2}[/-]\d{1,4})#", "'$1'");
             sql = Regex.Replace(sql, @"\[?\bdbo\]?\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
+            // A column named open (a reserved word in MariaDB) in an insert's column list.
+            sql = Regex.Replace(sql, @"(?<=[(,]\s*)open(?=\s*[,)])", "`open`", RegexOptions.IgnoreCase);
             return sql;
         }
 

@@ -81,6 +81,12 @@ namespace A
 				// GetWindowDC covers the non-client area, which the frame sits in. It must be
 				// paired with the ReleaseDC below, after the Graphics is disposed.
 				IntPtr intPtr = GetWindowDC(Handle);
+				// Without a window device context (Mono's user32 stand-in gives none) there is no
+				// frame to draw on.
+				if (intPtr == IntPtr.Zero)
+				{
+					return;
+				}
 				using (Graphics graphics = Graphics.FromHdcInternal(intPtr))
 				{
 					using (Pen pen = new Pen(BorderColor))

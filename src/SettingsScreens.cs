@@ -259,7 +259,7 @@ namespace FentaTec
             {
                 Dock = DockStyle.Fill,
                 TextAlign = ContentAlignment.MiddleCenter,
-                Text = "برای پشتیبانی با شماره 09120000000 تماس بگیرید." + Environment.NewLine + "شناسه این رایانه را اعلام کنید:" + Environment.NewLine + Serial.SET()
+                Text = "برای پشتیبانی شناسه این رایانه را اعلام کنید:" + Environment.NewLine + Serial.SET()
             });
         }
     }

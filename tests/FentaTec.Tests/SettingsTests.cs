@@ -78,5 +78,19 @@ namespace FentaTec.Tests
             Assert.Single(messages);
             Assert.Equal(state, Cvariables.Activate);
         }
+
+        [Fact]
+        public void VersionScreenShowsANewerVersionOnlyWhenTheCheckFoundOne()
+        {
+            Func<string> shown = () => new FupVersion().Controls.OfType<Label>().First().Text;
+            Cvariables._AppNewVersion = true;
+            // The site the check asks is hidden, so it finds no newer version.
+            Ccommon.GetVersionProgram();
+            Assert.Contains("برنامه به روز است", shown());
+            Cvariables._AppNewVersion = true;
+            Cvariables._AppNextVersion = "9.1";
+            Assert.Contains("نسخه جدید: 9.1", shown());
+            Cvariables._AppNewVersion = false;
+        }
     }
 }

@@ -85,8 +85,7 @@ namespace FentaTec
         public FGozareshFasliArzsh() : base("گزارش فصلی ارزش افزوده")
         {
             txtYear.Text = Cdate.GetYear(Cdate.Today());
-            pnlButtons.Controls.Add(new Label { Text = "سال :", AutoSize = true });
-            pnlButtons.Controls.Add(txtYear);
+            AddField("سال :", txtYear);
             AddButton("نمایش", Keys.F5, () => { });
         }
 

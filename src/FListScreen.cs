@@ -61,6 +61,13 @@ namespace FentaTec
             return b;
         }
 
+        /// <summary>Puts a label and its box in the button row.</summary>
+        protected void AddField(string label, Control box)
+        {
+            pnlButtons.Controls.Add(new Label { Text = label, AutoSize = true });
+            pnlButtons.Controls.Add(box);
+        }
+
         protected void AddNewAndEdit()
         {
             AddButton("جدید", Keys.F2, () => ShowModal(NewRecord()));

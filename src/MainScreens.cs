@@ -176,8 +176,7 @@ namespace FentaTec
         public FkharidPay() : base("پرداخت به فروشندگان")
         {
             pnlButtons.Controls.Add(cmbTaraf);
-            pnlButtons.Controls.Add(new Label { Text = "مبلغ :", AutoSize = true });
-            pnlButtons.Controls.Add(txtMablagh);
+            AddField("مبلغ :", txtMablagh);
             AddButton("ثبت پرداخت", Keys.F2, Pay);
             Load += (s, e) => DB.AddToComboBox("SELECT Name FROM maincontact", cmbTaraf);
         }
@@ -296,10 +295,8 @@ namespace FentaTec
 
         public Fsefaresh() : base("سفارش ها")
         {
-            pnlButtons.Controls.Add(new Label { Text = "مشتری :", AutoSize = true });
-            pnlButtons.Controls.Add(txtMoshtari);
-            pnlButtons.Controls.Add(new Label { Text = "شرح :", AutoSize = true });
-            pnlButtons.Controls.Add(txtSharh);
+            AddField("مشتری :", txtMoshtari);
+            AddField("شرح :", txtSharh);
             AddButton("ثبت سفارش", Keys.F2, () =>
             {
                 if (txtMoshtari.Text.Trim() == "" || txtSharh.Text.Trim() == "")

@@ -35,12 +35,9 @@ namespace FentaTec
         {
             _Customer = customer ?? "";
             txtFirstDate.Text = Cdate.AddToDate(Cdate.Today(), 1, "month");
-            pnlButtons.Controls.Add(new Label { Text = "مبلغ :", AutoSize = true });
-            pnlButtons.Controls.Add(txtAmount);
-            pnlButtons.Controls.Add(new Label { Text = "تعداد قسط :", AutoSize = true });
-            pnlButtons.Controls.Add(txtCount);
-            pnlButtons.Controls.Add(new Label { Text = "اولین سررسید :", AutoSize = true });
-            pnlButtons.Controls.Add(txtFirstDate);
+            AddField("مبلغ :", txtAmount);
+            AddField("تعداد قسط :", txtCount);
+            AddField("اولین سررسید :", txtFirstDate);
             AddButton("قسط بندی", Keys.F2, Split);
             AddButton("پرداخت شد", Keys.F3, MarkPaid);
             Load += (s, e) => txtAmount.Text = DB.KEY("SELECT Mande FROM Moshtari WHERE IDMoshtari=@p0", _Customer);

@@ -58,10 +58,8 @@ namespace FentaTec
 
         public Fuser() : base("کاربران")
         {
-            pnlButtons.Controls.Add(new Label { Text = "نام کاربری :", AutoSize = true });
-            pnlButtons.Controls.Add(txtUser);
-            pnlButtons.Controls.Add(new Label { Text = "رمز :", AutoSize = true });
-            pnlButtons.Controls.Add(txtPass);
+            AddField("نام کاربری :", txtUser);
+            AddField("رمز :", txtPass);
             AddButton("افزودن / تغییر رمز", Keys.F2, SaveUser);
             AddButton("حذف", Keys.Delete, RemoveUser);
         }
@@ -230,37 +228,32 @@ namespace FentaTec
         }
     }
 
-    /// <summary>About the program.</summary>
-    public class Fabout : FInheritance
+    /// <summary>A screen that shows one centred message.</summary>
+    public class FMessageScreen : FInheritance
     {
-        public Fabout()
+        public FMessageScreen(string title, string message)
         {
-            Text = "درباره برنامه";
+            Text = title;
             Font = new Font("Tahoma", 9.75f);
             ClientSize = new Size(420, 180);
-            Controls.Add(new Label
-            {
-                Dock = DockStyle.Fill,
-                TextAlign = ContentAlignment.MiddleCenter,
-                Text = "نرم افزار حسابداری و فروش" + Environment.NewLine + "نسخه " + Cvariables._AppCurrentVersion + Environment.NewLine + "شناسه این رایانه: " + Serial.SET()
-            });
+            Controls.Add(new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = message });
+        }
+    }
+
+    /// <summary>About the program.</summary>
+    public class Fabout : FMessageScreen
+    {
+        public Fabout() : base("درباره برنامه",
+            "نرم افزار حسابداری و فروش" + Environment.NewLine + "نسخه " + Cvariables._AppCurrentVersion + Environment.NewLine + "شناسه این رایانه: " + Serial.SET())
+        {
         }
     }
 
     /// <summary>Support: how to reach support, with this machine's serial to quote.</summary>
-    public class Fsupport : FInheritance
+    public class Fsupport : FMessageScreen
     {
-        public Fsupport()
+        public Fsupport() : base("پشتیبانی", "برای پشتیبانی شناسه این رایانه را اعلام کنید:" + Environment.NewLine + Serial.SET())
         {
-            Text = "پشتیبانی";
-            Font = new Font("Tahoma", 9.75f);
-            ClientSize = new Size(420, 180);
-            Controls.Add(new Label
-            {
-                Dock = DockStyle.Fill,
-                TextAlign = ContentAlignment.MiddleCenter,
-                Text = "برای پشتیبانی شناسه این رایانه را اعلام کنید:" + Environment.NewLine + Serial.SET()
-            });
         }
     }
 

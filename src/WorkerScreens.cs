@@ -108,10 +108,8 @@ namespace FentaTec
         {
             _Worker = worker ?? "";
             txtDate.Text = Cdate.Today();
-            pnlButtons.Controls.Add(new Label { Text = "تاریخ :", AutoSize = true });
-            pnlButtons.Controls.Add(txtDate);
-            pnlButtons.Controls.Add(new Label { Text = "روز :", AutoSize = true });
-            pnlButtons.Controls.Add(txtDays);
+            AddField("تاریخ :", txtDate);
+            AddField("روز :", txtDays);
             AddButton("ثبت کارکرد", Keys.F2, AddWork);
         }
 

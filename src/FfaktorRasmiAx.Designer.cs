@@ -72,15 +72,14 @@ namespace FentaTec
             this.cd0c445c308e97e34478900d222f9767d.Name = "cd0c445c308e97e34478900d222f9767d";
             this.cd0c445c308e97e34478900d222f9767d.Size = new Size(760, 4);
             this.Timer1 = new Timer();
-            this.btn_txtdarsad__TextChanged = new MyButton();
-            this.btn_txtdarsad__TextChanged.Name = "btn_txtdarsad__TextChanged";
-            this.btn_txtdarsad__TextChanged.Size = new Size(110, 32);
-            this.btn_txtdarsad__TextChanged.Text = "";
+            this.txtdarsad_ = new MyTextBox_Str();
+            this.txtdarsad_.Name = "txtdarsad_";
+            this.txtdarsad_.Size = new Size(180, 29);
             this.txtexit.Leave += new EventHandler(this.txtexit_Leave);
             this.txtTedad.Leave += new EventHandler(this.txtTedad_Leave);
             this.txtShKala.TextChanged += new EventHandler(this.txtShKala_TextChanged);
             this.Timer1.Tick += new EventHandler(this.Timer1_Tick);
-            this.btn_txtdarsad__TextChanged.Click += new EventHandler(this.txtdarsad__TextChanged);
+            this.txtdarsad_.TextChanged += new EventHandler(this.txtdarsad__TextChanged);
             this.flowControls = new FlowLayoutPanel();
             this.flowControls.Dock = DockStyle.Fill;
             this.flowControls.AutoScroll = true;
@@ -102,7 +101,7 @@ namespace FentaTec
             this.flowControls.Controls.Add(this.txt_shomarehfact);
             this.flowControls.Controls.Add(this.c0d01f02e0ba14247332ed99221182acb);
             this.flowControls.Controls.Add(this.cd0c445c308e97e34478900d222f9767d);
-            this.flowControls.Controls.Add(this.btn_txtdarsad__TextChanged);
+            this.flowControls.Controls.Add(this.txtdarsad_);
             this.flowControls.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.flowControls);
             this.ClientSize = new Size(800, 600);
@@ -133,7 +132,7 @@ namespace FentaTec
         private MyComboBox c0d01f02e0ba14247332ed99221182acb;
         private Panel cd0c445c308e97e34478900d222f9767d;
         private Timer Timer1;
-        private MyButton btn_txtdarsad__TextChanged;
+        private MyTextBox_Str txtdarsad_;
         private System.ComponentModel.IContainer components;
         private string _lastSearch;
         private string x1;

@@ -299,10 +299,6 @@ namespace FentaTec
             this.calcButton.Name = "calcButton";
             this.calcButton.Size = new Size(110, 32);
             this.calcButton.Text = "";
-            this.btn_ckey_Load = new MyButton();
-            this.btn_ckey_Load.Name = "btn_ckey_Load";
-            this.btn_ckey_Load.Size = new Size(110, 32);
-            this.btn_ckey_Load.Text = "";
             this.btn2_cd11ca53 = new MyButton();
             this.btn2_cd11ca53.Name = "btn2_cd11ca53";
             this.btn2_cd11ca53.Size = new Size(110, 32);
@@ -352,7 +348,7 @@ namespace FentaTec
             this.clearButton.Click += new EventHandler(this.clearButton_Click);
             this.calcButton.Click += new EventHandler(this.calcButton_Click);
             this.numCount.Leave += new EventHandler(this.numCount_Leave);
-            this.btn_ckey_Load.Click += new EventHandler(this.ckey_Load);
+            this.Load += new EventHandler(this.ckey_Load);
             this.btn2_cd11ca53.Click += new EventHandler(this.cd11ca537fbba1650b83389194aab6e7e);
             this.btn3_ccc3dff7.Click += new EventHandler(this.ccc3dff734e2b1fefd4e6a5882dc3d61c);
             this.btn4_c1faa6c8.Click += new EventHandler(this.c1faa6c88c72896238225ecd4a1cea314);
@@ -449,7 +445,6 @@ namespace FentaTec
             this.flowControls.Controls.Add(this.add);
             this.flowControls.Controls.Add(this.clearButton);
             this.flowControls.Controls.Add(this.calcButton);
-            this.flowControls.Controls.Add(this.btn_ckey_Load);
             this.flowControls.Controls.Add(this.btn2_cd11ca53);
             this.flowControls.Controls.Add(this.btn3_ccc3dff7);
             this.flowControls.Controls.Add(this.btn4_c1faa6c8);
@@ -505,7 +500,6 @@ namespace FentaTec
         private MyButton add;
         private MyButton clearButton;
         private MyButton calcButton;
-        private MyButton btn_ckey_Load;
         private MyButton btn2_cd11ca53;
         private MyButton btn3_ccc3dff7;
         private MyButton btn4_c1faa6c8;

@@ -1,238 +1,735 @@
-using System;
-using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
-
 namespace FentaTec
 {
-    // Designer of FgozareshHD: creates the controls its code uses and wires the handlers it defines.
-    public partial class FgozareshHD
+    public partial class FgozareshHD : FInheritance
     {
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        #region fields
         private void InitializeComponent()
         {
-            this.c0fc4ad6b02c452f56408a17a9a3f64b8 = new System.ComponentModel.Container();
-            this.ceab6f838bf30ba5d722528607efffe04 = new MyTextBox_Str();
-            this.ceab6f838bf30ba5d722528607efffe04.Name = "ceab6f838bf30ba5d722528607efffe04";
-            this.ceab6f838bf30ba5d722528607efffe04.Size = new Size(180, 29);
-            this.c5ed4c212dbebda6760a716c88a2c0ea9 = new MyComboBox();
-            this.c5ed4c212dbebda6760a716c88a2c0ea9.Name = "c5ed4c212dbebda6760a716c88a2c0ea9";
-            this.c5ed4c212dbebda6760a716c88a2c0ea9.Size = new Size(180, 29);
-            this.ca8f3ec41ef05b0606b14c23fa9f33926 = new MyComboBox();
-            this.ca8f3ec41ef05b0606b14c23fa9f33926.Name = "ca8f3ec41ef05b0606b14c23fa9f33926";
-            this.ca8f3ec41ef05b0606b14c23fa9f33926.Size = new Size(180, 29);
-            this.cba5988844fb556a6e978fe0071d6a01d = new MyComboBox();
-            this.cba5988844fb556a6e978fe0071d6a01d.Name = "cba5988844fb556a6e978fe0071d6a01d";
-            this.cba5988844fb556a6e978fe0071d6a01d.Size = new Size(180, 29);
-            this.c4ca17ca8b664b3dc137876a3af8806ed = new MyComboBox();
-            this.c4ca17ca8b664b3dc137876a3af8806ed.Name = "c4ca17ca8b664b3dc137876a3af8806ed";
-            this.c4ca17ca8b664b3dc137876a3af8806ed.Size = new Size(180, 29);
-            this.cdbfeac2058238a013ea09492e4a3ab6b = new MyTextBox_Str();
-            this.cdbfeac2058238a013ea09492e4a3ab6b.Name = "cdbfeac2058238a013ea09492e4a3ab6b";
-            this.cdbfeac2058238a013ea09492e4a3ab6b.Size = new Size(180, 29);
-            this.c988a86a20bbfacc463f97da0637e9af1 = new MyComboBox();
-            this.c988a86a20bbfacc463f97da0637e9af1.Name = "c988a86a20bbfacc463f97da0637e9af1";
-            this.c988a86a20bbfacc463f97da0637e9af1.Size = new Size(180, 29);
-            this.c226cbfd644e6e9cfd4e43b1805eee228 = new MyComboBox();
-            this.c226cbfd644e6e9cfd4e43b1805eee228.Name = "c226cbfd644e6e9cfd4e43b1805eee228";
-            this.c226cbfd644e6e9cfd4e43b1805eee228.Size = new Size(180, 29);
-            this.cbKalaCount = new CComboBox();
-            this.cbKalaCount.Name = "cbKalaCount";
-            this.cbKalaCount.Size = new Size(180, 29);
-            this.cbYearE = new CComboBox();
-            this.cbYearE.Name = "cbYearE";
-            this.cbYearE.Size = new Size(180, 29);
-            this.cbKalaCount0 = new CComboBox();
-            this.cbKalaCount0.Name = "cbKalaCount0";
-            this.cbKalaCount0.Size = new Size(180, 29);
-            this.cbYearE0 = new CComboBox();
-            this.cbYearE0.Name = "cbYearE0";
-            this.cbYearE0.Size = new Size(180, 29);
-            this.panel1 = new System.Windows.Forms.Panel();
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(760, 4);
-            this.cButton1 = new CButton();
-            this.cButton1.Name = "cButton1";
-            this.cButton1.Size = new Size(110, 32);
-            this.cButton1.Text = "";
-            this.panel2 = new System.Windows.Forms.Panel();
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(760, 4);
-            this.cButton2 = new CButton();
-            this.cButton2.Name = "cButton2";
-            this.cButton2.Size = new Size(110, 32);
-            this.cButton2.Text = "";
-            this.cbDayE0 = new CComboBox();
-            this.cbDayE0.Name = "cbDayE0";
-            this.cbDayE0.Size = new Size(180, 29);
-            this.cbMonthE0 = new CComboBox();
-            this.cbMonthE0.Name = "cbMonthE0";
-            this.cbMonthE0.Size = new Size(180, 29);
-            this.cbMonthE = new CComboBox();
-            this.cbMonthE.Name = "cbMonthE";
-            this.cbMonthE.Size = new Size(180, 29);
-            this.cbDayS = new CComboBox();
-            this.cbDayS.Name = "cbDayS";
-            this.cbDayS.Size = new Size(180, 29);
-            this.cbMonthS = new CComboBox();
-            this.cbMonthS.Name = "cbMonthS";
-            this.cbMonthS.Size = new Size(180, 29);
-            this.cbYearS = new CComboBox();
-            this.cbYearS.Name = "cbYearS";
-            this.cbYearS.Size = new Size(180, 29);
-            this.cDropDown1 = new CDropDown();
-            this.cDropDown1.Name = "cDropDown1";
-            this.cDropDown1.Size = new Size(180, 29);
-            this.cDropDown2 = new CDropDown();
-            this.cDropDown2.Name = "cDropDown2";
-            this.cDropDown2.Size = new Size(180, 29);
-            this.cbMardomIran = new CDropDown();
-            this.cbMardomIran.Name = "cbMardomIran";
-            this.cbMardomIran.Size = new Size(180, 29);
-            this.cDropDown3 = new CDropDown();
-            this.cDropDown3.Name = "cDropDown3";
-            this.cDropDown3.Size = new Size(180, 29);
-            this.cDropDown4 = new CDropDown();
-            this.cDropDown4.Name = "cDropDown4";
-            this.cDropDown4.Size = new Size(180, 29);
-            this.cDropDown5 = new CDropDown();
-            this.cDropDown5.Name = "cDropDown5";
-            this.cDropDown5.Size = new Size(180, 29);
-            this.panel3 = new System.Windows.Forms.Panel();
-            this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(760, 4);
-            this.cButton3 = new CButton();
-            this.cButton3.Name = "cButton3";
-            this.cButton3.Size = new Size(110, 32);
-            this.cButton3.Text = "";
-            this.cDropDown6 = new CDropDown();
-            this.cDropDown6.Name = "cDropDown6";
-            this.cDropDown6.Size = new Size(180, 29);
-            this.cbKalaName0 = new CComboBox();
-            this.cbKalaName0.Name = "cbKalaName0";
-            this.cbKalaName0.Size = new Size(180, 29);
-            this.label1 = new System.Windows.Forms.Label();
-            this.label1.Name = "label1";
-            this.label1.AutoSize = true;
-            this.label1.MinimumSize = new Size(60, 24);
-            this.cDropDown7 = new CDropDown();
-            this.cDropDown7.Name = "cDropDown7";
-            this.cDropDown7.Size = new Size(180, 29);
-            this.cbKalaName = new CComboBox();
-            this.cbKalaName.Name = "cbKalaName";
-            this.cbKalaName.Size = new Size(180, 29);
-            this.label2 = new System.Windows.Forms.Label();
-            this.label2.Name = "label2";
-            this.label2.AutoSize = true;
-            this.label2.MinimumSize = new Size(60, 24);
-            this.btn = new MyButton();
-            this.btn.Name = "btn";
-            this.btn.Size = new Size(110, 32);
-            this.btn.Text = "";
-            this.btn_FKharidHD_Load = new MyButton();
-            this.btn_FKharidHD_Load.Name = "btn_FKharidHD_Load";
-            this.btn_FKharidHD_Load.Size = new Size(110, 32);
-            this.btn_FKharidHD_Load.Text = "";
-            this.btn_Label1Click = new MyButton();
-            this.btn_Label1Click.Name = "btn_Label1Click";
-            this.btn_Label1Click.Size = new Size(110, 32);
-            this.btn_Label1Click.Text = "";
-            this.btn_Label2Click = new MyButton();
-            this.btn_Label2Click.Name = "btn_Label2Click";
-            this.btn_Label2Click.Size = new Size(110, 32);
-            this.btn_Label2Click.Text = "";
-            this.btn_Cbx_AZTextChanged = new MyButton();
-            this.btn_Cbx_AZTextChanged.Name = "btn_Cbx_AZTextChanged";
-            this.btn_Cbx_AZTextChanged.Size = new Size(110, 32);
-            this.btn_Cbx_AZTextChanged.Text = "";
-            this.btn_Cbx_TATextChanged = new MyButton();
-            this.btn_Cbx_TATextChanged.Name = "btn_Cbx_TATextChanged";
-            this.btn_Cbx_TATextChanged.Size = new Size(110, 32);
-            this.btn_Cbx_TATextChanged.Text = "";
-            this.btn_Cbx_tarafhesabTextChanged = new MyButton();
-            this.btn_Cbx_tarafhesabTextChanged.Name = "btn_Cbx_tarafhesabTextChanged";
-            this.btn_Cbx_tarafhesabTextChanged.Size = new Size(110, 32);
-            this.btn_Cbx_tarafhesabTextChanged.Text = "ثبت";
-            this.btn.Click += new EventHandler(this.btn_Click);
-            this.btn_FKharidHD_Load.Click += new EventHandler(this.FKharidHD_Load);
-            this.KeyDown += new KeyEventHandler(this.Cbx_TAKeyUp);
-            this.btn_Label1Click.Click += new EventHandler(this.Label1Click);
-            this.btn_Label2Click.Click += new EventHandler(this.Label2Click);
-            this.btn_Cbx_AZTextChanged.Click += new EventHandler(this.Cbx_AZTextChanged);
-            this.btn_Cbx_TATextChanged.Click += new EventHandler(this.Cbx_TATextChanged);
-            this.btn_Cbx_tarafhesabTextChanged.Click += new EventHandler(this.Cbx_tarafhesabTextChanged);
-            this.flowControls = new FlowLayoutPanel();
-            this.flowControls.Dock = DockStyle.Fill;
-            this.flowControls.AutoScroll = true;
-            this.flowControls.Padding = new Padding(8);
-            this.flowControls.Controls.Add(this.ceab6f838bf30ba5d722528607efffe04);
-            this.flowControls.Controls.Add(this.c5ed4c212dbebda6760a716c88a2c0ea9);
-            this.flowControls.Controls.Add(this.ca8f3ec41ef05b0606b14c23fa9f33926);
-            this.flowControls.Controls.Add(this.cba5988844fb556a6e978fe0071d6a01d);
-            this.flowControls.Controls.Add(this.c4ca17ca8b664b3dc137876a3af8806ed);
-            this.flowControls.Controls.Add(this.cdbfeac2058238a013ea09492e4a3ab6b);
-            this.flowControls.Controls.Add(this.c988a86a20bbfacc463f97da0637e9af1);
-            this.flowControls.Controls.Add(this.c226cbfd644e6e9cfd4e43b1805eee228);
-            this.flowControls.Controls.Add(this.cbKalaCount);
-            this.flowControls.Controls.Add(this.cbYearE);
-            this.flowControls.Controls.Add(this.cbKalaCount0);
-            this.flowControls.Controls.Add(this.cbYearE0);
-            this.flowControls.Controls.Add(this.panel1);
-            this.flowControls.Controls.Add(this.cButton1);
-            this.flowControls.Controls.Add(this.panel2);
-            this.flowControls.Controls.Add(this.cButton2);
-            this.flowControls.Controls.Add(this.cbDayE0);
-            this.flowControls.Controls.Add(this.cbMonthE0);
-            this.flowControls.Controls.Add(this.cbMonthE);
-            this.flowControls.Controls.Add(this.cbDayS);
-            this.flowControls.Controls.Add(this.cbMonthS);
-            this.flowControls.Controls.Add(this.cbYearS);
-            this.flowControls.Controls.Add(this.cDropDown1);
-            this.flowControls.Controls.Add(this.cDropDown2);
-            this.flowControls.Controls.Add(this.cbMardomIran);
-            this.flowControls.Controls.Add(this.cDropDown3);
-            this.flowControls.Controls.Add(this.cDropDown4);
-            this.flowControls.Controls.Add(this.cDropDown5);
-            this.flowControls.Controls.Add(this.panel3);
-            this.flowControls.Controls.Add(this.cButton3);
-            this.flowControls.Controls.Add(this.cDropDown6);
-            this.flowControls.Controls.Add(this.cbKalaName0);
-            this.flowControls.Controls.Add(this.label1);
-            this.flowControls.Controls.Add(this.cDropDown7);
-            this.flowControls.Controls.Add(this.cbKalaName);
-            this.flowControls.Controls.Add(this.label2);
-            this.flowControls.Controls.Add(this.btn);
-            this.flowControls.Controls.Add(this.btn_FKharidHD_Load);
-            this.flowControls.Controls.Add(this.btn_Label1Click);
-            this.flowControls.Controls.Add(this.btn_Label2Click);
-            this.flowControls.Controls.Add(this.btn_Cbx_AZTextChanged);
-            this.flowControls.Controls.Add(this.btn_Cbx_TATextChanged);
-            this.flowControls.Controls.Add(this.btn_Cbx_tarafhesabTextChanged);
-            this.Controls.Add(this.flowControls);
-            this.ClientSize = new Size(800, 600);
-            this.Font = new Font("Tahoma", 9.75F);
+            this.statsMonthFromComboBox = new Custom.CComboBox();
+            this.statsYearFromComboBox = new Custom.CComboBox();
+            this.statsMonthToComboBox = new Custom.CComboBox();
+            this.statsYearToComboBox = new Custom.CComboBox();
+            this.searchPanel = new System.Windows.Forms.Panel();
+            this.searchTitleLabel = new Custom.CLabel();
+            this.searchComboBox = new Custom.CComboBox();
+            this.searchHeaderLabel = new System.Windows.Forms.Label();
+            this.searchCaptionLabel = new Custom.CLabel();
+            this.searchModeComboBox = new Custom.CComboBox();
+            this.searchFilterButton = new Custom.CButton();
+            this.fromDayComboBox = new Custom.CComboBox();
+            this.fromMonthComboBox = new Custom.CComboBox();
+            this.fromYearComboBox = new Custom.CComboBox();
+            this.toDayComboBox = new Custom.CComboBox();
+            this.toMonthComboBox = new Custom.CComboBox();
+            this.toYearComboBox = new Custom.CComboBox();
+            this.fromDateLabel = new Custom.CLabel();
+            this.toDateLabel = new Custom.CLabel();
+            this.statsPanel = new System.Windows.Forms.Panel();
+            this.statsTitleLabel = new Custom.CLabel();
+            this.statsComboBox = new Custom.CComboBox();
+            this.statsHeaderLabel = new System.Windows.Forms.Label();
+            this.statsCaptionLabel = new Custom.CLabel();
+            this.statsFromLabel = new Custom.CLabel();
+            this.statsFilterButton = new Custom.CButton();
+            this.bottomPanel = new System.Windows.Forms.Panel();
+            this.statusButton = new Custom.CButton();
+            this.searchPanel.SuspendLayout();
+            this.statsPanel.SuspendLayout();
+            this.bottomPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // statsMonthFromComboBox
+            // 
+            this.statsMonthFromComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.statsMonthFromComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.statsMonthFromComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statsMonthFromComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsMonthFromComboBox.ForeColor = System.Drawing.Color.Black;
+            this.statsMonthFromComboBox.FormattingEnabled = true;
+            this.statsMonthFromComboBox.Items.AddRange(new object[] {
+            "فروردین",
+            "اردیبهشت",
+            "خرداد",
+            "تیر",
+            "مرداد",
+            "شهریور",
+            "مهر",
+            "آبان",
+            "آذر",
+            "دی",
+            "بهمن",
+            "اسفند"});
+            this.statsMonthFromComboBox.Location = new System.Drawing.Point(289, 126);
+            this.statsMonthFromComboBox.Name = "statsMonthFromComboBox";
+            this.statsMonthFromComboBox.OriginalChange = false;
+            this.statsMonthFromComboBox.Size = new System.Drawing.Size(228, 26);
+            this.statsMonthFromComboBox.TabIndex = 849;
+            this.statsMonthFromComboBox.TabStop = false;
+            // 
+            // statsYearFromComboBox
+            // 
+            this.statsYearFromComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.statsYearFromComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.statsYearFromComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statsYearFromComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsYearFromComboBox.ForeColor = System.Drawing.Color.Black;
+            this.statsYearFromComboBox.FormattingEnabled = true;
+            this.statsYearFromComboBox.Items.AddRange(new object[] {
+            "1399",
+            "1400",
+            "1401",
+            "1402",
+            "1403",
+            "1404",
+            "1405",
+            "1406",
+            "1407",
+            "1408",
+            "1409",
+            "1410",
+            "1411",
+            "1412",
+            "1413",
+            "1414",
+            "1415",
+            "1416",
+            "1417",
+            "1418",
+            "1419",
+            "1420",
+            "1421",
+            "1422",
+            "1423",
+            "1424"});
+            this.statsYearFromComboBox.Location = new System.Drawing.Point(519, 126);
+            this.statsYearFromComboBox.Name = "statsYearFromComboBox";
+            this.statsYearFromComboBox.OriginalChange = false;
+            this.statsYearFromComboBox.Size = new System.Drawing.Size(104, 26);
+            this.statsYearFromComboBox.TabIndex = 850;
+            this.statsYearFromComboBox.TabStop = false;
+            // 
+            // statsMonthToComboBox
+            // 
+            this.statsMonthToComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.statsMonthToComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.statsMonthToComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statsMonthToComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsMonthToComboBox.ForeColor = System.Drawing.Color.Black;
+            this.statsMonthToComboBox.FormattingEnabled = true;
+            this.statsMonthToComboBox.Items.AddRange(new object[] {
+            "فروردین",
+            "اردیبهشت",
+            "خرداد",
+            "تیر",
+            "مرداد",
+            "شهریور",
+            "مهر",
+            "آبان",
+            "آذر",
+            "دی",
+            "بهمن",
+            "اسفند"});
+            this.statsMonthToComboBox.Location = new System.Drawing.Point(144, 126);
+            this.statsMonthToComboBox.Name = "statsMonthToComboBox";
+            this.statsMonthToComboBox.OriginalChange = false;
+            this.statsMonthToComboBox.Size = new System.Drawing.Size(143, 26);
+            this.statsMonthToComboBox.TabIndex = 849;
+            this.statsMonthToComboBox.TabStop = false;
+            // 
+            // statsYearToComboBox
+            // 
+            this.statsYearToComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.statsYearToComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.statsYearToComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statsYearToComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsYearToComboBox.ForeColor = System.Drawing.Color.Black;
+            this.statsYearToComboBox.FormattingEnabled = true;
+            this.statsYearToComboBox.Items.AddRange(new object[] {
+            "1399",
+            "1400",
+            "1401",
+            "1402",
+            "1403",
+            "1404",
+            "1405",
+            "1406",
+            "1407",
+            "1408",
+            "1409",
+            "1410",
+            "1411",
+            "1412",
+            "1413",
+            "1414",
+            "1415",
+            "1416",
+            "1417",
+            "1418",
+            "1419",
+            "1420",
+            "1421",
+            "1422",
+            "1423",
+            "1424"});
+            this.statsYearToComboBox.Location = new System.Drawing.Point(724, 217);
+            this.statsYearToComboBox.Name = "statsYearToComboBox";
+            this.statsYearToComboBox.OriginalChange = false;
+            this.statsYearToComboBox.Size = new System.Drawing.Size(69, 26);
+            this.statsYearToComboBox.TabIndex = 852;
+            this.statsYearToComboBox.TabStop = false;
+            // 
+            // searchPanel
+            // 
+            this.searchPanel.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.searchPanel.Controls.Add(this.searchTitleLabel);
+            this.searchPanel.Controls.Add(this.searchComboBox);
+            this.searchPanel.Controls.Add(this.searchHeaderLabel);
+            this.searchPanel.Controls.Add(this.searchCaptionLabel);
+            this.searchPanel.Controls.Add(this.searchModeComboBox);
+            this.searchPanel.Controls.Add(this.searchFilterButton);
+            this.searchPanel.Controls.Add(this.fromDayComboBox);
+            this.searchPanel.Controls.Add(this.fromMonthComboBox);
+            this.searchPanel.Controls.Add(this.fromYearComboBox);
+            this.searchPanel.Controls.Add(this.toDayComboBox);
+            this.searchPanel.Controls.Add(this.toMonthComboBox);
+            this.searchPanel.Controls.Add(this.toYearComboBox);
+            this.searchPanel.Controls.Add(this.fromDateLabel);
+            this.searchPanel.Controls.Add(this.toDateLabel);
+            this.searchPanel.Dock = System.Windows.Forms.DockStyle.Right;
+            this.searchPanel.Location = new System.Drawing.Point(1034, 45);
+            this.searchPanel.Name = "searchPanel";
+            this.searchPanel.Size = new System.Drawing.Size(209, 763);
+            this.searchPanel.TabIndex = 825;
+            // 
+            // searchTitleLabel
+            // 
+            this.searchTitleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.searchTitleLabel.BackColor = System.Drawing.Color.Transparent;
+            this.searchTitleLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.searchTitleLabel.Location = new System.Drawing.Point(7, 14);
+            this.searchTitleLabel.Name = "searchTitleLabel";
+            this.searchTitleLabel.OriginalChange = false;
+            this.searchTitleLabel.Size = new System.Drawing.Size(24, 23);
+            this.searchTitleLabel.TabIndex = 898;
+            this.searchTitleLabel.Text = "...";
+            this.searchTitleLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // searchComboBox
+            // 
+            this.searchComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.searchComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.searchComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.searchComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.searchComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.searchComboBox.ForeColor = System.Drawing.Color.Black;
+            this.searchComboBox.FormattingEnabled = true;
+            this.searchComboBox.Location = new System.Drawing.Point(19, 320);
+            this.searchComboBox.Name = "searchComboBox";
+            this.searchComboBox.OriginalChange = false;
+            this.searchComboBox.Size = new System.Drawing.Size(177, 26);
+            this.searchComboBox.TabIndex = 894;
+            this.searchComboBox.TabStop = false;
+            // 
+            // searchHeaderLabel
+            // 
+            this.searchHeaderLabel.BackColor = System.Drawing.Color.Gainsboro;
+            this.searchHeaderLabel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.searchHeaderLabel.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.searchHeaderLabel.Location = new System.Drawing.Point(0, 0);
+            this.searchHeaderLabel.Name = "searchHeaderLabel";
+            this.searchHeaderLabel.Size = new System.Drawing.Size(209, 29);
+            this.searchHeaderLabel.TabIndex = 897;
+            this.searchHeaderLabel.Text = "جستجو";
+            this.searchHeaderLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // searchCaptionLabel
+            // 
+            this.searchCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.searchCaptionLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.searchCaptionLabel.Location = new System.Drawing.Point(97, 47);
+            this.searchCaptionLabel.Name = "searchCaptionLabel";
+            this.searchCaptionLabel.OriginalChange = false;
+            this.searchCaptionLabel.Size = new System.Drawing.Size(96, 22);
+            this.searchCaptionLabel.TabIndex = 323;
+            this.searchCaptionLabel.Text = "چکسازی دستی";
+            this.searchCaptionLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // searchModeComboBox
+            // 
+            this.searchModeComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.searchModeComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.searchModeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.searchModeComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.searchModeComboBox.ForeColor = System.Drawing.Color.Black;
+            this.searchModeComboBox.FormattingEnabled = true;
+            this.searchModeComboBox.Items.AddRange(new object[] {
+            "بر اساس شماره اظهارنامه",
+            "بر اساس شماره حواله خزانه"});
+            this.searchModeComboBox.Location = new System.Drawing.Point(19, 231);
+            this.searchModeComboBox.Name = "searchModeComboBox";
+            this.searchModeComboBox.OriginalChange = false;
+            this.searchModeComboBox.Size = new System.Drawing.Size(177, 26);
+            this.searchModeComboBox.TabIndex = 889;
+            this.searchModeComboBox.TabStop = false;
+            this.searchModeComboBox.SelectedIndexChanged += new System.EventHandler(this.searchModeComboBox_SelectedIndexChanged);
+            // 
+            // searchFilterButton
+            // 
+            this.searchFilterButton.BackColor = System.Drawing.Color.Orange;
+            this.searchFilterButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.searchFilterButton.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.searchFilterButton.ForeColor = System.Drawing.Color.Black;
+            this.searchFilterButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.searchFilterButton.Location = new System.Drawing.Point(45, 711);
+            this.searchFilterButton.Name = "searchFilterButton";
+            this.searchFilterButton.Rounding = ((short)(0));
+            this.searchFilterButton.ShortcutKey = System.Windows.Forms.Keys.None;
+            this.searchFilterButton.ShortcutText = "";
+            this.searchFilterButton.Size = new System.Drawing.Size(119, 39);
+            this.searchFilterButton.TabIndex = 895;
+            this.searchFilterButton.Text = "اعمال فیلتر";
+            this.searchFilterButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.searchFilterButton.Click += new System.EventHandler(this.searchFilterButton_Click);
+            // 
+            // fromDayComboBox
+            // 
+            this.fromDayComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.fromDayComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.fromDayComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fromDayComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.fromDayComboBox.ForeColor = System.Drawing.Color.Black;
+            this.fromDayComboBox.FormattingEnabled = true;
+            this.fromDayComboBox.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30",
+            "31"});
+            this.fromDayComboBox.Location = new System.Drawing.Point(135, 113);
+            this.fromDayComboBox.Name = "fromDayComboBox";
+            this.fromDayComboBox.OriginalChange = false;
+            this.fromDayComboBox.Size = new System.Drawing.Size(61, 26);
+            this.fromDayComboBox.TabIndex = 822;
+            // 
+            // fromMonthComboBox
+            // 
+            this.fromMonthComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.fromMonthComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.fromMonthComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fromMonthComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.fromMonthComboBox.ForeColor = System.Drawing.Color.Black;
+            this.fromMonthComboBox.FormattingEnabled = true;
+            this.fromMonthComboBox.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12"});
+            this.fromMonthComboBox.Location = new System.Drawing.Point(74, 113);
+            this.fromMonthComboBox.Name = "fromMonthComboBox";
+            this.fromMonthComboBox.OriginalChange = false;
+            this.fromMonthComboBox.Size = new System.Drawing.Size(59, 26);
+            this.fromMonthComboBox.TabIndex = 823;
+            this.fromMonthComboBox.SelectedIndexChanged += new System.EventHandler(this.fromMonthComboBox_SelectedIndexChanged);
+            // 
+            // fromYearComboBox
+            // 
+            this.fromYearComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.fromYearComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.fromYearComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fromYearComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.fromYearComboBox.ForeColor = System.Drawing.Color.Black;
+            this.fromYearComboBox.FormattingEnabled = true;
+            this.fromYearComboBox.Items.AddRange(new object[] {
+            "1399",
+            "1400",
+            "1401",
+            "1402",
+            "1403",
+            "1404",
+            "1405",
+            "1406",
+            "1407",
+            "1408",
+            "1409",
+            "1410",
+            "1411",
+            "1412",
+            "1413",
+            "1414",
+            "1415",
+            "1416",
+            "1417",
+            "1418",
+            "1419",
+            "1420",
+            "1421",
+            "1422",
+            "1423",
+            "1424"});
+            this.fromYearComboBox.Location = new System.Drawing.Point(13, 113);
+            this.fromYearComboBox.Name = "fromYearComboBox";
+            this.fromYearComboBox.OriginalChange = false;
+            this.fromYearComboBox.Size = new System.Drawing.Size(59, 26);
+            this.fromYearComboBox.TabIndex = 824;
+            // 
+            // toDayComboBox
+            // 
+            this.toDayComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.toDayComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.toDayComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toDayComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.toDayComboBox.ForeColor = System.Drawing.Color.Black;
+            this.toDayComboBox.FormattingEnabled = true;
+            this.toDayComboBox.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30",
+            "31"});
+            this.toDayComboBox.Location = new System.Drawing.Point(135, 172);
+            this.toDayComboBox.Name = "toDayComboBox";
+            this.toDayComboBox.OriginalChange = false;
+            this.toDayComboBox.Size = new System.Drawing.Size(61, 26);
+            this.toDayComboBox.TabIndex = 885;
+            // 
+            // toMonthComboBox
+            // 
+            this.toMonthComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.toMonthComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.toMonthComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toMonthComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.toMonthComboBox.ForeColor = System.Drawing.Color.Black;
+            this.toMonthComboBox.FormattingEnabled = true;
+            this.toMonthComboBox.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12"});
+            this.toMonthComboBox.Location = new System.Drawing.Point(74, 172);
+            this.toMonthComboBox.Name = "toMonthComboBox";
+            this.toMonthComboBox.OriginalChange = false;
+            this.toMonthComboBox.Size = new System.Drawing.Size(59, 26);
+            this.toMonthComboBox.TabIndex = 886;
+            this.toMonthComboBox.SelectedIndexChanged += new System.EventHandler(this.toMonthComboBox_SelectedIndexChanged);
+            // 
+            // toYearComboBox
+            // 
+            this.toYearComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.toYearComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.toYearComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toYearComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.toYearComboBox.ForeColor = System.Drawing.Color.Black;
+            this.toYearComboBox.FormattingEnabled = true;
+            this.toYearComboBox.Items.AddRange(new object[] {
+            "1399",
+            "1400",
+            "1401",
+            "1402",
+            "1403",
+            "1404",
+            "1405",
+            "1406",
+            "1407",
+            "1408",
+            "1409",
+            "1410",
+            "1411",
+            "1412",
+            "1413",
+            "1414",
+            "1415",
+            "1416",
+            "1417",
+            "1418",
+            "1419",
+            "1420",
+            "1421",
+            "1422",
+            "1423",
+            "1424"});
+            this.toYearComboBox.Location = new System.Drawing.Point(13, 172);
+            this.toYearComboBox.Name = "toYearComboBox";
+            this.toYearComboBox.OriginalChange = false;
+            this.toYearComboBox.Size = new System.Drawing.Size(59, 26);
+            this.toYearComboBox.TabIndex = 887;
+            // 
+            // fromDateLabel
+            // 
+            this.fromDateLabel.BackColor = System.Drawing.Color.Transparent;
+            this.fromDateLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.fromDateLabel.Location = new System.Drawing.Point(90, 93);
+            this.fromDateLabel.Name = "fromDateLabel";
+            this.fromDateLabel.OriginalChange = false;
+            this.fromDateLabel.Size = new System.Drawing.Size(104, 18);
+            this.fromDateLabel.TabIndex = 881;
+            this.fromDateLabel.Text = "تاریخ پرداخت";
+            this.fromDateLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // toDateLabel
+            // 
+            this.toDateLabel.BackColor = System.Drawing.Color.Transparent;
+            this.toDateLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.toDateLabel.Location = new System.Drawing.Point(90, 152);
+            this.toDateLabel.Name = "toDateLabel";
+            this.toDateLabel.OriginalChange = false;
+            this.toDateLabel.Size = new System.Drawing.Size(104, 18);
+            this.toDateLabel.TabIndex = 882;
+            this.toDateLabel.Text = "تا";
+            this.toDateLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // statsPanel
+            // 
+            this.statsPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(102)))), ((int)(((byte)(129)))));
+            this.statsPanel.Controls.Add(this.statsTitleLabel);
+            this.statsPanel.Controls.Add(this.statsComboBox);
+            this.statsPanel.Controls.Add(this.statsHeaderLabel);
+            this.statsPanel.Controls.Add(this.statsCaptionLabel);
+            this.statsPanel.Controls.Add(this.statsFromLabel);
+            this.statsPanel.Controls.Add(this.statsFilterButton);
+            this.statsPanel.Controls.Add(this.statsMonthFromComboBox);
+            this.statsPanel.Controls.Add(this.statsYearFromComboBox);
+            this.statsPanel.Controls.Add(this.statsMonthToComboBox);
+            this.statsPanel.Controls.Add(this.statsYearToComboBox);
+            this.statsPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.statsPanel.Location = new System.Drawing.Point(0, 45);
+            this.statsPanel.Name = "statsPanel";
+            this.statsPanel.Size = new System.Drawing.Size(1243, 484);
+            this.statsPanel.TabIndex = 827;
+            // 
+            // statsTitleLabel
+            // 
+            this.statsTitleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.statsTitleLabel.BackColor = System.Drawing.Color.Transparent;
+            this.statsTitleLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.statsTitleLabel.Location = new System.Drawing.Point(272, 34);
+            this.statsTitleLabel.Name = "statsTitleLabel";
+            this.statsTitleLabel.OriginalChange = false;
+            this.statsTitleLabel.Size = new System.Drawing.Size(160, 21);
+            this.statsTitleLabel.TabIndex = 325;
+            this.statsTitleLabel.Text = "...";
+            this.statsTitleLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // statsComboBox
+            // 
+            this.statsComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.statsComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.statsComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.statsComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statsComboBox.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsComboBox.ForeColor = System.Drawing.Color.Black;
+            this.statsComboBox.FormattingEnabled = true;
+            this.statsComboBox.Location = new System.Drawing.Point(700, 167);
+            this.statsComboBox.Name = "statsComboBox";
+            this.statsComboBox.OriginalChange = false;
+            this.statsComboBox.Size = new System.Drawing.Size(168, 26);
+            this.statsComboBox.TabIndex = 848;
+            this.statsComboBox.TabStop = false;
+            // 
+            // statsHeaderLabel
+            // 
+            this.statsHeaderLabel.BackColor = System.Drawing.Color.Gainsboro;
+            this.statsHeaderLabel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.statsHeaderLabel.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsHeaderLabel.Location = new System.Drawing.Point(0, 0);
+            this.statsHeaderLabel.Name = "statsHeaderLabel";
+            this.statsHeaderLabel.Size = new System.Drawing.Size(1243, 30);
+            this.statsHeaderLabel.TabIndex = 702;
+            this.statsHeaderLabel.Text = "آمار بارگزاری";
+            this.statsHeaderLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // statsCaptionLabel
+            // 
+            this.statsCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.statsCaptionLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.statsCaptionLabel.Location = new System.Drawing.Point(61, 413);
+            this.statsCaptionLabel.Name = "statsCaptionLabel";
+            this.statsCaptionLabel.OriginalChange = false;
+            this.statsCaptionLabel.Size = new System.Drawing.Size(104, 21);
+            this.statsCaptionLabel.TabIndex = 366;
+            this.statsCaptionLabel.Text = "چکسازی دستی";
+            this.statsCaptionLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // statsFromLabel
+            // 
+            this.statsFromLabel.BackColor = System.Drawing.Color.Transparent;
+            this.statsFromLabel.Font = new System.Drawing.Font("B Titr", 9F, System.Drawing.FontStyle.Bold);
+            this.statsFromLabel.Location = new System.Drawing.Point(479, 256);
+            this.statsFromLabel.Name = "statsFromLabel";
+            this.statsFromLabel.OriginalChange = false;
+            this.statsFromLabel.Size = new System.Drawing.Size(113, 20);
+            this.statsFromLabel.TabIndex = 328;
+            this.statsFromLabel.Text = "تاریخ پرداخت";
+            this.statsFromLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // 
+            // statsFilterButton
+            // 
+            this.statsFilterButton.BackColor = System.Drawing.Color.Orange;
+            this.statsFilterButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.statsFilterButton.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statsFilterButton.ForeColor = System.Drawing.Color.Black;
+            this.statsFilterButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.statsFilterButton.Location = new System.Drawing.Point(269, 228);
+            this.statsFilterButton.Name = "statsFilterButton";
+            this.statsFilterButton.Rounding = ((short)(0));
+            this.statsFilterButton.ShortcutKey = System.Windows.Forms.Keys.None;
+            this.statsFilterButton.ShortcutText = "فیلتر قبلی";
+            this.statsFilterButton.Size = new System.Drawing.Size(122, 39);
+            this.statsFilterButton.TabIndex = 353;
+            this.statsFilterButton.Text = "اعمال فیلتر";
+            this.statsFilterButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.statsFilterButton.Click += new System.EventHandler(this.statsFilterButton_Click);
+            // 
+            // bottomPanel
+            // 
+            this.bottomPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(102)))), ((int)(((byte)(129)))));
+            this.bottomPanel.Controls.Add(this.statusButton);
+            this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.bottomPanel.Location = new System.Drawing.Point(0, 808);
+            this.bottomPanel.Name = "bottomPanel";
+            this.bottomPanel.Size = new System.Drawing.Size(1243, 54);
+            this.bottomPanel.TabIndex = 828;
+            // 
+            // statusButton
+            // 
+            this.statusButton.BackColor = System.Drawing.Color.Orange;
+            this.statusButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.statusButton.Font = new System.Drawing.Font("Wonderland", 9F);
+            this.statusButton.ForeColor = System.Drawing.Color.Black;
+            this.statusButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.statusButton.Location = new System.Drawing.Point(23, 76);
+            this.statusButton.Name = "statusButton";
+            this.statusButton.Rounding = ((short)(0));
+            this.statusButton.ShortcutKey = System.Windows.Forms.Keys.None;
+            this.statusButton.ShortcutText = "";
+            this.statusButton.Size = new System.Drawing.Size(156, 39);
+            this.statusButton.TabIndex = 354;
+            this.statusButton.Text = "پیگیری وضعیت ارسال";
+            this.statusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.statusButton.Click += new System.EventHandler(this.statusButton_Click);
+            // 
+            // FgozareshHD
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(1243, 862);
+            this.Controls.Add(this.statsPanel);
+            this.Controls.Add(this.searchPanel);
+            this.Controls.Add(this.bottomPanel);
             this.Name = "FgozareshHD";
-            this.Text = "گزارشات";
+            this.Text = "گزارش گیری اصلی";
+            this.Load += new System.EventHandler(this.FgozareshHD_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FgozareshHD_KeyDown);
+            this.Controls.SetChildIndex(this.bottomPanel, 0);
+            this.Controls.SetChildIndex(this.searchPanel, 0);
+            this.Controls.SetChildIndex(this.statsPanel, 0);
+            this.searchPanel.ResumeLayout(false);
+            this.statsPanel.ResumeLayout(false);
+            this.bottomPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+
         }
 
-        private FlowLayoutPanel flowControls;
-        private MyTextBox_Str ceab6f838bf30ba5d722528607efffe04;
-        private MyComboBox c5ed4c212dbebda6760a716c88a2c0ea9;
-        private MyComboBox ca8f3ec41ef05b0606b14c23fa9f33926;
-        private MyComboBox cba5988844fb556a6e978fe0071d6a01d;
-        private MyComboBox c4ca17ca8b664b3dc137876a3af8806ed;
-        private MyTextBox_Str cdbfeac2058238a013ea09492e4a3ab6b;
-        private MyComboBox c988a86a20bbfacc463f97da0637e9af1;
-        private MyComboBox c226cbfd644e6e9cfd4e43b1805eee228;
-        private MyButton btn;
-        private MyButton btn_FKharidHD_Load;
-        private MyButton btn_Label1Click;
-        private MyButton btn_Label2Click;
-        private MyButton btn_Cbx_AZTextChanged;
-        private MyButton btn_Cbx_TATextChanged;
-        private MyButton btn_Cbx_tarafhesabTextChanged;
-        private bool cc96a14b6355be70080629c45cc169f48;
-        private string cf9e741d38ecf472ec302c98e0eb52acc;
-        private System.ComponentModel.IContainer c0fc4ad6b02c452f56408a17a9a3f64b8;
-        private string c733468525d6eab8c8f21f67312b024fa;
+        #endregion
+
+        private Custom.CComboBox statsMonthFromComboBox;
+        private Custom.CComboBox statsYearFromComboBox;
+        private Custom.CComboBox statsMonthToComboBox;
+        private Custom.CComboBox statsYearToComboBox;
+        private System.Windows.Forms.Panel searchPanel;
+        private Custom.CLabel searchTitleLabel;
+        private Custom.CComboBox searchComboBox;
+        private System.Windows.Forms.Label searchHeaderLabel;
+        private Custom.CLabel searchCaptionLabel;
+        private Custom.CComboBox searchModeComboBox;
+        private Custom.CButton searchFilterButton;
+        private Custom.CComboBox fromDayComboBox;
+        private Custom.CComboBox fromMonthComboBox;
+        private Custom.CComboBox fromYearComboBox;
+        private Custom.CComboBox toDayComboBox;
+        private Custom.CComboBox toMonthComboBox;
+        private Custom.CComboBox toYearComboBox;
+        private Custom.CLabel fromDateLabel;
+        private Custom.CLabel toDateLabel;
+        private System.Windows.Forms.Panel statsPanel;
+        private Custom.CLabel statsTitleLabel;
+        private Custom.CComboBox statsComboBox;
+        private System.Windows.Forms.Label statsHeaderLabel;
+        private Custom.CLabel statsCaptionLabel;
+        private Custom.CLabel statsFromLabel;
+        private Custom.CButton statsFilterButton;
+        private System.Windows.Forms.Panel bottomPanel;
+        private Custom.CButton statusButton;
     }
 }

@@ -1,706 +1,1298 @@
-using System;
-using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
-
 namespace FentaTec
 {
-    // Designer of FkalaAx: creates the controls its code uses and wires the handlers it defines.
-    public partial class FkalaAx
+    public partial class FkalaAx : FInheritance
     {
-        private void InitializeComponent()
+        void InitializeComponent()
         {
-            this.c0fc4ad6b02c452f56408a17a9a3f64b8 = new System.ComponentModel.Container();
-            this.c6199c4778fc769bf4955bcf8d8312659 = new MyTextBox_Str();
-            this.c6199c4778fc769bf4955bcf8d8312659.Name = "c6199c4778fc769bf4955bcf8d8312659";
-            this.c6199c4778fc769bf4955bcf8d8312659.Size = new Size(180, 29);
-            this.c6fad0b4ba1029ad964b3cc86be4af667 = new MyTextBox_Str();
-            this.c6fad0b4ba1029ad964b3cc86be4af667.Name = "c6fad0b4ba1029ad964b3cc86be4af667";
-            this.c6fad0b4ba1029ad964b3cc86be4af667.Size = new Size(180, 29);
-            this.cf8d14a83e9ef2960a02573a2acaaca1c = new MyTextBox_Str();
-            this.cf8d14a83e9ef2960a02573a2acaaca1c.Name = "cf8d14a83e9ef2960a02573a2acaaca1c";
-            this.cf8d14a83e9ef2960a02573a2acaaca1c.Size = new Size(180, 29);
-            this.c49d0983ce3d4e66ae17aef614bbc5e18 = new MyTextBox_Str();
-            this.c49d0983ce3d4e66ae17aef614bbc5e18.Name = "c49d0983ce3d4e66ae17aef614bbc5e18";
-            this.c49d0983ce3d4e66ae17aef614bbc5e18.Size = new Size(180, 29);
-            this.c35638fa5efa59a61633849f88fc953a4 = new Panel();
-            this.c35638fa5efa59a61633849f88fc953a4.Name = "c35638fa5efa59a61633849f88fc953a4";
-            this.c35638fa5efa59a61633849f88fc953a4.Size = new Size(760, 4);
-            this.cee72ddb5e359bf5df49271a2969d55a6 = new MyTextBox_Str();
-            this.cee72ddb5e359bf5df49271a2969d55a6.Name = "cee72ddb5e359bf5df49271a2969d55a6";
-            this.cee72ddb5e359bf5df49271a2969d55a6.Size = new Size(180, 29);
-            this.c984b4d450b11498aece47881e080ce82 = new PictureBox();
-            this.c984b4d450b11498aece47881e080ce82.Name = "c984b4d450b11498aece47881e080ce82";
-            this.c984b4d450b11498aece47881e080ce82.Size = new Size(120, 90);
-            this.c984b4d450b11498aece47881e080ce82.SizeMode = PictureBoxSizeMode.Zoom;
-            this.c83d26ff2914cae4ce2647aaa0b2f6151 = new MyTextBox_Str();
-            this.c83d26ff2914cae4ce2647aaa0b2f6151.Name = "c83d26ff2914cae4ce2647aaa0b2f6151";
-            this.c83d26ff2914cae4ce2647aaa0b2f6151.Size = new Size(180, 29);
-            this.c65a319b1b6df4c96b0dea92f5b19b41c = new MyTextBox_Str();
-            this.c65a319b1b6df4c96b0dea92f5b19b41c.Name = "c65a319b1b6df4c96b0dea92f5b19b41c";
-            this.c65a319b1b6df4c96b0dea92f5b19b41c.Size = new Size(180, 29);
-            this.c9cb7e8a72cf70887299898e6bc7f5c37 = new MyTextBox_Str();
-            this.c9cb7e8a72cf70887299898e6bc7f5c37.Name = "c9cb7e8a72cf70887299898e6bc7f5c37";
-            this.c9cb7e8a72cf70887299898e6bc7f5c37.Size = new Size(180, 29);
-            this.c7cf4560408ce475a158b2b960a761bae = new MyTextBox_Str();
-            this.c7cf4560408ce475a158b2b960a761bae.Name = "c7cf4560408ce475a158b2b960a761bae";
-            this.c7cf4560408ce475a158b2b960a761bae.Size = new Size(180, 29);
-            this.c85f20b643f23be85542936529a8afbd1 = new BarCodeCtrl();
-            this.c85f20b643f23be85542936529a8afbd1.Name = "c85f20b643f23be85542936529a8afbd1";
-            this.c85f20b643f23be85542936529a8afbd1.Size = new Size(220, 80);
-            this.c63b6f003b6cd6f2dff8a5170501c84f5 = new BarCodeCtrl();
-            this.c63b6f003b6cd6f2dff8a5170501c84f5.Name = "c63b6f003b6cd6f2dff8a5170501c84f5";
-            this.c63b6f003b6cd6f2dff8a5170501c84f5.Size = new Size(220, 80);
-            this.c21313e292872c39579a81198715b2afd = new MyTextBox_Str();
-            this.c21313e292872c39579a81198715b2afd.Name = "c21313e292872c39579a81198715b2afd";
-            this.c21313e292872c39579a81198715b2afd.Size = new Size(180, 29);
-            this.c0d8057aafc8458a368bbbfda41ed5ba2 = new MyTextBox_Str();
-            this.c0d8057aafc8458a368bbbfda41ed5ba2.Name = "c0d8057aafc8458a368bbbfda41ed5ba2";
-            this.c0d8057aafc8458a368bbbfda41ed5ba2.Size = new Size(180, 29);
-            this.c1b26b0d9c4acea53e8cc8893dc3ce216 = new MyTextBox_Str();
-            this.c1b26b0d9c4acea53e8cc8893dc3ce216.Name = "c1b26b0d9c4acea53e8cc8893dc3ce216";
-            this.c1b26b0d9c4acea53e8cc8893dc3ce216.Size = new Size(180, 29);
-            this.c121b18f261379ba5ad1e1df0cc09ffb6 = new MyTextBox_Str();
-            this.c121b18f261379ba5ad1e1df0cc09ffb6.Name = "c121b18f261379ba5ad1e1df0cc09ffb6";
-            this.c121b18f261379ba5ad1e1df0cc09ffb6.Size = new Size(180, 29);
-            this.c00971f42ae62f11e34288a5012db4a4d = new MyTextBox_Str();
-            this.c00971f42ae62f11e34288a5012db4a4d.Name = "c00971f42ae62f11e34288a5012db4a4d";
-            this.c00971f42ae62f11e34288a5012db4a4d.Size = new Size(180, 29);
-            this.cb3209cafd28477b07b5269a72c95501e = new MyComboBox();
-            this.cb3209cafd28477b07b5269a72c95501e.Name = "cb3209cafd28477b07b5269a72c95501e";
-            this.cb3209cafd28477b07b5269a72c95501e.Size = new Size(180, 29);
-            this.cd1ad4409aaab71852246dccfca2f44d3 = new MyTextBox_Str();
-            this.cd1ad4409aaab71852246dccfca2f44d3.Name = "cd1ad4409aaab71852246dccfca2f44d3";
-            this.cd1ad4409aaab71852246dccfca2f44d3.Size = new Size(180, 29);
-            this.cdfa383380b9876b436d1a81225815e1e = new MyTextBox_Str();
-            this.cdfa383380b9876b436d1a81225815e1e.Name = "cdfa383380b9876b436d1a81225815e1e";
-            this.cdfa383380b9876b436d1a81225815e1e.Size = new Size(180, 29);
-            this.cd733da79a83eafea252293ff2a4a31a6 = new MyComboBox();
-            this.cd733da79a83eafea252293ff2a4a31a6.Name = "cd733da79a83eafea252293ff2a4a31a6";
-            this.cd733da79a83eafea252293ff2a4a31a6.Size = new Size(180, 29);
-            this.cb7d09c1ed32a46595240456d9b8f7e0b = new MyTextBox_Str();
-            this.cb7d09c1ed32a46595240456d9b8f7e0b.Name = "cb7d09c1ed32a46595240456d9b8f7e0b";
-            this.cb7d09c1ed32a46595240456d9b8f7e0b.Size = new Size(180, 29);
-            this.c3ba29cf7e96e9de02b32873802291585 = new MyComboBox();
-            this.c3ba29cf7e96e9de02b32873802291585.Name = "c3ba29cf7e96e9de02b32873802291585";
-            this.c3ba29cf7e96e9de02b32873802291585.Size = new Size(180, 29);
-            this.c8bfef54a70089804bdc631df370662fd = new Panel();
-            this.c8bfef54a70089804bdc631df370662fd.Name = "c8bfef54a70089804bdc631df370662fd";
-            this.c8bfef54a70089804bdc631df370662fd.Size = new Size(760, 4);
-            this.cf48e616b8d492c0a730adf97c99e5a2e = new Panel();
-            this.cf48e616b8d492c0a730adf97c99e5a2e.Name = "cf48e616b8d492c0a730adf97c99e5a2e";
-            this.cf48e616b8d492c0a730adf97c99e5a2e.Size = new Size(760, 4);
-            this.c0d01f02e0ba14247332ed99221182acb = new MyTextBox_Str();
-            this.c0d01f02e0ba14247332ed99221182acb.Name = "c0d01f02e0ba14247332ed99221182acb";
-            this.c0d01f02e0ba14247332ed99221182acb.Size = new Size(180, 29);
-            this.c7d42fb677f55f6d96dfe4cda8b500ada = new Panel();
-            this.c7d42fb677f55f6d96dfe4cda8b500ada.Name = "c7d42fb677f55f6d96dfe4cda8b500ada";
-            this.c7d42fb677f55f6d96dfe4cda8b500ada.Size = new Size(760, 4);
-            this.c4fe4724aefa663eb5e13ceaf95be3ddf = new CheckBox();
-            this.c4fe4724aefa663eb5e13ceaf95be3ddf.Name = "c4fe4724aefa663eb5e13ceaf95be3ddf";
-            this.c4fe4724aefa663eb5e13ceaf95be3ddf.AutoSize = true;
-            this.c467ce421cf7cc4c741e670f1dd62ae53 = new Panel();
-            this.c467ce421cf7cc4c741e670f1dd62ae53.Name = "c467ce421cf7cc4c741e670f1dd62ae53";
-            this.c467ce421cf7cc4c741e670f1dd62ae53.Size = new Size(760, 4);
-            this.cdbaafdcf1403d1ee9e615f6aac041d46 = new Panel();
-            this.cdbaafdcf1403d1ee9e615f6aac041d46.Name = "cdbaafdcf1403d1ee9e615f6aac041d46";
-            this.cdbaafdcf1403d1ee9e615f6aac041d46.Size = new Size(760, 4);
-            this.c4f9544b5a8be352883830abf7683bf7a = new MyLabel();
-            this.c4f9544b5a8be352883830abf7683bf7a.Name = "c4f9544b5a8be352883830abf7683bf7a";
-            this.c4f9544b5a8be352883830abf7683bf7a.AutoSize = true;
-            this.c4f9544b5a8be352883830abf7683bf7a.MinimumSize = new Size(60, 24);
-            this.cca3867e04872cbc1c632f57e268395ea = new ErrorProvider();
-            this.c6ce6b947158ed20c1c402e00308462ad = new Panel();
-            this.c6ce6b947158ed20c1c402e00308462ad.Name = "c6ce6b947158ed20c1c402e00308462ad";
-            this.c6ce6b947158ed20c1c402e00308462ad.Size = new Size(760, 4);
-            this.panel1 = new Panel();
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(760, 4);
-            this.myButton1 = new MyButton();
-            this.myButton1.Name = "myButton1";
-            this.myButton1.Size = new Size(110, 32);
-            this.myButton1.Text = "";
-            this.myButton2 = new MyButton();
-            this.myButton2.Name = "myButton2";
-            this.myButton2.Size = new Size(110, 32);
-            this.myButton2.Text = "";
-            this.txtStr1 = new MyTextBox_Str();
-            this.txtStr1.Name = "txtStr1";
-            this.txtStr1.Size = new Size(180, 29);
-            this.txtStr2 = new MyTextBox_Str();
-            this.txtStr2.Name = "txtStr2";
-            this.txtStr2.Size = new Size(180, 29);
-            this.myButton3 = new MyButton();
-            this.myButton3.Name = "myButton3";
-            this.myButton3.Size = new Size(110, 32);
-            this.myButton3.Text = "";
-            this.cmbUnit = new MyComboBox();
-            this.cmbUnit.Name = "cmbUnit";
-            this.cmbUnit.Size = new Size(180, 29);
-            this.cmb1 = new MyComboBox();
-            this.cmb1.Name = "cmb1";
-            this.cmb1.Size = new Size(180, 29);
-            this.button1 = new Button();
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(110, 32);
-            this.button1.Text = "";
-            this.txtNum1 = new MyNumericBox();
-            this.txtNum1.Name = "txtNum1";
-            this.txtNum1.Size = new Size(180, 29);
-            this.txtNum2 = new MyNumericBox();
-            this.txtNum2.Name = "txtNum2";
-            this.txtNum2.Size = new Size(180, 29);
-            this.myLabel1 = new MyLabel();
-            this.myLabel1.Name = "myLabel1";
-            this.myLabel1.AutoSize = true;
-            this.myLabel1.MinimumSize = new Size(60, 24);
-            this.myLabel2 = new MyLabel();
-            this.myLabel2.Name = "myLabel2";
-            this.myLabel2.AutoSize = true;
-            this.myLabel2.MinimumSize = new Size(60, 24);
-            this.myLabel3 = new MyLabel();
-            this.myLabel3.Name = "myLabel3";
-            this.myLabel3.AutoSize = true;
-            this.myLabel3.MinimumSize = new Size(60, 24);
-            this.myLabel4 = new MyLabel();
-            this.myLabel4.Name = "myLabel4";
-            this.myLabel4.AutoSize = true;
-            this.myLabel4.MinimumSize = new Size(60, 24);
-            this.myLabel5 = new MyLabel();
-            this.myLabel5.Name = "myLabel5";
-            this.myLabel5.AutoSize = true;
-            this.myLabel5.MinimumSize = new Size(60, 24);
-            this.myLabel6 = new MyLabel();
-            this.myLabel6.Name = "myLabel6";
-            this.myLabel6.AutoSize = true;
-            this.myLabel6.MinimumSize = new Size(60, 24);
-            this.cmb2 = new MyComboBox();
-            this.cmb2.Name = "cmb2";
-            this.cmb2.Size = new Size(180, 29);
-            this.panel2 = new Panel();
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(760, 4);
-            this.myLabel7 = new MyLabel();
-            this.myLabel7.Name = "myLabel7";
-            this.myLabel7.AutoSize = true;
-            this.myLabel7.MinimumSize = new Size(60, 24);
-            this.txtStr3 = new MyTextBox_Str();
-            this.txtStr3.Name = "txtStr3";
-            this.txtStr3.Size = new Size(180, 29);
-            this.label1 = new Label();
-            this.label1.Name = "label1";
-            this.label1.AutoSize = true;
-            this.label1.MinimumSize = new Size(60, 24);
-            this.myLabel8 = new MyLabel();
-            this.myLabel8.Name = "myLabel8";
-            this.myLabel8.AutoSize = true;
-            this.myLabel8.MinimumSize = new Size(60, 24);
-            this.txtStr4 = new MyTextBox_Str();
-            this.txtStr4.Name = "txtStr4";
-            this.txtStr4.Size = new Size(180, 29);
-            this.myLabel9 = new MyLabel();
-            this.myLabel9.Name = "myLabel9";
-            this.myLabel9.AutoSize = true;
-            this.myLabel9.MinimumSize = new Size(60, 24);
-            this.txtStr5 = new MyTextBox_Str();
-            this.txtStr5.Name = "txtStr5";
-            this.txtStr5.Size = new Size(180, 29);
-            this.myLabel10 = new MyLabel();
-            this.myLabel10.Name = "myLabel10";
-            this.myLabel10.AutoSize = true;
-            this.myLabel10.MinimumSize = new Size(60, 24);
-            this.txtNum3 = new MyNumericBox();
-            this.txtNum3.Name = "txtNum3";
-            this.txtNum3.Size = new Size(180, 29);
-            this.myLabel11 = new MyLabel();
-            this.myLabel11.Name = "myLabel11";
-            this.myLabel11.AutoSize = true;
-            this.myLabel11.MinimumSize = new Size(60, 24);
-            this.cmb3 = new MyComboBox();
-            this.cmb3.Name = "cmb3";
-            this.cmb3.Size = new Size(180, 29);
-            this.myLabel12 = new MyLabel();
-            this.myLabel12.Name = "myLabel12";
-            this.myLabel12.AutoSize = true;
-            this.myLabel12.MinimumSize = new Size(60, 24);
-            this.txtNum4 = new MyNumericBox();
-            this.txtNum4.Name = "txtNum4";
-            this.txtNum4.Size = new Size(180, 29);
-            this.panel3 = new Panel();
-            this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(760, 4);
-            this.label2 = new Label();
-            this.label2.Name = "label2";
-            this.label2.AutoSize = true;
-            this.label2.MinimumSize = new Size(60, 24);
-            this.myLabel13 = new MyLabel();
-            this.myLabel13.Name = "myLabel13";
-            this.myLabel13.AutoSize = true;
-            this.myLabel13.MinimumSize = new Size(60, 24);
-            this.txtNum5 = new MyNumericBox();
-            this.txtNum5.Name = "txtNum5";
-            this.txtNum5.Size = new Size(180, 29);
-            this.cmb4 = new MyComboBox();
-            this.cmb4.Name = "cmb4";
-            this.cmb4.Size = new Size(180, 29);
-            this.myLabel14 = new MyLabel();
-            this.myLabel14.Name = "myLabel14";
-            this.myLabel14.AutoSize = true;
-            this.myLabel14.MinimumSize = new Size(60, 24);
-            this.label3 = new Label();
-            this.label3.Name = "label3";
-            this.label3.AutoSize = true;
-            this.label3.MinimumSize = new Size(60, 24);
-            this.pictureBox1 = new PictureBox();
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(120, 90);
-            this.pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
-            this.panel4 = new Panel();
-            this.panel4.Name = "panel4";
-            this.panel4.Size = new Size(760, 4);
-            this.picItem = new PictureBox();
-            this.picItem.Name = "picItem";
-            this.picItem.Size = new Size(120, 90);
-            this.picItem.SizeMode = PictureBoxSizeMode.Zoom;
-            this.label4 = new Label();
-            this.label4.Name = "label4";
-            this.label4.AutoSize = true;
-            this.label4.MinimumSize = new Size(60, 24);
-            this.label5 = new Label();
-            this.label5.Name = "label5";
-            this.label5.AutoSize = true;
-            this.label5.MinimumSize = new Size(60, 24);
-            this.label6 = new Label();
-            this.label6.Name = "label6";
-            this.label6.AutoSize = true;
-            this.label6.MinimumSize = new Size(60, 24);
-            this.label7 = new Label();
-            this.label7.Name = "label7";
-            this.label7.AutoSize = true;
-            this.label7.MinimumSize = new Size(60, 24);
-            this.button2 = new Button();
-            this.button2.Name = "button2";
-            this.button2.Size = new Size(110, 32);
-            this.button2.Text = "";
-            this.myLabel15 = new MyLabel();
-            this.myLabel15.Name = "myLabel15";
-            this.myLabel15.AutoSize = true;
-            this.myLabel15.MinimumSize = new Size(60, 24);
-            this.label8 = new Label();
-            this.label8.Name = "label8";
-            this.label8.AutoSize = true;
-            this.label8.MinimumSize = new Size(60, 24);
-            this.myLabel16 = new MyLabel();
-            this.myLabel16.Name = "myLabel16";
-            this.myLabel16.AutoSize = true;
-            this.myLabel16.MinimumSize = new Size(60, 24);
-            this.txtNum6 = new MyNumericBox();
-            this.txtNum6.Name = "txtNum6";
-            this.txtNum6.Size = new Size(180, 29);
-            this.button3 = new Button();
-            this.button3.Name = "button3";
-            this.button3.Size = new Size(110, 32);
-            this.button3.Text = "";
-            this.button4 = new Button();
-            this.button4.Name = "button4";
-            this.button4.Size = new Size(110, 32);
-            this.button4.Text = "";
-            this.barCode1 = new BarCodeCtrl();
-            this.barCode1.Name = "barCode1";
-            this.barCode1.Size = new Size(220, 80);
-            this.barCode2 = new BarCodeCtrl();
-            this.barCode2.Name = "barCode2";
-            this.barCode2.Size = new Size(220, 80);
-            this.button5 = new Button();
-            this.button5.Name = "button5";
-            this.button5.Size = new Size(110, 32);
-            this.button5.Text = "";
-            this.label9 = new Label();
-            this.label9.Name = "label9";
-            this.label9.AutoSize = true;
-            this.label9.MinimumSize = new Size(60, 24);
-            this.myLabel17 = new MyLabel();
-            this.myLabel17.Name = "myLabel17";
-            this.myLabel17.AutoSize = true;
-            this.myLabel17.MinimumSize = new Size(60, 24);
-            this.txtStr6 = new MyTextBox_Str();
-            this.txtStr6.Name = "txtStr6";
-            this.txtStr6.Size = new Size(180, 29);
-            this.button6 = new Button();
-            this.button6.Name = "button6";
-            this.button6.Size = new Size(110, 32);
-            this.button6.Text = "";
-            this.button7 = new Button();
-            this.button7.Name = "button7";
-            this.button7.Size = new Size(110, 32);
-            this.button7.Text = "";
-            this.button8 = new Button();
-            this.button8.Name = "button8";
-            this.button8.Size = new Size(110, 32);
-            this.button8.Text = "";
-            this.checkBox1 = new CheckBox();
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.AutoSize = true;
-            this.label10 = new Label();
-            this.label10.Name = "label10";
-            this.label10.AutoSize = true;
-            this.label10.MinimumSize = new Size(60, 24);
-            this.button9 = new Button();
-            this.button9.Name = "button9";
-            this.button9.Size = new Size(110, 32);
-            this.button9.Text = "";
-            this.txtNum7 = new MyNumericBox();
-            this.txtNum7.Name = "txtNum7";
-            this.txtNum7.Size = new Size(180, 29);
-            this.myLabel18 = new MyLabel();
-            this.myLabel18.Name = "myLabel18";
-            this.myLabel18.AutoSize = true;
-            this.myLabel18.MinimumSize = new Size(60, 24);
-            this.errorProvider1 = new ErrorProvider();
-            this.myLabel19 = new MyLabel();
-            this.myLabel19.Name = "myLabel19";
-            this.myLabel19.AutoSize = true;
-            this.myLabel19.MinimumSize = new Size(60, 24);
-            this.txtNum8 = new MyNumericBox();
-            this.txtNum8.Name = "txtNum8";
-            this.txtNum8.Size = new Size(180, 29);
-            this.myLabel20 = new MyLabel();
-            this.myLabel20.Name = "myLabel20";
-            this.myLabel20.AutoSize = true;
-            this.myLabel20.MinimumSize = new Size(60, 24);
-            this.cmb5 = new MyComboBox();
-            this.cmb5.Name = "cmb5";
-            this.cmb5.Size = new Size(180, 29);
-            this.label11 = new Label();
-            this.label11.Name = "label11";
-            this.label11.AutoSize = true;
-            this.label11.MinimumSize = new Size(60, 24);
-            this.label12 = new Label();
-            this.label12.Name = "label12";
-            this.label12.AutoSize = true;
-            this.label12.MinimumSize = new Size(60, 24);
-            this.label13 = new Label();
-            this.label13.Name = "label13";
-            this.label13.AutoSize = true;
-            this.label13.MinimumSize = new Size(60, 24);
-            this.label14 = new Label();
-            this.label14.Name = "label14";
-            this.label14.AutoSize = true;
-            this.label14.MinimumSize = new Size(60, 24);
-            this.Unused = new MyButton();
-            this.Unused.Name = "Unused";
-            this.Unused.Size = new Size(110, 32);
-            this.Unused.Text = "";
-            this.btnSaveKala = new MyButton();
-            this.btnSaveKala.Name = "btnSaveKala";
-            this.btnSaveKala.Size = new Size(110, 32);
-            this.btnSaveKala.Text = "ثبت";
-            this.btnEdit = new MyButton();
-            this.btnEdit.Name = "btnEdit";
-            this.btnEdit.Size = new Size(110, 32);
-            this.btnEdit.Text = "ویرایش";
-            this.btnDel = new MyButton();
-            this.btnDel.Name = "btnDel";
-            this.btnDel.Size = new Size(110, 32);
-            this.btnDel.Text = "حذف";
-            this.lblNewM1 = new MyLabel();
-            this.lblNewM1.Name = "lblNewM1";
-            this.lblNewM1.AutoSize = true;
-            this.lblNewM1.MinimumSize = new Size(60, 24);
-            this.chkAutoGeneratePassword = new CheckBox();
-            this.chkAutoGeneratePassword.Name = "chkAutoGeneratePassword";
-            this.chkAutoGeneratePassword.AutoSize = true;
-            this.btnBarcode = new MyButton();
-            this.btnBarcode.Name = "btnBarcode";
-            this.btnBarcode.Size = new Size(110, 32);
-            this.btnBarcode.Text = "بارکد";
-            this.btnPrint = new MyButton();
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Size = new Size(110, 32);
-            this.btnPrint.Text = "چاپ";
-            this.btnBarcodeM1 = new MyButton();
-            this.btnBarcodeM1.Name = "btnBarcodeM1";
-            this.btnBarcodeM1.Size = new Size(110, 32);
-            this.btnBarcodeM1.Text = "بارکد";
-            this.btn_SaveHeader = new MyButton();
-            this.btn_SaveHeader.Name = "btn_SaveHeader";
-            this.btn_SaveHeader.Size = new Size(110, 32);
-            this.btn_SaveHeader.Text = "ثبت";
-            this.btn_SaveNew = new MyButton();
-            this.btn_SaveNew.Name = "btn_SaveNew";
-            this.btn_SaveNew.Size = new Size(110, 32);
-            this.btn_SaveNew.Text = "ثبت";
-            this.btn_Print = new MyButton();
-            this.btn_Print.Name = "btn_Print";
-            this.btn_Print.Size = new Size(110, 32);
-            this.btn_Print.Text = "چاپ";
-            this.btn_PrintDetailed = new MyButton();
-            this.btn_PrintDetailed.Name = "btn_PrintDetailed";
-            this.btn_PrintDetailed.Size = new Size(110, 32);
-            this.btn_PrintDetailed.Text = "چاپ";
-            this.btnPriceReport = new MyButton();
-            this.btnPriceReport.Name = "btnPriceReport";
-            this.btnPriceReport.Size = new Size(110, 32);
-            this.btnPriceReport.Text = "قیمت";
-            this.cmb_Order = new MyComboBox();
-            this.cmb_Order.Name = "cmb_Order";
-            this.cmb_Order.Size = new Size(180, 29);
-            this.chk_Soodi = new CheckBox();
-            this.chk_Soodi.Name = "chk_Soodi";
-            this.chk_Soodi.AutoSize = true;
-            this.Ntb_ZarrayebArz = new MyTextBox_Str();
-            this.Ntb_ZarrayebArz.Name = "Ntb_ZarrayebArz";
-            this.Ntb_ZarrayebArz.Size = new Size(180, 29);
-            this.btn_PrintOne = new MyButton();
-            this.btn_PrintOne.Name = "btn_PrintOne";
-            this.btn_PrintOne.Size = new Size(110, 32);
-            this.btn_PrintOne.Text = "چاپ";
-            this.btn_OpenImg = new MyButton();
-            this.btn_OpenImg.Name = "btn_OpenImg";
-            this.btn_OpenImg.Size = new Size(110, 32);
-            this.btn_OpenImg.Text = "";
-            this.txtPargreZarib = new MyTextBox_Str();
-            this.txtPargreZarib.Name = "txtPargreZarib";
-            this.txtPargreZarib.Size = new Size(180, 29);
-            this.cmbLiter = new MyComboBox();
-            this.cmbLiter.Name = "cmbLiter";
-            this.cmbLiter.Size = new Size(180, 29);
-            this.porFrmsh = new MyButton();
-            this.porFrmsh.Name = "porFrmsh";
-            this.porFrmsh.Size = new Size(110, 32);
-            this.porFrmsh.Text = "";
-            this.Load += new EventHandler(this.FkalaAx_Load);
-            this.Unused.Click += new EventHandler(this.Unused_Click);
-            this.button1.Click += new EventHandler(this.button1_Click);
-            this.btnSaveKala.Click += new EventHandler(this.btnSaveKala_Click);
-            this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
-            this.btnDel.Click += new EventHandler(this.btnDel_Click);
-            this.Paint += new PaintEventHandler(this.FkalaAx_Paint);
-            this.lblNewM1.Click += new EventHandler(this.lblNewM1_Click);
-            this.chkAutoGeneratePassword.CheckedChanged += new EventHandler(this.chkAutoGeneratePassword_CheckedChanged);
-            this.button2.Click += new EventHandler(this.button2_Click);
-            this.btnBarcode.Click += new EventHandler(this.btnBarcode_Click);
-            this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
-            this.btnBarcodeM1.Click += new EventHandler(this.btnBarcodeM1_Click);
-            this.btn_SaveHeader.Click += new EventHandler(this.btn_SaveHeader_Click);
-            this.btn_SaveNew.Click += new EventHandler(this.btn_SaveNew_Click);
-            this.btn_Print.Click += new EventHandler(this.btn_Print_Click);
-            this.btn_PrintDetailed.Click += new EventHandler(this.btn_PrintDetailed_Click);
-            this.btnPriceReport.Click += new EventHandler(this.btnPriceReport_Click);
-            this.cmb_Order.SelectedIndexChanged += new EventHandler(this.cmb_Order_SelectedIndexChanged);
-            this.chk_Soodi.CheckedChanged += new EventHandler(this.chk_Soodi_CheckedChanged);
-            this.Ntb_ZarrayebArz.Enter += new EventHandler(this.Ntb_ZarrayebArz_Enter);
-            this.btn_PrintOne.Click += new EventHandler(this.btn_PrintOne_Click);
-            this.btn_OpenImg.Click += new EventHandler(this.btn_OpenImg_Click);
-            this.txtPargreZarib.Leave += new EventHandler(this.txtPargreZarib_Validating);
-            this.cmbLiter.SelectedIndexChanged += new EventHandler(this.cmbLiter_SelectedIndexChanged);
-            this.porFrmsh.Click += new EventHandler(this.porFrmsh_Click);
-            this.flowControls = new FlowLayoutPanel();
-            this.flowControls.Dock = DockStyle.Fill;
-            this.flowControls.AutoScroll = true;
-            this.flowControls.Padding = new Padding(8);
-            this.flowControls.Controls.Add(this.c6199c4778fc769bf4955bcf8d8312659);
-            this.flowControls.Controls.Add(this.c6fad0b4ba1029ad964b3cc86be4af667);
-            this.flowControls.Controls.Add(this.cf8d14a83e9ef2960a02573a2acaaca1c);
-            this.flowControls.Controls.Add(this.c49d0983ce3d4e66ae17aef614bbc5e18);
-            this.flowControls.Controls.Add(this.c35638fa5efa59a61633849f88fc953a4);
-            this.flowControls.Controls.Add(this.cee72ddb5e359bf5df49271a2969d55a6);
-            this.flowControls.Controls.Add(this.c984b4d450b11498aece47881e080ce82);
-            this.flowControls.Controls.Add(this.c83d26ff2914cae4ce2647aaa0b2f6151);
-            this.flowControls.Controls.Add(this.c65a319b1b6df4c96b0dea92f5b19b41c);
-            this.flowControls.Controls.Add(this.c9cb7e8a72cf70887299898e6bc7f5c37);
-            this.flowControls.Controls.Add(this.c7cf4560408ce475a158b2b960a761bae);
-            this.flowControls.Controls.Add(this.c85f20b643f23be85542936529a8afbd1);
-            this.flowControls.Controls.Add(this.c63b6f003b6cd6f2dff8a5170501c84f5);
-            this.flowControls.Controls.Add(this.c21313e292872c39579a81198715b2afd);
-            this.flowControls.Controls.Add(this.c0d8057aafc8458a368bbbfda41ed5ba2);
-            this.flowControls.Controls.Add(this.c1b26b0d9c4acea53e8cc8893dc3ce216);
-            this.flowControls.Controls.Add(this.c121b18f261379ba5ad1e1df0cc09ffb6);
-            this.flowControls.Controls.Add(this.c00971f42ae62f11e34288a5012db4a4d);
-            this.flowControls.Controls.Add(this.cb3209cafd28477b07b5269a72c95501e);
-            this.flowControls.Controls.Add(this.cd1ad4409aaab71852246dccfca2f44d3);
-            this.flowControls.Controls.Add(this.cdfa383380b9876b436d1a81225815e1e);
-            this.flowControls.Controls.Add(this.cd733da79a83eafea252293ff2a4a31a6);
-            this.flowControls.Controls.Add(this.cb7d09c1ed32a46595240456d9b8f7e0b);
-            this.flowControls.Controls.Add(this.c3ba29cf7e96e9de02b32873802291585);
-            this.flowControls.Controls.Add(this.c8bfef54a70089804bdc631df370662fd);
-            this.flowControls.Controls.Add(this.cf48e616b8d492c0a730adf97c99e5a2e);
-            this.flowControls.Controls.Add(this.c0d01f02e0ba14247332ed99221182acb);
-            this.flowControls.Controls.Add(this.c7d42fb677f55f6d96dfe4cda8b500ada);
-            this.flowControls.Controls.Add(this.c4fe4724aefa663eb5e13ceaf95be3ddf);
-            this.flowControls.Controls.Add(this.c467ce421cf7cc4c741e670f1dd62ae53);
-            this.flowControls.Controls.Add(this.cdbaafdcf1403d1ee9e615f6aac041d46);
-            this.flowControls.Controls.Add(this.c4f9544b5a8be352883830abf7683bf7a);
-            this.flowControls.Controls.Add(this.c6ce6b947158ed20c1c402e00308462ad);
-            this.flowControls.Controls.Add(this.panel1);
-            this.flowControls.Controls.Add(this.myButton1);
-            this.flowControls.Controls.Add(this.myButton2);
-            this.flowControls.Controls.Add(this.txtStr1);
-            this.flowControls.Controls.Add(this.txtStr2);
-            this.flowControls.Controls.Add(this.myButton3);
-            this.flowControls.Controls.Add(this.cmbUnit);
-            this.flowControls.Controls.Add(this.cmb1);
-            this.flowControls.Controls.Add(this.button1);
-            this.flowControls.Controls.Add(this.txtNum1);
-            this.flowControls.Controls.Add(this.txtNum2);
-            this.flowControls.Controls.Add(this.myLabel1);
-            this.flowControls.Controls.Add(this.myLabel2);
-            this.flowControls.Controls.Add(this.myLabel3);
-            this.flowControls.Controls.Add(this.myLabel4);
-            this.flowControls.Controls.Add(this.myLabel5);
-            this.flowControls.Controls.Add(this.myLabel6);
-            this.flowControls.Controls.Add(this.cmb2);
-            this.flowControls.Controls.Add(this.panel2);
-            this.flowControls.Controls.Add(this.myLabel7);
-            this.flowControls.Controls.Add(this.txtStr3);
-            this.flowControls.Controls.Add(this.label1);
-            this.flowControls.Controls.Add(this.myLabel8);
-            this.flowControls.Controls.Add(this.txtStr4);
-            this.flowControls.Controls.Add(this.myLabel9);
-            this.flowControls.Controls.Add(this.txtStr5);
-            this.flowControls.Controls.Add(this.myLabel10);
-            this.flowControls.Controls.Add(this.txtNum3);
-            this.flowControls.Controls.Add(this.myLabel11);
-            this.flowControls.Controls.Add(this.cmb3);
-            this.flowControls.Controls.Add(this.myLabel12);
-            this.flowControls.Controls.Add(this.txtNum4);
-            this.flowControls.Controls.Add(this.panel3);
-            this.flowControls.Controls.Add(this.label2);
-            this.flowControls.Controls.Add(this.myLabel13);
-            this.flowControls.Controls.Add(this.txtNum5);
-            this.flowControls.Controls.Add(this.cmb4);
-            this.flowControls.Controls.Add(this.myLabel14);
-            this.flowControls.Controls.Add(this.label3);
-            this.flowControls.Controls.Add(this.pictureBox1);
-            this.flowControls.Controls.Add(this.panel4);
-            this.flowControls.Controls.Add(this.picItem);
-            this.flowControls.Controls.Add(this.label4);
-            this.flowControls.Controls.Add(this.label5);
-            this.flowControls.Controls.Add(this.label6);
-            this.flowControls.Controls.Add(this.label7);
-            this.flowControls.Controls.Add(this.button2);
-            this.flowControls.Controls.Add(this.myLabel15);
-            this.flowControls.Controls.Add(this.label8);
-            this.flowControls.Controls.Add(this.myLabel16);
-            this.flowControls.Controls.Add(this.txtNum6);
-            this.flowControls.Controls.Add(this.button3);
-            this.flowControls.Controls.Add(this.button4);
-            this.flowControls.Controls.Add(this.barCode1);
-            this.flowControls.Controls.Add(this.barCode2);
-            this.flowControls.Controls.Add(this.button5);
-            this.flowControls.Controls.Add(this.label9);
-            this.flowControls.Controls.Add(this.myLabel17);
-            this.flowControls.Controls.Add(this.txtStr6);
-            this.flowControls.Controls.Add(this.button6);
-            this.flowControls.Controls.Add(this.button7);
-            this.flowControls.Controls.Add(this.button8);
-            this.flowControls.Controls.Add(this.checkBox1);
-            this.flowControls.Controls.Add(this.label10);
-            this.flowControls.Controls.Add(this.button9);
-            this.flowControls.Controls.Add(this.txtNum7);
-            this.flowControls.Controls.Add(this.myLabel18);
-            this.flowControls.Controls.Add(this.myLabel19);
-            this.flowControls.Controls.Add(this.txtNum8);
-            this.flowControls.Controls.Add(this.myLabel20);
-            this.flowControls.Controls.Add(this.cmb5);
-            this.flowControls.Controls.Add(this.label11);
-            this.flowControls.Controls.Add(this.label12);
-            this.flowControls.Controls.Add(this.label13);
-            this.flowControls.Controls.Add(this.label14);
-            this.flowControls.Controls.Add(this.Unused);
-            this.flowControls.Controls.Add(this.btnSaveKala);
-            this.flowControls.Controls.Add(this.btnEdit);
-            this.flowControls.Controls.Add(this.btnDel);
-            this.flowControls.Controls.Add(this.lblNewM1);
-            this.flowControls.Controls.Add(this.chkAutoGeneratePassword);
-            this.flowControls.Controls.Add(this.btnBarcode);
-            this.flowControls.Controls.Add(this.btnPrint);
-            this.flowControls.Controls.Add(this.btnBarcodeM1);
-            this.flowControls.Controls.Add(this.btn_SaveHeader);
-            this.flowControls.Controls.Add(this.btn_SaveNew);
-            this.flowControls.Controls.Add(this.btn_Print);
-            this.flowControls.Controls.Add(this.btn_PrintDetailed);
-            this.flowControls.Controls.Add(this.btnPriceReport);
-            this.flowControls.Controls.Add(this.cmb_Order);
-            this.flowControls.Controls.Add(this.chk_Soodi);
-            this.flowControls.Controls.Add(this.Ntb_ZarrayebArz);
-            this.flowControls.Controls.Add(this.btn_PrintOne);
-            this.flowControls.Controls.Add(this.btn_OpenImg);
-            this.flowControls.Controls.Add(this.txtPargreZarib);
-            this.flowControls.Controls.Add(this.cmbLiter);
-            this.flowControls.Controls.Add(this.porFrmsh);
-            this.Controls.Add(this.flowControls);
-            this.ClientSize = new Size(800, 600);
-            this.Font = new Font("Tahoma", 9.75F);
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FkalaAx));
+            this.Panel2 = new System.Windows.Forms.Panel();
+            this.Label12 = new System.Windows.Forms.Label();
+            this.cmdFinal = new MyRoundButton();
+            this.cmdExitTakhfif = new System.Windows.Forms.Button();
+            this.btnSaveDoc = new MyRoundButton();
+            this.btnNewDoc = new MyRoundButton();
+            this.txtCodeDoc = new MyTextBox_Str();
+            this.txtNameFkala = new MyTextBox_Str();
+            this.txtVnot = new MyComboBox_Str();
+            this.txtVam = new MyComboBox_Str();
+            this.txtMdtWarrantyType = new MyTextBox_Num();
+            this.txtMdtWarranty = new MyTextBox_Num();
+            this.txtJDate = new MyLabel_Str();
+            this.txtMDate = new MyLabel_Str();
+            this.txtDateSerial = new MyLabel_Str();
+            this.txtMdtDate = new MyLabel_Str();
+            this.txtDate = new MyLabel_Str();
+            this.Label13 = new MyLabel_Str();
+            this.cboType = new MyComboBox_Str();
+            this.Panel3 = new System.Windows.Forms.Panel();
+            this.cmdAutoFinal = new System.Windows.Forms.Button();
+            this.cmdSave2 = new System.Windows.Forms.Button();
+            this.txtQty = new MyTextBox_Str();
+            this.cmdSave = new System.Windows.Forms.Button();
+            this.BarCodeCtrl2 = new BarCodeCtrl();
+            this.cmdSaveBarcode = new System.Windows.Forms.Button();
+            this.BarCodeCtrl1 = new BarCodeCtrl();
+            this.cmdExit = new System.Windows.Forms.Button();
+            this.cmdNew = new System.Windows.Forms.Button();
+            this.txtMdtSerial = new MyLabel_Str();
+            this.txtSerial = new MyLabel_Str();
+            this.txtSmtCodeMali = new MyTextBox_Str();
+            this.txtNumber1 = new MyTextBox_Num();
+            this.Label14 = new MyLabel_Str();
+            this.txtText1 = new MyTextBox_Str();
+            this.Label15 = new MyLabel_Str();
+            this.txtText2 = new MyTextBox_Str();
+            this.LabelKala = new System.Windows.Forms.Label();
+            this.Label16 = new MyLabel_Str();
+            this.Label306 = new MyLabel_Str();
+            this.txtSpecialOffCode = new MyTextBox_Num();
+            this.Label3 = new MyLabel_Str();
+            this.txtSpecialTypeOff = new MyComboBox_Str();
+            this.Label17 = new MyLabel_Str();
+            this.txtNumber2 = new MyTextBox_Num();
+            this.Panel4 = new System.Windows.Forms.Panel();
+            this.Label18 = new MyLabel_Str();
+            this.txtNumber3 = new MyTextBox_Num();
+            this.Button1 = new System.Windows.Forms.Button();
+            this.PictureBox1 = new System.Windows.Forms.PictureBox();
+            this.Panel5 = new System.Windows.Forms.Panel();
+            this.PictureBox2 = new System.Windows.Forms.PictureBox();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.Label5 = new System.Windows.Forms.Label();
+            this.Label6 = new System.Windows.Forms.Label();
+            this.Label7 = new System.Windows.Forms.Label();
+            this.Button2 = new System.Windows.Forms.Button();
+            this.Label8 = new System.Windows.Forms.Label();
+            this.Label33 = new System.Windows.Forms.Label();
+            this.Label19 = new MyLabel_Str();
+            this.Label20 = new MyLabel_Str();
+            this.txtNumber4 = new MyTextBox_Num();
+            this.cboCalcType1 = new MyComboBox_Str();
+            this.Label21 = new MyLabel_Str();
+            this.Label303 = new System.Windows.Forms.Label();
+            this.chkOldJ = new System.Windows.Forms.CheckBox();
+            this.Label2 = new System.Windows.Forms.Label();
+            this.ErrorCtrl = new System.Windows.Forms.ErrorProvider(this.components);
+            this.txtOldJ = new MyLabel_Str();
+            this.txtNumber5 = new MyTextBox_Num();
+            this.Label305 = new MyLabel_Str();
+            this.cboCalcType2 = new MyComboBox_Str();
+            this.Label10 = new System.Windows.Forms.Label();
+            this.Label32 = new System.Windows.Forms.Label();
+            this.LabelInfo = new System.Windows.Forms.Label();
+            this.Label9 = new System.Windows.Forms.Label();
+            this.Panel2.SuspendLayout();
+            this.Panel3.SuspendLayout();
+            this.Panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).BeginInit();
+            this.Panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ErrorCtrl)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // Panel2
+            // 
+            this.Panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.Panel2.Controls.Add(this.Label12);
+            this.Panel2.Controls.Add(this.cmdFinal);
+            this.Panel2.Controls.Add(this.cmdExitTakhfif);
+            this.Panel2.Controls.Add(this.btnSaveDoc);
+            this.Panel2.Controls.Add(this.btnNewDoc);
+            this.Panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Panel2.Location = new System.Drawing.Point(0, 0);
+            this.Panel2.Name = "Panel2";
+            this.Panel2.Size = new System.Drawing.Size(1023, 55);
+            this.Panel2.TabIndex = 348;
+            // 
+            // Label12
+            // 
+            this.Label12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(167)))), ((int)(((byte)(69)))));
+            this.Label12.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label12.Location = new System.Drawing.Point(777, 6);
+            this.Label12.Name = "Label12";
+            this.Label12.Size = new System.Drawing.Size(116, 42);
+            this.Label12.TabIndex = 469;
+            this.Label12.Text = "خروج";
+            this.Label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label12.Click += new System.EventHandler(this.cmdCancel_Click);
+            // 
+            // cmdFinal
+            // 
+            this.cmdFinal.BackColor = System.Drawing.Color.Orange;
+            this.cmdFinal.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cmdFinal.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.cmdFinal.ForeColor = System.Drawing.Color.Black;
+            this.cmdFinal.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cmdFinal.Location = new System.Drawing.Point(904, 6);
+            this.cmdFinal.Name = "cmdFinal";
+            this.cmdFinal.Rounding = ((short)(14));
+            this.cmdFinal.ShortcutKey = System.Windows.Forms.Keys.F8;
+            this.cmdFinal.ShortcutText = "F8";
+            this.cmdFinal.Size = new System.Drawing.Size(116, 42);
+            this.cmdFinal.TabIndex = 465;
+            this.cmdFinal.Text = "محاسبه ";
+            this.cmdFinal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.cmdFinal.Click += new System.EventHandler(this.cmdFinal_Click);
+            // 
+            // cmdExitTakhfif
+            // 
+            this.cmdExitTakhfif.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cmdExitTakhfif.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdExitTakhfif.Location = new System.Drawing.Point(1153, 4);
+            this.cmdExitTakhfif.Name = "cmdExitTakhfif";
+            this.cmdExitTakhfif.Size = new System.Drawing.Size(113, 48);
+            this.cmdExitTakhfif.TabIndex = 473;
+            this.cmdExitTakhfif.TabStop = false;
+            this.cmdExitTakhfif.Text = "خروج بدون ذخیره";
+            this.cmdExitTakhfif.UseVisualStyleBackColor = false;
+            this.cmdExitTakhfif.Click += new System.EventHandler(this.cmdExitTakhfif_Click);
+            // 
+            // btnSaveDoc
+            // 
+            this.btnSaveDoc.BackColor = System.Drawing.Color.Orange;
+            this.btnSaveDoc.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSaveDoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.btnSaveDoc.ForeColor = System.Drawing.Color.Black;
+            this.btnSaveDoc.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSaveDoc.Location = new System.Drawing.Point(136, 6);
+            this.btnSaveDoc.Name = "btnSaveDoc";
+            this.btnSaveDoc.Rounding = ((short)(14));
+            this.btnSaveDoc.ShortcutKey = System.Windows.Forms.Keys.F8;
+            this.btnSaveDoc.ShortcutText = "F8";
+            this.btnSaveDoc.Size = new System.Drawing.Size(127, 42);
+            this.btnSaveDoc.TabIndex = 466;
+            this.btnSaveDoc.Text = "ثبت و جدید";
+            this.btnSaveDoc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSaveDoc.Click += new System.EventHandler(this.btnSaveDoc_Click);
+            // 
+            // btnNewDoc
+            // 
+            this.btnNewDoc.BackColor = System.Drawing.Color.Orange;
+            this.btnNewDoc.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNewDoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.btnNewDoc.ForeColor = System.Drawing.Color.Black;
+            this.btnNewDoc.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNewDoc.Location = new System.Drawing.Point(271, 6);
+            this.btnNewDoc.Name = "btnNewDoc";
+            this.btnNewDoc.Rounding = ((short)(14));
+            this.btnNewDoc.ShortcutKey = System.Windows.Forms.Keys.F8;
+            this.btnNewDoc.ShortcutText = "F8";
+            this.btnNewDoc.Size = new System.Drawing.Size(116, 42);
+            this.btnNewDoc.TabIndex = 467;
+            this.btnNewDoc.Text = "کالای جدید";
+            this.btnNewDoc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnNewDoc.Click += new System.EventHandler(this.btnNewDoc_Click);
+            // 
+            // txtCodeDoc
+            // 
+            this.txtCodeDoc._showBorder = false;
+            this.txtCodeDoc.AutoCamplate = false;
+            this.txtCodeDoc.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtCodeDoc.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtCodeDoc.BorderColor = System.Drawing.Color.Silver;
+            this.txtCodeDoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtCodeDoc.ForeColor = System.Drawing.Color.Black;
+            this.txtCodeDoc.Location = new System.Drawing.Point(138, 115);
+            this.txtCodeDoc.Name = "txtCodeDoc";
+            this.txtCodeDoc.OriginalChange = false;
+            this.txtCodeDoc.Size = new System.Drawing.Size(130, 32);
+            this.txtCodeDoc.TabIndex = 64050;
+            // 
+            // txtNameFkala
+            // 
+            this.txtNameFkala._showBorder = false;
+            this.txtNameFkala.AutoCamplate = false;
+            this.txtNameFkala.BorderColor = System.Drawing.Color.Silver;
+            this.txtNameFkala.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNameFkala.ForeColor = System.Drawing.Color.Black;
+            this.txtNameFkala.Location = new System.Drawing.Point(138, 169);
+            this.txtNameFkala.Name = "txtNameFkala";
+            this.txtNameFkala.OriginalChange = false;
+            this.txtNameFkala.Size = new System.Drawing.Size(544, 32);
+            this.txtNameFkala.TabIndex = 3;
+            // 
+            // txtVnot
+            // 
+            this.txtVnot.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtVnot.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtVnot.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.txtVnot.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtVnot.ForeColor = System.Drawing.Color.Black;
+            this.txtVnot.FormattingEnabled = true;
+            this.txtVnot.Items.AddRange(new object[] {
+            "مالیات و عوارض دارد",
+            "بدون مالیات و عوارض",
+            "معاف از مالیات و عوارض"});
+            this.txtVnot.Location = new System.Drawing.Point(138, 338);
+            this.txtVnot.Name = "txtVnot";
+            this.txtVnot.OriginalChange = true;
+            this.txtVnot.Size = new System.Drawing.Size(212, 32);
+            this.txtVnot.TabIndex = 416;
+            this.txtVnot.SelectedIndexChanged += new System.EventHandler(this.txtVnot_SelectedIndexChanged_1);
+            // 
+            // txtVam
+            // 
+            this.txtVam.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtVam.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtVam.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtVam.ForeColor = System.Drawing.Color.Black;
+            this.txtVam.FormattingEnabled = true;
+            this.txtVam.Items.AddRange(new object[] {
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            ""});
+            this.txtVam.Location = new System.Drawing.Point(138, 307);
+            this.txtVam.Name = "txtVam";
+            this.txtVam.OriginalChange = true;
+            this.txtVam.Size = new System.Drawing.Size(212, 32);
+            this.txtVam.Sorted = true;
+            this.txtVam.TabIndex = 426;
+            this.txtVam.SelectedIndexChanged += new System.EventHandler(this.txtVam_SelectedIndexChanged_1);
+            // 
+            // txtMdtWarrantyType
+            // 
+            this.txtMdtWarrantyType._showBorder = false;
+            this.txtMdtWarrantyType.AutoCamplate = false;
+            this.txtMdtWarrantyType.BorderColor = System.Drawing.Color.Silver;
+            this.txtMdtWarrantyType.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtMdtWarrantyType.ForeColor = System.Drawing.Color.Black;
+            this.txtMdtWarrantyType.Location = new System.Drawing.Point(223, 276);
+            this.txtMdtWarrantyType.Name = "txtMdtWarrantyType";
+            this.txtMdtWarrantyType.OriginalChange = false;
+            this.txtMdtWarrantyType.ShowSeparator = false;
+            this.txtMdtWarrantyType.Size = new System.Drawing.Size(124, 32);
+            this.txtMdtWarrantyType.TabIndex = 628;
+            this.txtMdtWarrantyType.Text = "-";
+            // 
+            // txtMdtWarranty
+            // 
+            this.txtMdtWarranty._showBorder = false;
+            this.txtMdtWarranty.AutoCamplate = false;
+            this.txtMdtWarranty.BorderColor = System.Drawing.Color.Silver;
+            this.txtMdtWarranty.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtMdtWarranty.ForeColor = System.Drawing.Color.Black;
+            this.txtMdtWarranty.Location = new System.Drawing.Point(100, 276);
+            this.txtMdtWarranty.Name = "txtMdtWarranty";
+            this.txtMdtWarranty.OriginalChange = false;
+            this.txtMdtWarranty.ShowSeparator = false;
+            this.txtMdtWarranty.Size = new System.Drawing.Size(124, 32);
+            this.txtMdtWarranty.TabIndex = 629;
+            this.txtMdtWarranty.Text = "-";
+            // 
+            // txtJDate
+            // 
+            this.txtJDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtJDate.Location = new System.Drawing.Point(803, 265);
+            this.txtJDate.Name = "txtJDate";
+            this.txtJDate.OriginalChange = false;
+            this.txtJDate.Size = new System.Drawing.Size(200, 32);
+            this.txtJDate.TabIndex = 641;
+            this.txtJDate.Text = "1396/20/40";
+            this.txtJDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtMDate
+            // 
+            this.txtMDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtMDate.Location = new System.Drawing.Point(466, 276);
+            this.txtMDate.Name = "txtMDate";
+            this.txtMDate.OriginalChange = false;
+            this.txtMDate.Size = new System.Drawing.Size(200, 32);
+            this.txtMDate.TabIndex = 640;
+            this.txtMDate.Text = "1396/20/40";
+            this.txtMDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtDateSerial
+            // 
+            this.txtDateSerial.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtDateSerial.Location = new System.Drawing.Point(138, 143);
+            this.txtDateSerial.Name = "txtDateSerial";
+            this.txtDateSerial.OriginalChange = false;
+            this.txtDateSerial.Size = new System.Drawing.Size(200, 32);
+            this.txtDateSerial.TabIndex = 639;
+            this.txtDateSerial.Text = "1396/20/40";
+            this.txtDateSerial.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtMdtDate
+            // 
+            this.txtMdtDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtMdtDate.Location = new System.Drawing.Point(933, 276);
+            this.txtMdtDate.Name = "txtMdtDate";
+            this.txtMdtDate.OriginalChange = false;
+            this.txtMdtDate.Size = new System.Drawing.Size(70, 32);
+            this.txtMdtDate.TabIndex = 632;
+            this.txtMdtDate.Text = "00:00:00";
+            this.txtMdtDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtDate
+            // 
+            this.txtDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtDate.Location = new System.Drawing.Point(803, 231);
+            this.txtDate.Name = "txtDate";
+            this.txtDate.OriginalChange = true;
+            this.txtDate.Size = new System.Drawing.Size(200, 32);
+            this.txtDate.TabIndex = 642;
+            this.txtDate.Text = "1396/20/40";
+            this.txtDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label13
+            // 
+            this.Label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label13.Location = new System.Drawing.Point(350, 307);
+            this.Label13.Name = "Label13";
+            this.Label13.OriginalChange = false;
+            this.Label13.Size = new System.Drawing.Size(110, 32);
+            this.Label13.TabIndex = 643;
+            this.Label13.Text = "";
+            this.Label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // cboType
+            // 
+            this.cboType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.cboType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboType.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.cboType.ForeColor = System.Drawing.Color.Black;
+            this.cboType.FormattingEnabled = true;
+            this.cboType.Items.AddRange(new object[] {
+            "اتوماتیک",
+            ""});
+            this.cboType.Location = new System.Drawing.Point(795, 143);
+            this.cboType.Name = "cboType";
+            this.cboType.OriginalChange = true;
+            this.cboType.Size = new System.Drawing.Size(208, 32);
+            this.cboType.Sorted = true;
+            this.cboType.TabIndex = 523;
+            this.cboType.Visible = false;
+            // 
+            // Panel3
+            // 
+            this.Panel3.AutoScroll = true;
+            this.Panel3.Controls.Add(this.cmdAutoFinal);
+            this.Panel3.Controls.Add(this.cmdSave2);
+            this.Panel3.Controls.Add(this.txtQty);
+            this.Panel3.Controls.Add(this.cmdSave);
+            this.Panel3.Controls.Add(this.BarCodeCtrl2);
+            this.Panel3.Controls.Add(this.cmdSaveBarcode);
+            this.Panel3.Controls.Add(this.BarCodeCtrl1);
+            this.Panel3.Controls.Add(this.cmdExit);
+            this.Panel3.Controls.Add(this.cmdNew);
+            this.Panel3.Controls.Add(this.txtMdtSerial);
+            this.Panel3.Controls.Add(this.txtSerial);
+            this.Panel3.Controls.Add(this.txtSmtCodeMali);
+            this.Panel3.Controls.Add(this.txtNumber1);
+            this.Panel3.Controls.Add(this.Label14);
+            this.Panel3.Controls.Add(this.txtText1);
+            this.Panel3.Controls.Add(this.Label15);
+            this.Panel3.Controls.Add(this.txtText2);
+            this.Panel3.Controls.Add(this.LabelKala);
+            this.Panel3.Controls.Add(this.Label16);
+            this.Panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Panel3.Location = new System.Drawing.Point(22, 123);
+            this.Panel3.Name = "Panel3";
+            this.Panel3.Size = new System.Drawing.Size(1268, 411);
+            this.Panel3.TabIndex = 343;
+            this.Panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel3_Paint);
+            // 
+            // cmdAutoFinal
+            // 
+            this.cmdAutoFinal.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdAutoFinal.Location = new System.Drawing.Point(1031, 307);
+            this.cmdAutoFinal.Name = "cmdAutoFinal";
+            this.cmdAutoFinal.Size = new System.Drawing.Size(102, 66);
+            this.cmdAutoFinal.TabIndex = 777;
+            this.cmdAutoFinal.TabStop = false;
+            this.cmdAutoFinal.Text = "قیمت خودکار";
+            this.cmdAutoFinal.UseVisualStyleBackColor = true;
+            this.cmdAutoFinal.Click += new System.EventHandler(this.cmdAutoFinal_Click);
+            // 
+            // cmdSave2
+            // 
+            this.cmdSave2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdSave2.Location = new System.Drawing.Point(925, 306);
+            this.cmdSave2.Name = "cmdSave2";
+            this.cmdSave2.Size = new System.Drawing.Size(100, 67);
+            this.cmdSave2.TabIndex = 776;
+            this.cmdSave2.TabStop = false;
+            this.cmdSave2.Text = "ذخیره";
+            this.cmdSave2.UseVisualStyleBackColor = true;
+            this.cmdSave2.Click += new System.EventHandler(this.cmdSave2_Click);
+            // 
+            // txtQty
+            // 
+            this.txtQty._showBorder = false;
+            this.txtQty.AutoCamplate = false;
+            this.txtQty.BorderColor = System.Drawing.Color.Silver;
+            this.txtQty.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtQty.ForeColor = System.Drawing.Color.Black;
+            this.txtQty.Location = new System.Drawing.Point(138, 25);
+            this.txtQty.Name = "txtQty";
+            this.txtQty.OriginalChange = false;
+            this.txtQty.Size = new System.Drawing.Size(91, 32);
+            this.txtQty.TabIndex = 775;
+            // 
+            // cmdSave
+            // 
+            this.cmdSave.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdSave.Location = new System.Drawing.Point(925, 306);
+            this.cmdSave.Name = "cmdSave";
+            this.cmdSave.Size = new System.Drawing.Size(102, 66);
+            this.cmdSave.TabIndex = 644;
+            this.cmdSave.TabStop = false;
+            this.cmdSave.Text = "ذخیره";
+            this.cmdSave.UseVisualStyleBackColor = true;
+            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
+            // 
+            // BarCodeCtrl2
+            // 
+            this.BarCodeCtrl2.BarCode = "Data";
+            this.BarCodeCtrl2.BarCodeHeight = 10;
+            this.BarCodeCtrl2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl2.FooterFont = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl2.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl2.HeaderText = "";
+            this.BarCodeCtrl2.LeftMargin = 5;
+            this.BarCodeCtrl2.Location = new System.Drawing.Point(545, 228);
+            this.BarCodeCtrl2.Name = "BarCodeCtrl2";
+            this.BarCodeCtrl2.ShowFooter = false;
+            this.BarCodeCtrl2.ShowHeader = false;
+            this.BarCodeCtrl2.Size = new System.Drawing.Size(205, 81);
+            this.BarCodeCtrl2.TabIndex = 481;
+            this.BarCodeCtrl2.TopMargin = 5;
+            this.BarCodeCtrl2.VertAlign = BarCodeCtrl.AlignType.Center;
+            this.BarCodeCtrl2.Visible = false;
+            this.BarCodeCtrl2.Weight = BarCodeCtrl.BarCodeWeight.Small;
+            // 
+            // cmdSaveBarcode
+            // 
+            this.cmdSaveBarcode.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdSaveBarcode.Location = new System.Drawing.Point(212, 224);
+            this.cmdSaveBarcode.Name = "cmdSaveBarcode";
+            this.cmdSaveBarcode.Size = new System.Drawing.Size(93, 53);
+            this.cmdSaveBarcode.TabIndex = 480;
+            this.cmdSaveBarcode.TabStop = false;
+            this.cmdSaveBarcode.Text = "چاپ بارکد";
+            this.cmdSaveBarcode.UseVisualStyleBackColor = true;
+            this.cmdSaveBarcode.Click += new System.EventHandler(this.cmdSaveBarcode_Click);
+            // 
+            // BarCodeCtrl1
+            // 
+            this.BarCodeCtrl1.BarCode = "Data";
+            this.BarCodeCtrl1.BarCodeHeight = 10;
+            this.BarCodeCtrl1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl1.FooterFont = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl1.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 8.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BarCodeCtrl1.HeaderText = "";
+            this.BarCodeCtrl1.LeftMargin = 5;
+            this.BarCodeCtrl1.Location = new System.Drawing.Point(316, 228);
+            this.BarCodeCtrl1.Name = "BarCodeCtrl1";
+            this.BarCodeCtrl1.ShowFooter = false;
+            this.BarCodeCtrl1.ShowHeader = false;
+            this.BarCodeCtrl1.Size = new System.Drawing.Size(223, 81);
+            this.BarCodeCtrl1.TabIndex = 479;
+            this.BarCodeCtrl1.TopMargin = 5;
+            this.BarCodeCtrl1.VertAlign = BarCodeCtrl.AlignType.Center;
+            this.BarCodeCtrl1.Visible = false;
+            this.BarCodeCtrl1.Weight = BarCodeCtrl.BarCodeWeight.Small;
+            // 
+            // cmdExit
+            // 
+            this.cmdExit.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdExit.Location = new System.Drawing.Point(1035, 306);
+            this.cmdExit.Name = "cmdExit";
+            this.cmdExit.Size = new System.Drawing.Size(98, 66);
+            this.cmdExit.TabIndex = 476;
+            this.cmdExit.TabStop = false;
+            this.cmdExit.Text = "خروج";
+            this.cmdExit.UseVisualStyleBackColor = true;
+            this.cmdExit.Click += new System.EventHandler(this.cmdExit_Click);
+            // 
+            // cmdNew
+            // 
+            this.cmdNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmdNew.Location = new System.Drawing.Point(1135, 305);
+            this.cmdNew.Name = "cmdNew";
+            this.cmdNew.Size = new System.Drawing.Size(103, 67);
+            this.cmdNew.TabIndex = 475;
+            this.cmdNew.TabStop = false;
+            this.cmdNew.Text = "جدید";
+            this.cmdNew.UseVisualStyleBackColor = true;
+            this.cmdNew.Click += new System.EventHandler(this.cmdNew_Click);
+            // 
+            // txtMdtSerial
+            // 
+            this.txtMdtSerial.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtMdtSerial.Location = new System.Drawing.Point(466, 67);
+            this.txtMdtSerial.Name = "txtMdtSerial";
+            this.txtMdtSerial.OriginalChange = false;
+            this.txtMdtSerial.Size = new System.Drawing.Size(200, 32);
+            this.txtMdtSerial.TabIndex = 785;
+            this.txtMdtSerial.Text = "1396/20/40";
+            this.txtMdtSerial.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtSerial
+            // 
+            this.txtSerial.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtSerial.Location = new System.Drawing.Point(802, 25);
+            this.txtSerial.Name = "txtSerial";
+            this.txtSerial.OriginalChange = false;
+            this.txtSerial.Size = new System.Drawing.Size(201, 32);
+            this.txtSerial.TabIndex = 784;
+            this.txtSerial.Text = "1396/20/40";
+            this.txtSerial.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtSmtCodeMali
+            // 
+            this.txtSmtCodeMali._showBorder = false;
+            this.txtSmtCodeMali.AutoCamplate = false;
+            this.txtSmtCodeMali.BorderColor = System.Drawing.Color.Silver;
+            this.txtSmtCodeMali.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtSmtCodeMali.ForeColor = System.Drawing.Color.Black;
+            this.txtSmtCodeMali.Location = new System.Drawing.Point(466, 226);
+            this.txtSmtCodeMali.Name = "txtSmtCodeMali";
+            this.txtSmtCodeMali.OriginalChange = false;
+            this.txtSmtCodeMali.Size = new System.Drawing.Size(100, 32);
+            this.txtSmtCodeMali.TabIndex = 782;
+            // 
+            // txtNumber1
+            // 
+            this.txtNumber1._showBorder = false;
+            this.txtNumber1.AutoCamplate = false;
+            this.txtNumber1.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumber1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNumber1.ForeColor = System.Drawing.Color.Black;
+            this.txtNumber1.Location = new System.Drawing.Point(466, 108);
+            this.txtNumber1.Name = "txtNumber1";
+            this.txtNumber1.OriginalChange = false;
+            this.txtNumber1.ShowSeparator = false;
+            this.txtNumber1.Size = new System.Drawing.Size(200, 32);
+            this.txtNumber1.TabIndex = 786;
+            this.txtNumber1.Text = "-";
+            // 
+            // Label14
+            // 
+            this.Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label14.Location = new System.Drawing.Point(686, 108);
+            this.Label14.Name = "Label14";
+            this.Label14.OriginalChange = false;
+            this.Label14.Size = new System.Drawing.Size(110, 32);
+            this.Label14.TabIndex = 787;
+            this.Label14.Text = "";
+            this.Label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtText1
+            // 
+            this.txtText1._showBorder = false;
+            this.txtText1.AutoCamplate = false;
+            this.txtText1.BorderColor = System.Drawing.Color.Silver;
+            this.txtText1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtText1.ForeColor = System.Drawing.Color.Black;
+            this.txtText1.Location = new System.Drawing.Point(466, 149);
+            this.txtText1.Name = "txtText1";
+            this.txtText1.OriginalChange = false;
+            this.txtText1.Size = new System.Drawing.Size(200, 32);
+            this.txtText1.TabIndex = 788;
+            // 
+            // Label15
+            // 
+            this.Label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label15.Location = new System.Drawing.Point(686, 149);
+            this.Label15.Name = "Label15";
+            this.Label15.OriginalChange = false;
+            this.Label15.Size = new System.Drawing.Size(110, 32);
+            this.Label15.TabIndex = 789;
+            this.Label15.Text = "";
+            this.Label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtText2
+            // 
+            this.txtText2._showBorder = false;
+            this.txtText2.AutoCamplate = false;
+            this.txtText2.BorderColor = System.Drawing.Color.Silver;
+            this.txtText2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtText2.ForeColor = System.Drawing.Color.Black;
+            this.txtText2.Location = new System.Drawing.Point(466, 190);
+            this.txtText2.Name = "txtText2";
+            this.txtText2.OriginalChange = false;
+            this.txtText2.Size = new System.Drawing.Size(200, 32);
+            this.txtText2.TabIndex = 790;
+            // 
+            // LabelKala
+            // 
+            this.LabelKala.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.LabelKala.Dock = System.Windows.Forms.DockStyle.Top;
+            this.LabelKala.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.LabelKala.Location = new System.Drawing.Point(686, 63);
+            this.LabelKala.Name = "LabelKala";
+            this.LabelKala.Size = new System.Drawing.Size(80, 35);
+            this.LabelKala.TabIndex = 776;
+            this.LabelKala.Text = "تاریخ تولید";
+            this.LabelKala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label16
+            // 
+            this.Label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label16.Location = new System.Drawing.Point(1018, 67);
+            this.Label16.Name = "Label16";
+            this.Label16.OriginalChange = false;
+            this.Label16.Size = new System.Drawing.Size(110, 32);
+            this.Label16.TabIndex = 791;
+            this.Label16.Text = "";
+            this.Label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label306
+            // 
+            this.Label306.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label306.Location = new System.Drawing.Point(1018, 25);
+            this.Label306.Name = "Label306";
+            this.Label306.OriginalChange = false;
+            this.Label306.Size = new System.Drawing.Size(107, 35);
+            this.Label306.TabIndex = 771;
+            this.Label306.Text = "کد تنوع";
+            this.Label306.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label306.Visible = false;
+            // 
+            // txtSpecialOffCode
+            // 
+            this.txtSpecialOffCode._showBorder = false;
+            this.txtSpecialOffCode.AutoCamplate = false;
+            this.txtSpecialOffCode.BorderColor = System.Drawing.Color.Silver;
+            this.txtSpecialOffCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtSpecialOffCode.ForeColor = System.Drawing.Color.Black;
+            this.txtSpecialOffCode.Location = new System.Drawing.Point(906, 24);
+            this.txtSpecialOffCode.Name = "txtSpecialOffCode";
+            this.txtSpecialOffCode.OriginalChange = false;
+            this.txtSpecialOffCode.ShowSeparator = false;
+            this.txtSpecialOffCode.Size = new System.Drawing.Size(110, 32);
+            this.txtSpecialOffCode.TabIndex = 770;
+            this.txtSpecialOffCode.Text = "-";
+            this.txtSpecialOffCode.Visible = false;
+            // 
+            // Label3
+            // 
+            this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label3.Location = new System.Drawing.Point(1132, 64);
+            this.Label3.Name = "Label3";
+            this.Label3.OriginalChange = false;
+            this.Label3.Size = new System.Drawing.Size(106, 35);
+            this.Label3.TabIndex = 768;
+            this.Label3.Text = "جنس تخفیف";
+            this.Label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Label3.Visible = false;
+            // 
+            // txtSpecialTypeOff
+            // 
+            this.txtSpecialTypeOff.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtSpecialTypeOff.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtSpecialTypeOff.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtSpecialTypeOff.ForeColor = System.Drawing.Color.Black;
+            this.txtSpecialTypeOff.FormattingEnabled = true;
+            this.txtSpecialTypeOff.Items.AddRange(new object[] {
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            "",
+            ""});
+            this.txtSpecialTypeOff.Location = new System.Drawing.Point(1000, 63);
+            this.txtSpecialTypeOff.Name = "txtSpecialTypeOff";
+            this.txtSpecialTypeOff.OriginalChange = true;
+            this.txtSpecialTypeOff.Size = new System.Drawing.Size(110, 32);
+            this.txtSpecialTypeOff.Sorted = true;
+            this.txtSpecialTypeOff.TabIndex = 767;
+            this.txtSpecialTypeOff.Visible = false;
+            // 
+            // Label17
+            // 
+            this.Label17.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label17.Location = new System.Drawing.Point(353, 230);
+            this.Label17.Name = "Label17";
+            this.Label17.OriginalChange = false;
+            this.Label17.Size = new System.Drawing.Size(110, 32);
+            this.Label17.TabIndex = 645;
+            this.Label17.Text = "";
+            this.Label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtNumber2
+            // 
+            this.txtNumber2._showBorder = false;
+            this.txtNumber2.AutoCamplate = false;
+            this.txtNumber2.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumber2.Enabled = false;
+            this.txtNumber2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNumber2.ForeColor = System.Drawing.Color.Black;
+            this.txtNumber2.Location = new System.Drawing.Point(223, 230);
+            this.txtNumber2.Name = "txtNumber2";
+            this.txtNumber2.OriginalChange = false;
+            this.txtNumber2.ShowSeparator = false;
+            this.txtNumber2.Size = new System.Drawing.Size(124, 32);
+            this.txtNumber2.TabIndex = 646;
+            this.txtNumber2.Text = "-";
+            // 
+            // Panel4
+            // 
+            this.Panel4.Controls.Add(this.Label9);
+            this.Panel4.Controls.Add(this.Label18);
+            this.Panel4.Controls.Add(this.txtNumber3);
+            this.Panel4.Controls.Add(this.Button1);
+            this.Panel4.Controls.Add(this.PictureBox1);
+            this.Panel4.Controls.Add(this.Panel5);
+            this.Panel4.Controls.Add(this.Button2);
+            this.Panel4.Controls.Add(this.Label8);
+            this.Panel4.Controls.Add(this.Label17);
+            this.Panel4.Controls.Add(this.txtNumber2);
+            this.Panel4.Controls.Add(this.txtMdtWarrantyType);
+            this.Panel4.Controls.Add(this.txtMdtWarranty);
+            this.Panel4.Controls.Add(this.txtMDate);
+            this.Panel4.Controls.Add(this.txtDateSerial);
+            this.Panel4.Controls.Add(this.Label33);
+            this.Panel4.Controls.Add(this.Label19);
+            this.Panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Panel4.Location = new System.Drawing.Point(0, 200);
+            this.Panel4.Name = "Panel4";
+            this.Panel4.Size = new System.Drawing.Size(1023, 320);
+            this.Panel4.TabIndex = 349;
+            // 
+            // Label18
+            // 
+            this.Label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label18.Location = new System.Drawing.Point(353, 186);
+            this.Label18.Name = "Label18";
+            this.Label18.OriginalChange = false;
+            this.Label18.Size = new System.Drawing.Size(110, 32);
+            this.Label18.TabIndex = 647;
+            this.Label18.Text = "";
+            this.Label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtNumber3
+            // 
+            this.txtNumber3._showBorder = false;
+            this.txtNumber3.AutoCamplate = false;
+            this.txtNumber3.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumber3.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNumber3.ForeColor = System.Drawing.Color.Black;
+            this.txtNumber3.Location = new System.Drawing.Point(223, 186);
+            this.txtNumber3.Name = "txtNumber3";
+            this.txtNumber3.OriginalChange = false;
+            this.txtNumber3.ShowSeparator = false;
+            this.txtNumber3.Size = new System.Drawing.Size(124, 32);
+            this.txtNumber3.TabIndex = 648;
+            this.txtNumber3.Text = "-";
+            this.txtNumber3.Leave += new System.EventHandler(this.txtNumber3_Leave);
+            // 
+            // Button1
+            // 
+            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.Button1.Location = new System.Drawing.Point(700, 270);
+            this.Button1.Name = "Button1";
+            this.Button1.Size = new System.Drawing.Size(100, 40);
+            this.Button1.TabIndex = 649;
+            this.Button1.TabStop = false;
+            this.Button1.Text = "";
+            this.Button1.UseVisualStyleBackColor = true;
+            this.Button1.Click += new System.EventHandler(this.Button1_Click);
+            // 
+            // PictureBox1
+            // 
+            this.PictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.PictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("PictureBox1.Image")));
+            this.PictureBox1.Location = new System.Drawing.Point(960, 60);
+            this.PictureBox1.Name = "PictureBox1";
+            this.PictureBox1.Size = new System.Drawing.Size(40, 40);
+            this.PictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.PictureBox1.TabIndex = 650;
+            this.PictureBox1.TabStop = false;
+            this.PictureBox1.Click += new System.EventHandler(this.PictureBox1_Click);
+            // 
+            // Panel5
+            // 
+            this.Panel5.Controls.Add(this.PictureBox2);
+            this.Panel5.Controls.Add(this.Label4);
+            this.Panel5.Controls.Add(this.Label5);
+            this.Panel5.Controls.Add(this.Label6);
+            this.Panel5.Controls.Add(this.Label7);
+            this.Panel5.Location = new System.Drawing.Point(700, 60);
+            this.Panel5.Name = "Panel5";
+            this.Panel5.Size = new System.Drawing.Size(250, 200);
+            this.Panel5.TabIndex = 651;
+            // 
+            // PictureBox2
+            // 
+            this.PictureBox2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.PictureBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PictureBox2.Location = new System.Drawing.Point(1, 1);
+            this.PictureBox2.Name = "PictureBox2";
+            this.PictureBox2.Size = new System.Drawing.Size(248, 198);
+            this.PictureBox2.TabIndex = 0;
+            this.PictureBox2.TabStop = false;
+            // 
+            // Label4
+            // 
+            this.Label4.BackColor = System.Drawing.Color.LightGray;
+            this.Label4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.Label4.Location = new System.Drawing.Point(0, 1);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(1, 198);
+            this.Label4.TabIndex = 1;
+            // 
+            // Label5
+            // 
+            this.Label5.BackColor = System.Drawing.Color.LightGray;
+            this.Label5.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Label5.Location = new System.Drawing.Point(249, 1);
+            this.Label5.Name = "Label5";
+            this.Label5.Size = new System.Drawing.Size(1, 198);
+            this.Label5.TabIndex = 2;
+            // 
+            // Label6
+            // 
+            this.Label6.BackColor = System.Drawing.Color.LightGray;
+            this.Label6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Label6.Location = new System.Drawing.Point(0, 0);
+            this.Label6.Name = "Label6";
+            this.Label6.Size = new System.Drawing.Size(250, 1);
+            this.Label6.TabIndex = 3;
+            // 
+            // Label7
+            // 
+            this.Label7.BackColor = System.Drawing.Color.LightGray;
+            this.Label7.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Label7.Location = new System.Drawing.Point(0, 199);
+            this.Label7.Name = "Label7";
+            this.Label7.Size = new System.Drawing.Size(250, 1);
+            this.Label7.TabIndex = 4;
+            // 
+            // Button2
+            // 
+            this.Button2.Location = new System.Drawing.Point(810, 270);
+            this.Button2.Name = "Button2";
+            this.Button2.Size = new System.Drawing.Size(100, 40);
+            this.Button2.TabIndex = 652;
+            this.Button2.TabStop = false;
+            this.Button2.Text = "";
+            this.Button2.UseVisualStyleBackColor = true;
+            this.Button2.Click += new System.EventHandler(this.Button2_Click);
+            // 
+            // Label8
+            // 
+            this.Label8.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Label8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label8.Location = new System.Drawing.Point(0, 0);
+            this.Label8.Name = "Label8";
+            this.Label8.Size = new System.Drawing.Size(1023, 35);
+            this.Label8.TabIndex = 653;
+            this.Label8.Text = "";
+            this.Label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label33
+            // 
+            this.Label33.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label33.ForeColor = System.Drawing.Color.Gray;
+            this.Label33.Location = new System.Drawing.Point(430, 143);
+            this.Label33.Name = "Label33";
+            this.Label33.Size = new System.Drawing.Size(330, 55);
+            this.Label33.TabIndex = 478;
+            this.Label33.Text = "با زدن کلید ترکیبی اینتر میتوان از کادرهای عرض،طول و ارتفاع در حین درج عملیات اضافه 20";
+            this.Label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label33.Visible = false;
+            // 
+            // Label19
+            // 
+            this.Label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label19.Location = new System.Drawing.Point(353, 276);
+            this.Label19.Name = "Label19";
+            this.Label19.OriginalChange = false;
+            this.Label19.Size = new System.Drawing.Size(110, 32);
+            this.Label19.TabIndex = 654;
+            this.Label19.Text = "";
+            this.Label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label20
+            // 
+            this.Label20.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label20.Location = new System.Drawing.Point(350, 376);
+            this.Label20.Name = "Label20";
+            this.Label20.OriginalChange = false;
+            this.Label20.Size = new System.Drawing.Size(110, 32);
+            this.Label20.TabIndex = 655;
+            this.Label20.Text = "";
+            this.Label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtNumber4
+            // 
+            this.txtNumber4._showBorder = false;
+            this.txtNumber4.AutoCamplate = false;
+            this.txtNumber4.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumber4.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNumber4.ForeColor = System.Drawing.Color.Black;
+            this.txtNumber4.Location = new System.Drawing.Point(138, 376);
+            this.txtNumber4.Name = "txtNumber4";
+            this.txtNumber4.OriginalChange = false;
+            this.txtNumber4.ShowSeparator = false;
+            this.txtNumber4.Size = new System.Drawing.Size(212, 32);
+            this.txtNumber4.TabIndex = 657;
+            this.txtNumber4.Text = "-";
+            this.txtNumber4.Leave += new System.EventHandler(this.txtNumber4_Leave);
+            // 
+            // cboCalcType1
+            // 
+            this.cboCalcType1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.cboCalcType1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.cboCalcType1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCalcType1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.1F);
+            this.cboCalcType1.ForeColor = System.Drawing.Color.Black;
+            this.cboCalcType1.FormattingEnabled = true;
+            this.cboCalcType1.Items.AddRange(new object[] {
+            "غیر اتوماتیک",
+            "اتوماتیک"});
+            this.cboCalcType1.Location = new System.Drawing.Point(139, 194);
+            this.cboCalcType1.Name = "cboCalcType1";
+            this.cboCalcType1.OriginalChange = true;
+            this.cboCalcType1.Size = new System.Drawing.Size(106, 32);
+            this.cboCalcType1.Sorted = true;
+            this.cboCalcType1.TabIndex = 777;
+            this.cboCalcType1.SelectedIndexChanged += new System.EventHandler(this.cboCalcType1_SelectedIndexChanged_1);
+            // 
+            // Label21
+            // 
+            this.Label21.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label21.Location = new System.Drawing.Point(250, 194);
+            this.Label21.Name = "Label21";
+            this.Label21.OriginalChange = false;
+            this.Label21.Size = new System.Drawing.Size(110, 32);
+            this.Label21.TabIndex = 779;
+            this.Label21.Text = "";
+            this.Label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label303
+            // 
+            this.Label303.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label303.ForeColor = System.Drawing.Color.Gray;
+            this.Label303.Location = new System.Drawing.Point(437, 197);
+            this.Label303.Name = "Label303";
+            this.Label303.Size = new System.Drawing.Size(407, 35);
+            this.Label303.TabIndex = 480;
+            this.Label303.Text = "چنانچه مالیات و عوارض به صورت ثابت برای کالا وارد می شود لطفا پس انتخاب گزینه ثابت جا";
+            this.Label303.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label303.Visible = false;
+            // 
+            // chkOldJ
+            // 
+            this.chkOldJ.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.chkOldJ.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.chkOldJ.Location = new System.Drawing.Point(138, 12);
+            this.chkOldJ.Name = "chkOldJ";
+            this.chkOldJ.Size = new System.Drawing.Size(107, 35);
+            this.chkOldJ.TabIndex = 774;
+            this.chkOldJ.Text = "تنظیم دستی";
+            this.chkOldJ.UseVisualStyleBackColor = true;
+            this.chkOldJ.CheckedChanged += new System.EventHandler(this.chkOldJ_CheckedChanged_1);
+            // 
+            // Label2
+            // 
+            this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.Label2.ForeColor = System.Drawing.Color.Gray;
+            this.Label2.Location = new System.Drawing.Point(382, 140);
+            this.Label2.Name = "Label2";
+            this.Label2.Size = new System.Drawing.Size(397, 88);
+            this.Label2.TabIndex = 656;
+            this.Label2.Text = "F1 : اضافه نمودن\r\n\r\nF2 : کسر نمودن\r\n\r\nF3 : تعیین ضریب";
+            this.Label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label2.Visible = false;
+            // 
+            // ErrorCtrl
+            // 
+            this.ErrorCtrl.ContainerControl = this;
+            // 
+            // txtOldJ
+            // 
+            this.txtOldJ.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.txtOldJ.Location = new System.Drawing.Point(253, 13);
+            this.txtOldJ.Name = "txtOldJ";
+            this.txtOldJ.OriginalChange = false;
+            this.txtOldJ.Size = new System.Drawing.Size(157, 32);
+            this.txtOldJ.TabIndex = 775;
+            this.txtOldJ.Text = "1396/20/40";
+            this.txtOldJ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // txtNumber5
+            // 
+            this.txtNumber5._showBorder = false;
+            this.txtNumber5.AutoCamplate = false;
+            this.txtNumber5.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumber5.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F);
+            this.txtNumber5.ForeColor = System.Drawing.Color.Black;
+            this.txtNumber5.Location = new System.Drawing.Point(420, 13);
+            this.txtNumber5.Name = "txtNumber5";
+            this.txtNumber5.OriginalChange = false;
+            this.txtNumber5.ShowSeparator = false;
+            this.txtNumber5.Size = new System.Drawing.Size(124, 32);
+            this.txtNumber5.TabIndex = 780;
+            this.txtNumber5.Text = "-";
+            this.txtNumber5.Leave += new System.EventHandler(this.txtNumber4_Leave);
+            // 
+            // Label305
+            // 
+            this.Label305.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Bold);
+            this.Label305.Location = new System.Drawing.Point(585, 224);
+            this.Label305.Name = "Label305";
+            this.Label305.OriginalChange = false;
+            this.Label305.Size = new System.Drawing.Size(80, 35);
+            this.Label305.TabIndex = 783;
+            this.Label305.Text = "کد مالی";
+            this.Label305.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label305.Visible = false;
+            // 
+            // cboCalcType2
+            // 
+            this.cboCalcType2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.cboCalcType2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.cboCalcType2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCalcType2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.1F);
+            this.cboCalcType2.ForeColor = System.Drawing.Color.Black;
+            this.cboCalcType2.FormattingEnabled = true;
+            this.cboCalcType2.Items.AddRange(new object[] {
+            "ثابت",
+            "ضریب"});
+            this.cboCalcType2.Location = new System.Drawing.Point(370, 194);
+            this.cboCalcType2.Name = "cboCalcType2";
+            this.cboCalcType2.OriginalChange = true;
+            this.cboCalcType2.Size = new System.Drawing.Size(62, 32);
+            this.cboCalcType2.TabIndex = 778;
+            this.cboCalcType2.Visible = false;
+            this.cboCalcType2.SelectedIndexChanged += new System.EventHandler(this.cboCalcType2_SelectedIndexChanged_1);
+            // 
+            // Label10
+            // 
+            this.Label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label10.ForeColor = System.Drawing.Color.Gray;
+            this.Label10.Location = new System.Drawing.Point(437, 232);
+            this.Label10.Name = "Label10";
+            this.Label10.Size = new System.Drawing.Size(330, 35);
+            this.Label10.TabIndex = 781;
+            this.Label10.Text = "";
+            this.Label10.Visible = false;
+            // 
+            // Label32
+            // 
+            this.Label32.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label32.ForeColor = System.Drawing.Color.Crimson;
+            this.Label32.Location = new System.Drawing.Point(360, 232);
+            this.Label32.Name = "Label32";
+            this.Label32.Size = new System.Drawing.Size(200, 26);
+            this.Label32.TabIndex = 480;
+            this.Label32.Text = "پس از تغییر در این قسمت .حتما کلید ذخیره \".ز ";
+            this.Label32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label32.Visible = false;
+            // 
+            // LabelInfo
+            // 
+            this.LabelInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.LabelInfo.ForeColor = System.Drawing.Color.Black;
+            this.LabelInfo.Location = new System.Drawing.Point(995, 142);
+            this.LabelInfo.Name = "LabelInfo";
+            this.LabelInfo.Size = new System.Drawing.Size(268, 159);
+            this.LabelInfo.TabIndex = 399;
+            this.LabelInfo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Label9
+            // 
+            this.Label9.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.1F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Label9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.Label9.Location = new System.Drawing.Point(920, 270);
+            this.Label9.Name = "Label9";
+            this.Label9.Size = new System.Drawing.Size(90, 40);
+            this.Label9.TabIndex = 658;
+            this.Label9.Text = "";
+            this.Label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label9.Visible = false;
+            this.Label9.Click += new System.EventHandler(this.Label9_Click);
+            // 
+            // FkalaAx
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1023, 587);
+            this.Controls.Add(this.LabelInfo);
+            this.Controls.Add(this.Label10);
+            this.Controls.Add(this.Label305);
+            this.Controls.Add(this.cboCalcType2);
+            this.Controls.Add(this.txtOldJ);
+            this.Controls.Add(this.txtNumber5);
+            this.Controls.Add(this.chkOldJ);
+            this.Controls.Add(this.cboCalcType1);
+            this.Controls.Add(this.Label21);
+            this.Controls.Add(this.Label303);
+            this.Controls.Add(this.Label20);
+            this.Controls.Add(this.txtNumber4);
+            this.Controls.Add(this.Panel4);
+            this.Controls.Add(this.Label3);
+            this.Controls.Add(this.txtSpecialTypeOff);
+            this.Controls.Add(this.Label306);
+            this.Controls.Add(this.txtSpecialOffCode);
+            this.Controls.Add(this.Panel3);
+            this.Controls.Add(this.cboType);
+            this.Controls.Add(this.Label13);
+            this.Controls.Add(this.txtDate);
+            this.Controls.Add(this.txtMdtDate);
+            this.Controls.Add(this.txtJDate);
+            this.Controls.Add(this.txtVam);
+            this.Controls.Add(this.txtVnot);
+            this.Controls.Add(this.txtNameFkala);
+            this.Controls.Add(this.txtCodeDoc);
+            this.Controls.Add(this.Panel2);
+            this.Controls.Add(this.Label2);
+            this.Controls.Add(this.Label32);
             this.Name = "FkalaAx";
-            this.Text = "معرفی کالا";
+            this.Text = "فرم اطلاعات کالا";
+            this.Load += new System.EventHandler(this.FkalaAx_Load);
+            this.Controls.SetChildIndex(this.Label32, 0);
+            this.Controls.SetChildIndex(this.Label2, 0);
+            this.Controls.SetChildIndex(this.Panel2, 0);
+            this.Controls.SetChildIndex(this.txtCodeDoc, 0);
+            this.Controls.SetChildIndex(this.txtNameFkala, 0);
+            this.Controls.SetChildIndex(this.txtVnot, 0);
+            this.Controls.SetChildIndex(this.txtVam, 0);
+            this.Controls.SetChildIndex(this.txtJDate, 0);
+            this.Controls.SetChildIndex(this.txtMdtDate, 0);
+            this.Controls.SetChildIndex(this.txtDate, 0);
+            this.Controls.SetChildIndex(this.Label13, 0);
+            this.Controls.SetChildIndex(this.cboType, 0);
+            this.Controls.SetChildIndex(this.Panel3, 0);
+            this.Controls.SetChildIndex(this.txtSpecialOffCode, 0);
+            this.Controls.SetChildIndex(this.Label306, 0);
+            this.Controls.SetChildIndex(this.txtSpecialTypeOff, 0);
+            this.Controls.SetChildIndex(this.Label3, 0);
+            this.Controls.SetChildIndex(this.Panel4, 0);
+            this.Controls.SetChildIndex(this.txtNumber4, 0);
+            this.Controls.SetChildIndex(this.Label20, 0);
+            this.Controls.SetChildIndex(this.Label303, 0);
+            this.Controls.SetChildIndex(this.Label21, 0);
+            this.Controls.SetChildIndex(this.cboCalcType1, 0);
+            this.Controls.SetChildIndex(this.chkOldJ, 0);
+            this.Controls.SetChildIndex(this.txtNumber5, 0);
+            this.Controls.SetChildIndex(this.txtOldJ, 0);
+            this.Controls.SetChildIndex(this.cboCalcType2, 0);
+            this.Controls.SetChildIndex(this.Label305, 0);
+            this.Controls.SetChildIndex(this.Label10, 0);
+            this.Controls.SetChildIndex(this.LabelInfo, 0);
+            this.Panel2.ResumeLayout(false);
+            this.Panel3.ResumeLayout(false);
+            this.Panel3.PerformLayout();
+            this.Panel4.ResumeLayout(false);
+            this.Panel4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).EndInit();
+            this.Panel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ErrorCtrl)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
-        private FlowLayoutPanel flowControls;
-        private MyTextBox_Str c6199c4778fc769bf4955bcf8d8312659;
-        private MyTextBox_Str c6fad0b4ba1029ad964b3cc86be4af667;
-        private MyTextBox_Str cf8d14a83e9ef2960a02573a2acaaca1c;
-        private MyTextBox_Str c49d0983ce3d4e66ae17aef614bbc5e18;
-        private Panel c35638fa5efa59a61633849f88fc953a4;
-        private MyTextBox_Str cee72ddb5e359bf5df49271a2969d55a6;
-        private PictureBox c984b4d450b11498aece47881e080ce82;
-        private MyTextBox_Str c83d26ff2914cae4ce2647aaa0b2f6151;
-        private MyTextBox_Str c65a319b1b6df4c96b0dea92f5b19b41c;
-        private MyTextBox_Str c9cb7e8a72cf70887299898e6bc7f5c37;
-        private MyTextBox_Str c7cf4560408ce475a158b2b960a761bae;
-        private BarCodeCtrl c85f20b643f23be85542936529a8afbd1;
-        private BarCodeCtrl c63b6f003b6cd6f2dff8a5170501c84f5;
-        private MyTextBox_Str c21313e292872c39579a81198715b2afd;
-        private MyTextBox_Str c0d8057aafc8458a368bbbfda41ed5ba2;
-        private MyTextBox_Str c1b26b0d9c4acea53e8cc8893dc3ce216;
-        private MyTextBox_Str c121b18f261379ba5ad1e1df0cc09ffb6;
-        private MyTextBox_Str c00971f42ae62f11e34288a5012db4a4d;
-        private MyComboBox cb3209cafd28477b07b5269a72c95501e;
-        private MyTextBox_Str cd1ad4409aaab71852246dccfca2f44d3;
-        private MyTextBox_Str cdfa383380b9876b436d1a81225815e1e;
-        private MyComboBox cd733da79a83eafea252293ff2a4a31a6;
-        private MyTextBox_Str cb7d09c1ed32a46595240456d9b8f7e0b;
-        private MyComboBox c3ba29cf7e96e9de02b32873802291585;
-        private Panel c8bfef54a70089804bdc631df370662fd;
-        private Panel cf48e616b8d492c0a730adf97c99e5a2e;
-        private MyTextBox_Str c0d01f02e0ba14247332ed99221182acb;
-        private Panel c7d42fb677f55f6d96dfe4cda8b500ada;
-        private CheckBox c4fe4724aefa663eb5e13ceaf95be3ddf;
-        private Panel c467ce421cf7cc4c741e670f1dd62ae53;
-        private Panel cdbaafdcf1403d1ee9e615f6aac041d46;
-        private MyLabel c4f9544b5a8be352883830abf7683bf7a;
-        private ErrorProvider cca3867e04872cbc1c632f57e268395ea;
-        private Panel c6ce6b947158ed20c1c402e00308462ad;
-        private MyButton Unused;
-        private MyButton btnSaveKala;
-        private MyButton btnEdit;
-        private MyButton btnDel;
-        private MyLabel lblNewM1;
-        private CheckBox chkAutoGeneratePassword;
-        private MyButton btnBarcode;
-        private MyButton btnPrint;
-        private MyButton btnBarcodeM1;
-        private MyButton btn_SaveHeader;
-        private MyButton btn_SaveNew;
-        private MyButton btn_Print;
-        private MyButton btn_PrintDetailed;
-        private MyButton btnPriceReport;
-        private MyComboBox cmb_Order;
-        private CheckBox chk_Soodi;
-        private MyTextBox_Str Ntb_ZarrayebArz;
-        private MyButton btn_PrintOne;
-        private MyButton btn_OpenImg;
-        private MyTextBox_Str txtPargreZarib;
-        private MyComboBox cmbLiter;
-        private MyButton porFrmsh;
-        private string cb9e05d53657a87490bf5b4f91172b95d;
-        private bool c74e341f213b1313a04098e1cf1722956;
-        private string cad89b8fcb5e2aa977ccba63c5d8ce811;
-        private string c18e357caeb323e152585f393589ca285;
-        private string c25c75d99b6fa06169938d9a676ede43e;
-        private MemoryStream c47fa54eb79d57dd0be84b5ca05cff883;
-        private System.Drawing.Image cb05d8c841bbd7ddaedd630e80bc697a5;
-        private string c2c9e2aa2d9552491fb7fdd839a0d8fdf;
-        private System.ComponentModel.IContainer c0fc4ad6b02c452f56408a17a9a3f64b8;
+        // Required designer variable.
+        private System.ComponentModel.IContainer components;
+
+        internal System.Windows.Forms.Panel Panel2;
+        internal MyRoundButton cmdFinal;
+        internal MyRoundButton btnSaveDoc;
+        internal MyRoundButton btnNewDoc;
+        internal System.Windows.Forms.Button cmdExitTakhfif;
+        internal System.Windows.Forms.Label Label12;
+        internal MyTextBox_Str txtNameFkala;
+        internal MyTextBox_Str txtCodeDoc;
+        internal MyComboBox_Str txtVnot;
+        internal MyComboBox_Str txtVam;
+        internal MyTextBox_Num txtMdtWarrantyType;
+        internal MyTextBox_Num txtMdtWarranty;
+        internal MyLabel_Str txtJDate;
+        internal MyLabel_Str txtMDate;
+        internal MyLabel_Str txtDateSerial;
+        internal MyLabel_Str txtMdtDate;
+        internal MyLabel_Str txtDate;
+        internal MyLabel_Str Label13;
+        internal MyComboBox_Str cboType;
+        internal System.Windows.Forms.Panel Panel3;
+        internal System.Windows.Forms.Label LabelInfo;
+        internal System.Windows.Forms.Button cmdSave;
+        internal System.Windows.Forms.Button cmdSaveBarcode;
+        internal BarCodeCtrl BarCodeCtrl1;
+        internal System.Windows.Forms.Button cmdExit;
+        internal System.Windows.Forms.Button cmdNew;
+        internal System.Windows.Forms.Label Label33;
+        internal System.Windows.Forms.Label Label32;
+        internal System.Windows.Forms.Label Label303;
+        internal MyTextBox_Num txtSpecialOffCode;
+        internal MyLabel_Str Label3;
+        internal MyComboBox_Str txtSpecialTypeOff;
+        internal System.Windows.Forms.Label Label2;
+        internal BarCodeCtrl BarCodeCtrl2;
+        internal MyLabel_Str Label306;
+        internal System.Windows.Forms.CheckBox chkOldJ;
+        internal MyLabel_Str txtOldJ;
+        internal MyTextBox_Str txtQty;
+        internal System.Windows.Forms.ErrorProvider ErrorCtrl;
+        internal System.Windows.Forms.Label LabelKala;
+        internal MyComboBox_Str cboCalcType1;
+        internal MyComboBox_Str cboCalcType2;
+        internal System.Windows.Forms.Button cmdSave2;
+        internal System.Windows.Forms.Button cmdAutoFinal;
+        internal MyTextBox_Str txtSmtCodeMali;
+        internal MyLabel_Str Label305;
+        internal MyLabel_Str txtMdtSerial;
+        internal MyLabel_Str txtSerial;
+        internal MyTextBox_Num txtNumber1;
+        internal MyLabel_Str Label14;
+        internal MyTextBox_Str txtText1;
+        internal MyLabel_Str Label15;
+        internal MyTextBox_Str txtText2;
+        internal MyLabel_Str Label16;
+        internal MyLabel_Str Label17;
+        internal MyTextBox_Num txtNumber2;
+        internal System.Windows.Forms.Panel Panel4;
+        internal MyLabel_Str Label18;
+        internal MyTextBox_Num txtNumber3;
+        internal System.Windows.Forms.Button Button1;
+        internal System.Windows.Forms.PictureBox PictureBox1;
+        internal System.Windows.Forms.Panel Panel5;
+        internal System.Windows.Forms.PictureBox PictureBox2;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.Label Label5;
+        internal System.Windows.Forms.Label Label6;
+        internal System.Windows.Forms.Label Label7;
+        internal System.Windows.Forms.Button Button2;
+        internal System.Windows.Forms.Label Label8;
+        internal MyLabel_Str Label19;
+        internal MyLabel_Str Label20;
+        internal MyTextBox_Num txtNumber4;
+        internal MyLabel_Str Label21;
+        internal MyTextBox_Num txtNumber5;
+        internal System.Windows.Forms.Label Label10;
+        internal System.Windows.Forms.Label Label9;
     }
 }

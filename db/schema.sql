@@ -68,6 +68,10 @@ CREATE TABLE IF NOT EXISTS TblHesabFactor (
   Vaziat VARCHAR(50),
   SarResid VARCHAR(10)
 );
+-- Ledger accounts and their detail accounts of the sales invoice (Ffroshjadid).
+CREATE TABLE IF NOT EXISTS tblhesabcontrol (Code INT PRIMARY KEY, CCode INT, name VARCHAR(150), islock VARCHAR(50));
+CREATE TABLE IF NOT EXISTS tblhesabtafsili (ID INT AUTO_INCREMENT PRIMARY KEY, ParentCode INT, ShomareHesabTafsili INT);
+CREATE TABLE IF NOT EXISTS TblHesabDetail (Code INT PRIMARY KEY, Onvan VARCHAR(150));
 -- Lines of a sales invoice (Ffroshjadid) and the print staging table T52.
 CREATE TABLE IF NOT EXISTS TblKalaFrosh (
   ID INT AUTO_INCREMENT PRIMARY KEY,
@@ -105,6 +109,11 @@ CREATE TABLE IF NOT EXISTS gEms_aks_fac (
 );
 CREATE TABLE IF NOT EXISTS SMS_Taed_etebar_factor (ID INT AUTO_INCREMENT PRIMARY KEY, A18 VARCHAR(50), factor VARCHAR(50));
 CREATE TABLE IF NOT EXISTS ffaktorRasmi (ID INT AUTO_INCREMENT PRIMARY KEY, factor VARCHAR(50), tarikh_sabt VARCHAR(20));
+-- Customers of official invoices with their accounts (FfaktorRasmi).
+CREATE TABLE IF NOT EXISTS hamaEtela (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  customer_name VARCHAR(150), factorpricetype VARCHAR(50), gMasolHesabAval VARCHAR(150), Tfsli VARCHAR(150), Hesabkol VARCHAR(150), HesabMoin VARCHAR(150)
+);
 
 -- Payments of customers (FfroshPay, FfroshPayAx) and their balances (CfroshHesab).
 CREATE TABLE IF NOT EXISTS FFroshPay (
@@ -205,9 +214,11 @@ CREATE TABLE IF NOT EXISTS VahedMasraf (
   Code INT AUTO_INCREMENT PRIMARY KEY,
   Name VARCHAR(100)
 );
+-- The name comes first: the stock screen (FMojodiAnbar) lists and looks up a warehouse by the first
+-- column of select *, and tbl_MojodiAnbar.AnbarId holds that name.
 CREATE TABLE IF NOT EXISTS tbl_Anbar (
-  id INT AUTO_INCREMENT PRIMARY KEY,
-  Name VARCHAR(100)
+  Name VARCHAR(100),
+  id INT AUTO_INCREMENT PRIMARY KEY
 );
 INSERT IGNORE INTO tbl_Anbar (id, Name) VALUES (1, 'انبار مرکزی');
 CREATE OR REPLACE VIEW Anbar AS SELECT Name AS Anbar, id AS AnbarID, id AS ID, Name AS BranchName, id AS Code FROM tbl_Anbar;
@@ -226,7 +237,7 @@ CREATE TABLE IF NOT EXISTS tbl_Temp (
 CREATE TABLE IF NOT EXISTS tbl_MojodiAnbar (
   ID INT AUTO_INCREMENT PRIMARY KEY,
   KalaId INT,
-  AnbarId INT,
+  AnbarId VARCHAR(100),
   CountMojodi DOUBLE DEFAULT 0
 );
 -- Purchase lines.
@@ -288,6 +299,8 @@ CREATE OR REPLACE VIEW Kala AS
          k.KalaId AS ID, k.KalaName, k.PriceKharid, k.Price, k.KalaName AS Name, k.KalaName AS NamKala,
          k.KalaId AS PPcode, k.GroupCode AS gorohKala
   FROM tbl_Kala k;
+-- The goods search of the sales invoice (Ffroshjadid).
+CREATE OR REPLACE VIEW tblkala AS SELECT KalaId, KalaName AS KalaName1, NULL AS KalaName2, NULL AS KalaName3, NULL AS KalaName4 FROM tbl_Kala;
 
 -- Produced goods (FTolidatAx) and the materials of their formula.
 CREATE TABLE IF NOT EXISTS KharidFactor (

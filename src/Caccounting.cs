@@ -88,12 +88,13 @@ namespace FentaTec
             string opening = DB.KEY("SELECT IFNULL(CountAval, 0) FROM tbl_Kala WHERE KalaId=@p0", kalaId);
             for (int i = 0; i < anbars.Rows.Count; i++)
             {
-                object anbarId = anbars.Rows[i][0];
+                // The stock rows name their warehouse, as the stock screen (FMojodiAnbar) looks them up.
+                object anbarId = anbars.Rows[i][0], anbarName = anbars.Rows[i][1];
                 double count = (i == 0 ? GetSafeDouble(opening) : 0)
-                    + GetSafeDouble(DB.KEY("SELECT SUM(Count) FROM tbl_KharidSatr WHERE KalaId=@p0 AND AnbarName=@p1", kalaId, anbars.Rows[i][1]))
+                    + GetSafeDouble(DB.KEY("SELECT SUM(Count) FROM tbl_KharidSatr WHERE KalaId=@p0 AND AnbarName=@p1", kalaId, anbarName))
                     - GetSafeDouble(DB.KEY("SELECT SUM(Tedad) FROM Fak WHERE kalaID=@p0 AND anbarID=@p1", kalaId, anbarId));
-                DB.Execute("DELETE FROM tbl_MojodiAnbar WHERE KalaId=@p0 AND AnbarId=@p1", kalaId, anbarId);
-                DB.Execute("INSERT INTO tbl_MojodiAnbar (KalaId, AnbarId, CountMojodi) VALUES (@p0, @p1, @p2)", kalaId, anbarId, count);
+                DB.Execute("DELETE FROM tbl_MojodiAnbar WHERE KalaId=@p0 AND AnbarId=@p1", kalaId, anbarName);
+                DB.Execute("INSERT INTO tbl_MojodiAnbar (KalaId, AnbarId, CountMojodi) VALUES (@p0, @p1, @p2)", kalaId, anbarName, count);
             }
         }
 

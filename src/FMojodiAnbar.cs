@@ -90,13 +90,8 @@ namespace FentaTec
         }
 
 
-        /// <summary>Only produced goods (KalaTypeId 7) are listed.</summary>
-        protected bool ProducedOnly = false;
-
         private void ShowMojodi(string filter = "")
         {
-            if (ProducedOnly)
-                filter += " and KalaTypeId=7";
             string anbarFilter = "";
             if (selectedAnbarId == "همه")
                 anbarFilter = "";

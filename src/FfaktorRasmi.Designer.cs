@@ -227,7 +227,7 @@ namespace FentaTec
         private Timer timerSearch;
         private bool c398752ec94be14c7f79118bf9dfcd6e6;
         private string ccb8f3375ed26bda2e75118b84385ddc0;
-        private string c32b847864e560f6c81c134aeee896407;
+        private string c32b847864e560f6c81c134aeee896407 = "جديد";
         private string cbd75120f754ca372453c5f012007897c;
         private System.ComponentModel.IContainer c0fc4ad6b02c452f56408a17a9a3f64b8;
         private string c52fa634254ab3a7f81f356b540db3f3c;

@@ -47,7 +47,7 @@ namespace FentaTec
                 else
                 {
                     Enb_FakSer();
-                    DB.Update("gAksFac", "hesab = '" + c08928ed5cd87b7030b07c9be9e2b7a26.Text.Replace("'", "''"), false);
+                    DB.Update("gAksFac", "hesab = '" + c08928ed5cd87b7030b07c9be9e2b7a26.Text.Replace("'", "''") + "'", false);
                 }
                 FBlakUi F = new FBlakUi();
                 F.Show();
@@ -98,7 +98,7 @@ namespace FentaTec
                 F.Show();
                 DialogResult Resualt = new FsarResidFroshRasmi(ccb8f3375ed26bda2e75118b84385ddc0, c08928ed5cd87b7030b07c9be9e2b7a26.Text, c599e72044b63a7d65f64c30b63e51503.Text, cb93c6cc0a202b4ba48dddfd76ead789e.Text).ShowDialog();
                 F.Close();
-                var gArray = DB.KEY2("select Tfsli,Hesabkol,HesabMoin from hamaEtela where customer_name like '" + c08928ed5cd87b7030b07c9be9e2b7a26.Text.Replace("'", "''"));
+                var gArray = DB.KEY2("select Tfsli,Hesabkol,HesabMoin from hamaEtela where customer_name like '" + c08928ed5cd87b7030b07c9be9e2b7a26.Text.Replace("'", "''") + "'");
                 cb93c6cc0a202b4ba48dddfd76ead789e.Text = gArray[0].ToString();
                 c12beac6f3fe8f4f364ff1e0f8677769f.Text = gArray[1].ToString();
                 c360ddd7c2f3bd255cd854d4dc886e983.Text = gArray[2].ToString();

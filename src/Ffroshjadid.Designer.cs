@@ -222,7 +222,7 @@ namespace FentaTec
         private object ceaea748424a1eb23d0216f50e0fe3c97;
         private EventArgs c10247b35e972aab89910362ade85fd81;
         private string _cb_hesabfactor;
-        private string _status;
+        private string _status = "empty";
         private string global_cb_namehesab;
         private string _ChangeCode;
         private bool _moshtariKifOpen;

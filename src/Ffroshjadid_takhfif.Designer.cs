@@ -248,7 +248,7 @@ namespace FentaTec
         private string ccb8f3375ed26bda2e75118b84385ddc0;
         private object ceaea748424a1eb23d0216f50e0fe3c97;
         private EventArgs c10247b35e972aab89910362ade85fd81;
-        private string c32b847864e560f6c81c134aeee896407;
+        private string c32b847864e560f6c81c134aeee896407 = "0";
         private string c147954df907d7c03b18db882a2a6dfa0;
         private string c52fa634254ab3a7f81f356b540db3f3c;
         private bool c398752ec94be14c7f79118bf9dfcd6e6;

@@ -120,7 +120,7 @@ namespace FentaTec
                 {
                     // به روزرسانی
                     savekhriddd();
-                    DB.Update("khtfactorha", $"where id={c08928ed5cd87b7030b07c9be9e2b7a26.Text}", true);
+                    DB.Update("khtfactorha", $"id={c08928ed5cd87b7030b07c9be9e2b7a26.Text}", true);
                 }
 
                 var fh1 = new FBlakUi();

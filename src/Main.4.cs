@@ -297,9 +297,9 @@ namespace FentaTec
             // The cash figure is POS sales plus the 107/109 income rows. The invoice figure adds
             // the same 107/109 sum to invoice income from DaramadFaktor. Both are rounded to whole
             // units before SeRaghami formats them.
-            Double DaramadCash_AllDay = Math.Round(Convert.ToDouble(sumFaktorPos) + Convert.ToDouble(PosVoroodi));
+            Double DaramadCash_AllDay = Math.Round(Caccounting.GetSafeDouble(sumFaktorPos) + Caccounting.GetSafeDouble(PosVoroodi));
             var PosVoroodiFaktor = DB.KEY("select sum(mablagh) value from Cash where (Reason='107' or Reason='109')" + FromDate);
-            Double DaramadFaktor_AllDay = Math.Round(SumFaktorForosh + Convert.ToDouble(PosVoroodiFaktor));
+            Double DaramadFaktor_AllDay = Math.Round(SumFaktorForosh + Caccounting.GetSafeDouble(PosVoroodiFaktor));
 
             c0889fe3e46283ce4ed3a05b2d8033195.Text = Caccounting.SeRaghami(DaramadCash_AllDay.ToString());
             c692e0375370ed44afabb42a54ce928ec.Text = Caccounting.SeRaghami(DaramadFaktor_AllDay.ToString());
@@ -311,7 +311,7 @@ namespace FentaTec
             // Expense is purchase invoices (types 2202 and 2203, net of discount plus tax, active
             // detail rows only) plus the 108/110 cash rows. It uses the same date range as income.
             var PosKharj = DB.KEY("Select sum(mablagh) Value from Cash where (Reason='108' or Reason='110')" + FromDate);
-            Double Masraf_AllDay = Math.Round(Convert.ToDouble(FaktorKharid) + Convert.ToDouble(PosKharj));
+            Double Masraf_AllDay = Math.Round(Caccounting.GetSafeDouble(FaktorKharid) + Caccounting.GetSafeDouble(PosKharj));
             ca33fb3b305ce7c0dc4b50f21d932eddb.Text = Caccounting.SeRaghami(Masraf_AllDay.ToString());
         }
 

@@ -179,7 +179,7 @@ namespace FentaTec
         protected override Form OpenRecord(string id) => new FTolidatAx(id);
     }
 
-    /// <summary>Production: works out the cost of the produced goods (CTolidmohasebe) and lists them.</summary>
+    /// <summary>Production: works out the cost of the produced goods (CTolidmohasebe) and lists them (KharidFactor, as FTolidatAx saves them).</summary>
     public class Ftolid_Main : FListScreen
     {
         public Ftolid_Main() : base("تولید")
@@ -189,16 +189,16 @@ namespace FentaTec
         }
 
         protected override DataTable Rows() => DB.GetDataTable(
-            "SELECT KalaId AS 'کد', KalaName AS 'کالا', PriceKharid AS 'بهای تمام شده', Price AS 'قیمت فروش' FROM tbl_Kala WHERE KalaTypeId = 7 ORDER BY KalaName");
+            "SELECT KharidFactorID AS 'کد', Moshakhasat AS 'کالا', Mojoodi AS 'تعداد', MablaghKol AS 'بهای تمام شده', Qeymat AS 'قیمت' FROM KharidFactor ORDER BY Moshakhasat");
     }
 
-    /// <summary>Stock of produced goods: the warehouse stock screen limited to them.</summary>
-    public class FMojodiTolidat : FMojodiAnbar
+    /// <summary>Stock of produced goods (KharidFactor, as FTolidatAx saves them) with their warehouse.</summary>
+    public class FMojodiTolidat : FListScreen
     {
-        public FMojodiTolidat()
-        {
-            Text = "موجودی کالاهای تولیدی";
-            ProducedOnly = true;
-        }
+        public FMojodiTolidat() : base("موجودی کالاهای تولیدی") { }
+
+        protected override DataTable Rows() => DB.GetDataTable(
+            "SELECT k.KharidFactorID AS 'کد', k.Moshakhasat AS 'کالا', k.Mojoodi AS 'موجودی', k.Vahed AS 'واحد', a.Name AS 'انبار' FROM KharidFactor k LEFT JOIN tbl_Anbar a ON a.id = k.AnbarID ORDER BY k.Moshakhasat");
+        protected override Form OpenRecord(string id) => new FTolidatAx(id);
     }
 }

@@ -205,9 +205,9 @@ namespace FentaTec
         {
             if (Cvariables.SilentClose)
                 Environment.Exit(0);
-            // Only when _AskBackup is "1" is the user asked; any other value goes straight to
+            // Only when _AskBackup is "بله" is the user asked; any other value goes straight to
             // Application.Exit.
-            if (Cvariables._AskBackup == "1")
+            if (Cvariables._AskBackup == "بله")
             {
                 DialogResult result = MessageBox.Show("قبل از خروج آیا میخواهید پشتیبان گیری نمایید؟ میتوانید تنظیمات پشتیبانگیری در منوی تنظیمات نیز صورت گیرد", "هشدار", MessageBoxButtons.YesNoCancel,
                     MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);

@@ -174,6 +174,8 @@ namespace System.Data.OleDb
             sql = Regex.Replace(sql, @"#(\d{1,4}[/-]\d{1,2}[/-]\d{1,4})#", "'$1'");
             sql = Regex.Replace(sql, @"\[?\bdbo\]?\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
+            // Access reads a double-quoted value after = as a text (MSSQL mode takes it for a name).
+            sql = Regex.Replace(sql, "=\\s*\"((?:[^\"]|\"\")*)\"", m => "='" + m.Groups[1].Value.Replace("\"\"", "\"").Replace("'", "''") + "'");
             // A column named open (a reserved word in MariaDB) in an insert's column list.
             sql = Regex.Replace(sql, @"(?<=[(,]\s*)open(?=\s*[,)])", "`open`", RegexOptions.IgnoreCase);
             return sql;

@@ -56,8 +56,8 @@ namespace FentaTec.Tests
             try
             {
                 Caccounting.UpdateMojoidKala("9001");
-                Assert.Equal("12", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9001 AND AnbarId=1"));
-                Assert.Equal("3", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9001 AND AnbarId=2"));
+                Assert.Equal("12", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9001 AND AnbarId='انبار مرکزی'"));
+                Assert.Equal("3", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9001 AND AnbarId='انبار دوم'"));
                 Assert.Equal(15, Caccounting.Mojodi("9001"));
 
                 Cvariables._canSellWithNoMojodi = "";

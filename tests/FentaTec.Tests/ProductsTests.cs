@@ -124,5 +124,34 @@ namespace FentaTec.Tests
             Assert.False(Fkala.CanDeleteKala("9101"));
             Assert.True(Fkala.CanDeleteKala("9102"));
         }
+
+        [Fact]
+        public void ChoosingAWarehouseShowsItsStockOnly()
+        {
+            Goods();
+            DB.Execute("DELETE FROM tbl_Anbar WHERE id=2");
+            DB.Execute("INSERT INTO tbl_Anbar (id, Name) VALUES (2, 'انبار دوم')");
+            DB.Execute("INSERT INTO tbl_KharidSatr (FactorId, KalaId, AnbarName, Count, Price) VALUES (2, 9102, 'انبار دوم', 4, 10)");
+            try
+            {
+                Caccounting.UpdateMojoidKala("9102");
+                string[] rows = null;
+                Ui.Scenario(() =>
+                {
+                    var stock = new FMojodiAnbar();
+                    stock.Show();
+                    Ui.Field<ComboBox>(stock, "cmbAnbar").SelectedItem = "انبار دوم";
+                    rows = Ui.Field<DataGridView>(stock, "gridMojodi").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["col24uyh98yh0ijhguy7y"].Value + " " + r.Cells["col09i8u9ilksdfjoijsdfoy"].Value).ToArray();
+                    stock.Close();
+                });
+                Assert.Equal(new[] { "9102 4" }, rows.Select(r => r.Trim()).ToArray());
+            }
+            finally
+            {
+                DB.Execute("DELETE FROM tbl_MojodiAnbar WHERE AnbarId='انبار دوم'");
+                DB.Execute("DELETE FROM tbl_Anbar WHERE id=2");
+            }
+        }
     }
 }

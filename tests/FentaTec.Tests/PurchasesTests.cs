@@ -37,8 +37,8 @@ namespace FentaTec.Tests
             Assert.True(saved);
             Assert.Equal(2, messages.Count);
             Assert.Equal("144", DB.KEY("SELECT Jam FROM tbl_Kharid WHERE TarafName='پخش البرز'"));
-            Assert.Equal("12", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9101 AND AnbarId=(SELECT MIN(id) FROM tbl_Anbar)"));
-            Assert.Equal("4", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9102 AND AnbarId=(SELECT MIN(id) FROM tbl_Anbar)"));
+            Assert.Equal("12", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9101 AND AnbarId=@p0", anbar));
+            Assert.Equal("4", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9102 AND AnbarId=@p0", anbar));
             Assert.Equal("12", DB.KEY("SELECT PriceKharid FROM tbl_Kala WHERE KalaId=9101"));
         }
 

@@ -43,9 +43,10 @@ namespace FentaTec.Tests
         /// <summary>
         /// Runs body on a UI thread while the program's message boxes (iPayam, the save/edit/delete
         /// notices and the delete question) are answered at once: confirm says yes or no. Returns
-        /// the texts of the message boxes that were shown.
+        /// the texts of the message boxes that were shown. Dialogs of the dismiss types are closed
+        /// as they open.
         /// </summary>
-        public static List<string> Scenario(Action body, bool confirm = true)
+        public static List<string> Scenario(Action body, bool confirm = true, params Type[] dismiss)
         {
             var shown = new List<string>();
             Exception failure = null;
@@ -63,6 +64,7 @@ namespace FentaTec.Tests
             {
                 foreach (var f in forms)
                 {
+                    if (Array.IndexOf(dismiss, f.GetType()) >= 0 && f.Visible) f.Close();
                     if (f is iPayam || f is FPayam || f is IpayamDelete || f.GetType().Name == "MessageBoxForm")
                     {
                         if (!(f is FPayam))

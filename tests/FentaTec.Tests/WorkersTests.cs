@@ -48,5 +48,36 @@ namespace FentaTec.Tests
             CworkerHesab.Hesab(ledger[0].ToString());
             Assert.Equal(Caccounting.BedOrBes("1800"), CworkerHesab.Vaziat);
         }
+
+        [Fact]
+        public void ProducedGoodsAreListedWithTheirStock()
+        {
+            DB.Execute("DELETE FROM KharidFactor");
+            DataTable produced = null, stock = null;
+            var messages = Ui.Scenario(() =>
+            {
+                foreach (var (name, count) in new[] { ("نان تست", "12"), ("کیک تست", "5"), ("نان تست", "3") })
+                {
+                    var f = new FTolidatAx();
+                    f.Show();
+                    Ui.Field<ComboBox>(f, "cmbBranch").SelectedItem = "انبار مرکزی";
+                    Ui.Field<Control>(f, "textBoxMoshakhasat").Text = name;
+                    Ui.Field<Control>(f, "txtMojoodi").Text = count;
+                    Ui.Call(f, "buttonSave_Click", f, EventArgs.Empty);
+                    f.Close();
+                }
+                var production = new Ftolid_Main();
+                production.Show();
+                produced = (DataTable)Ui.Field<DataGridView>(production, "dgrd").DataSource;
+                production.Close();
+                var stockScreen = new FMojodiTolidat();
+                stockScreen.Show();
+                stock = (DataTable)Ui.Field<DataGridView>(stockScreen, "dgrd").DataSource;
+                stockScreen.Close();
+            });
+            Assert.Single(messages);
+            Assert.Equal(new[] { "نان تست 12", "کیک تست 5" }, produced.Rows.Cast<DataRow>().Select(r => r[1] + " " + r[2]).ToArray());
+            Assert.Equal(new[] { "نان تست 12 انبار مرکزی", "کیک تست 5 انبار مرکزی" }, stock.Rows.Cast<DataRow>().Select(r => r[1] + " " + r[2] + " " + r[4]).ToArray());
+        }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-ins for the outside HTTP services the program talks to: the online shop (FSyncToWP), the
 // tax office (Moadian) middleware (FSendInvoiceMoadian, Ebtal) and the cloud backup service
 // (FcloudBackUp). Each listens on 127.0.0.1 at a free port; the program reaches it through its
-// setting (wp_login.BaseUrlRestOrders, _ModianIP, _CloudBackupUrl).
+// setting (wp_login.BaseUrlRestOrders, _ModianIP, _CloudBackupUrl). Built into the tests and into
+// the runner in stubs/LocalServicesRunner, not into the program.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -94,9 +95,15 @@ namespace FentaTec.Stubs
     /// <summary>The cloud backup service: lists the backup files kept in its folder.</summary>
     public class BackupService : LocalService
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
+        public readonly string Folder;
 
-        public BackupService() { Directory.CreateDirectory(Folder); }
+        public BackupService() : this(Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"))) { }
+
+        public BackupService(string folder)
+        {
+            Folder = folder;
+            Directory.CreateDirectory(Folder);
+        }
 
         protected override (int, string) Answer(HttpListenerRequest request, string body)
         {

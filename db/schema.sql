@@ -205,11 +205,6 @@ CREATE TABLE IF NOT EXISTS TblMahDaraei (
   `Month` INT,
   IsRsmi TINYINT(1) DEFAULT 0
 );
--- Warehouses and goods groups of the goods list (Fkala, Fgrohkala).
-CREATE TABLE IF NOT EXISTS AnbarList (
-  Code INT AUTO_INCREMENT PRIMARY KEY,
-  Nam VARCHAR(150)
-);
 CREATE TABLE IF NOT EXISTS VahedMasraf (
   Code INT AUTO_INCREMENT PRIMARY KEY,
   Name VARCHAR(100)
@@ -221,6 +216,12 @@ CREATE TABLE IF NOT EXISTS tbl_Anbar (
   id INT AUTO_INCREMENT PRIMARY KEY
 );
 INSERT IGNORE INTO tbl_Anbar (id, Name) VALUES (1, 'انبار مرکزی');
+-- The goods list and the warehouse screen (Fkala, Fgrohkala) read and write the same warehouses
+-- as AnbarList. A database made before held AnbarList as a table: its rows move to tbl_Anbar.
+CREATE TABLE IF NOT EXISTS AnbarList (Code INT AUTO_INCREMENT PRIMARY KEY, Nam VARCHAR(150));
+INSERT INTO tbl_Anbar (Name) SELECT l.Nam FROM AnbarList l WHERE NOT EXISTS (SELECT 1 FROM tbl_Anbar a WHERE a.Name = l.Nam);
+DROP TABLE IF EXISTS AnbarList;
+CREATE OR REPLACE VIEW AnbarList AS SELECT id AS Code, Name AS Nam FROM tbl_Anbar;
 CREATE OR REPLACE VIEW Anbar AS SELECT Name AS Anbar, id AS AnbarID, id AS ID, Name AS BranchName, id AS Code FROM tbl_Anbar;
 -- Working rows of the stock-value print.
 CREATE TABLE IF NOT EXISTS tbl_Temp (
@@ -301,6 +302,8 @@ CREATE OR REPLACE VIEW Kala AS
   FROM tbl_Kala k;
 -- The goods search of the sales invoice (Ffroshjadid).
 CREATE OR REPLACE VIEW tblkala AS SELECT KalaId, KalaName AS KalaName1, NULL AS KalaName2, NULL AS KalaName3, NULL AS KalaName4 FROM tbl_Kala;
+-- The goods-name suggestions of the official invoice lines (FfaktorRasmiAx).
+CREATE OR REPLACE VIEW KalaTbl AS SELECT KalaId, KalaName AS KalaTitle FROM tbl_Kala;
 
 -- Produced goods (FTolidatAx) and the materials of their formula.
 CREATE TABLE IF NOT EXISTS KharidFactor (

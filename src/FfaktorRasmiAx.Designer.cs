@@ -71,14 +71,13 @@ namespace FentaTec
             this.cd0c445c308e97e34478900d222f9767d = new Panel();
             this.cd0c445c308e97e34478900d222f9767d.Name = "cd0c445c308e97e34478900d222f9767d";
             this.cd0c445c308e97e34478900d222f9767d.Size = new Size(760, 4);
-            this.Timer1 = new Timer();
             this.txtdarsad_ = new MyTextBox_Str();
             this.txtdarsad_.Name = "txtdarsad_";
             this.txtdarsad_.Size = new Size(180, 29);
             this.txtexit.Leave += new EventHandler(this.txtexit_Leave);
             this.txtTedad.Leave += new EventHandler(this.txtTedad_Leave);
             this.txtShKala.TextChanged += new EventHandler(this.txtShKala_TextChanged);
-            this.Timer1.Tick += new EventHandler(this.Timer1_Tick);
+            this.timer1.Tick += new EventHandler(this.Timer1_Tick);
             this.txtdarsad_.TextChanged += new EventHandler(this.txtdarsad__TextChanged);
             this.flowControls = new FlowLayoutPanel();
             this.flowControls.Dock = DockStyle.Fill;
@@ -131,7 +130,6 @@ namespace FentaTec
         private MyTextBox_Str txt_shomarehfact;
         private MyComboBox c0d01f02e0ba14247332ed99221182acb;
         private Panel cd0c445c308e97e34478900d222f9767d;
-        private Timer Timer1;
         private MyTextBox_Str txtdarsad_;
         private System.ComponentModel.IContainer components;
         private string _lastSearch;

@@ -57,9 +57,8 @@ namespace FentaTec
                 {
                     string ID = dataGridView1.CurrentRow.Cells["شماره کالای فروش"].Value.ToString();
                     string mess = DB.KEY("SELECT Tanzim FROM TblKalaFrosh WHERE ID=" + ID);
-                    // DB.KEY returns the text "empty" when no value is found, so that text means
-                    // there is nothing to show.
-                    if (mess != "empty")
+                    // DB.KEY returns "" when no value is found, so there is nothing to show.
+                    if (mess != "")
                     {
                         mess = CTextHelper.FixIncomeText(mess);
                         DialogResult result3 = MessageBox.Show(mess, "تغییرات واحد کالا", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -179,7 +178,7 @@ namespace FentaTec
             string islock = records[2].ToString();
             label13.Text = "صورت حساب " + Caccounting.BedOrBes(islock, true);
             string shtafsili= DB.KEY("select ShomareHesabTafsili from tblhesabtafsili where ParentCode=" + _cb_hesabfactor + "");
-            if (shtafsili != "empty")
+            if (shtafsili != "")
             {
                 string s_tafsili = DB.KEY("select Onvan from TblHesabDetail where Code=" + shtafsili + "");
                 label13.Text = "صورت حساب " + s_tafsili;
@@ -192,7 +191,7 @@ namespace FentaTec
             // Checks the ledger account before saving. An unknown CCode stops the save with an
             // error.
             _cb_hesabfactor = DB.KEY("SELECT Code FROM tblhesabcontrol WHERE CCode =" + SqlNumber(cb_hesabfactor.Text) + " ");
-            if (_cb_hesabfactor == "empty")
+            if (_cb_hesabfactor == "")
             {
                 DialogResult result = MessageBox.Show("سرفصل حساب وارد شده معتبر نیست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -211,7 +210,7 @@ namespace FentaTec
         {
 
             string info = DB.KEY("select Tozihat from tblhesabfactor where shomare=" + SqlNumber(txt_shomarehfact.Text));
-            if (info != "empty")
+            if (info != "")
             {
                 if (cb_hesabfactor.Text != "")
                 {
@@ -308,7 +307,7 @@ namespace FentaTec
             if (rtb_gheymatforosh.Text == "empty")
             {
                 string kala = DB.KEY("SELECT ID FROM TblKalaFrosh WHERE Shomare=" + SqlNumber(txt_shomarehfact.Text));
-                if (kala == "empty")
+                if (kala == "")
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("ShomareFaktor", txt_shomarehfact.Text);

@@ -1100,7 +1100,7 @@ namespace FentaTec
         private ContextMenuStrip c29dc871757236d2f6156020679d078e0;
         private ContextMenuStrip cf7a99d3deb973b81d93d9b0888903c60;
         private string c211a06fc9808465088f5b719832726ff;
-        private string c59e837632e898d4791d0d6c00592b68c;
+        private string c59e837632e898d4791d0d6c00592b68c = "default";
         private string cb44f0e9564149642ae99b9957112e3a4;
         private Label c1705b31ac8e8763e8a95c43d3eca515b;
         private bool c12827c57bd1dda9f7730384169eacdcb;

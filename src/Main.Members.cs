@@ -35,7 +35,7 @@ namespace FentaTec
         /// <summary>Fills the dashboard again: the chart of the chosen kind, the day's figures and list.</summary>
         private void main_Reload()
         {
-            foreach (Action part in new Action[] { Uclass, () => c92bb06984b1a499b89ecc92a21761a9a(""), main_upDate })
+            foreach (Action part in new Action[] { Uclass, c0633956f05ddbaf319d862fee7b52267, main_upDate })
             {
                 try
                 {

@@ -94,16 +94,17 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void ADayWithoutRowsShowsZero()
+        public void ThePreviousDayOnAFreshMainShowsThatDaysFiguresAndZeroForNone()
         {
             foreach (string t in new[] { "Cash", "TblHesabFactor", "Users_factors", "Users_factors_Detail", "Factor_Detail" })
                 DB.Execute("DELETE FROM " + t);
-            DB.Execute("INSERT INTO Cash (mablagh, Reason, Doer, vchrinsys) VALUES (200, '107', '', @p0)", Cdate.Today());
+            DB.Execute("INSERT INTO Cash (mablagh, Reason, Doer, vchrinsys) VALUES (200, '107', '', @p0), (900, '107', '', @p1)", Cdate.AddToDate(Cdate.Today(), -1, ""), Cdate.Today());
             var main = new Main();
-            Ui.Call(main, "c268a3a4eea531d7733a6874e9a4dae24", main, EventArgs.Empty);
+            Ui.Call(main, "main_Reload");
             Ui.Call(main, "c3e9a29e2b8aa24e26a6ed4942f18d8b5", main, EventArgs.Empty);
-            foreach (string label in new[] { "c0889fe3e46283ce4ed3a05b2d8033195", "c692e0375370ed44afabb42a54ce928ec", "ca33fb3b305ce7c0dc4b50f21d932eddb" })
-                Assert.Equal(Caccounting.SeRaghami("0"), Ui.Field<Label>(main, label).Text);
+            Assert.Equal(Caccounting.SeRaghami("200"), Ui.Field<Label>(main, "c0889fe3e46283ce4ed3a05b2d8033195").Text);
+            Assert.Equal(Caccounting.SeRaghami("200"), Ui.Field<Label>(main, "c692e0375370ed44afabb42a54ce928ec").Text);
+            Assert.Equal(Caccounting.SeRaghami("0"), Ui.Field<Label>(main, "ca33fb3b305ce7c0dc4b50f21d932eddb").Text);
         }
     }
 }

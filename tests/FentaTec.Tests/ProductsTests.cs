@@ -126,18 +126,24 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void ChoosingAWarehouseShowsItsStockOnly()
+        public void AWarehouseSavedInItsScreenIsOfferedWhenBuyingAndShowsItsStockOnly()
         {
             Goods();
-            DB.Execute("DELETE FROM tbl_Anbar WHERE id=2");
-            DB.Execute("INSERT INTO tbl_Anbar (id, Name) VALUES (2, 'انبار دوم')");
+            DB.Execute("DELETE FROM tbl_Anbar WHERE Name='انبار دوم'");
             DB.Execute("INSERT INTO tbl_KharidSatr (FactorId, KalaId, AnbarName, Count, Price) VALUES (2, 9102, 'انبار دوم', 4, 10)");
             try
             {
-                Caccounting.UpdateMojoidKala("9102");
-                string[] rows = null;
+                string[] offered = null, rows = null;
                 Ui.Scenario(() =>
                 {
+                    var warehouse = new Fgrohkala();
+                    warehouse.Show();
+                    Ui.Field<MyTextBox_Str>(warehouse, "txtName").Text = "انبار دوم";
+                    Ui.Call(warehouse, "btnSave_Click", warehouse, EventArgs.Empty);
+                    var buy = new Fkharid();
+                    offered = ((DataGridViewComboBoxColumn)Ui.Field<DataGridView>(buy, "dgrdLines").Columns["colAnbar"]).Items.Cast<string>().ToArray();
+                    buy.Dispose();
+                    Caccounting.UpdateMojoidKala("9102");
                     var stock = new FMojodiAnbar();
                     stock.Show();
                     Ui.Field<ComboBox>(stock, "cmbAnbar").SelectedItem = "انبار دوم";
@@ -145,12 +151,13 @@ namespace FentaTec.Tests
                         .Select(r => r.Cells["col24uyh98yh0ijhguy7y"].Value + " " + r.Cells["col09i8u9ilksdfjoijsdfoy"].Value).ToArray();
                     stock.Close();
                 });
+                Assert.Contains("انبار دوم", offered);
                 Assert.Equal(new[] { "9102 4" }, rows.Select(r => r.Trim()).ToArray());
             }
             finally
             {
                 DB.Execute("DELETE FROM tbl_MojodiAnbar WHERE AnbarId='انبار دوم'");
-                DB.Execute("DELETE FROM tbl_Anbar WHERE id=2");
+                DB.Execute("DELETE FROM tbl_Anbar WHERE Name='انبار دوم'");
             }
         }
     }

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,13 +47,13 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void SalesInvoiceFindsItsAccountsAndSavesItsHeader()
+        public void SalesInvoiceFindsItsAccountsRefusesAnUnknownOneAndSavesItsHeader()
         {
             DB.Execute("DELETE FROM tblhesabcontrol");
             DB.Execute("DELETE FROM tblhesabtafsili");
             DB.Execute("DELETE FROM TblHesabDetail");
             DB.Execute("DELETE FROM TblHesabFactor");
-            DB.Execute("INSERT INTO tblhesabcontrol (Code, CCode, name, islock) VALUES (10, 101, 'فروش', '0')");
+            DB.Execute("INSERT INTO tblhesabcontrol (Code, CCode, name, islock) VALUES (10, 101, 'فروش', '0'), (11, 102, 'صندوق', '0')");
             DB.Execute("INSERT INTO tblhesabtafsili (ParentCode, ShomareHesabTafsili) VALUES (10, 501)");
             DB.Execute("INSERT INTO TblHesabDetail (Code, Onvan) VALUES (501, 'علی \"رضایی\"')");
             string title = null;
@@ -62,6 +64,10 @@ namespace FentaTec.Tests
                 var f = new Ffroshjadid();
                 f.Show();
                 Ui.Call(f, "SaveButton");
+                Ui.Field<ComboBox>(f, "cb_hesabfactor").Text = "102";
+                // An unknown code's detail lookup runs with no account code and fails as it is written.
+                try { Ui.Field<ComboBox>(f, "cb_hesabfactor").Text = "999"; } catch (Exception) { }
+                Ui.Call(f, "button_save_Click", f, EventArgs.Empty);
                 Ui.Field<ComboBox>(f, "cb_hesabfactor").Text = "101";
                 title = Ui.Field<Label>(f, "label13").Text;
                 Ui.Field<ComboBox>(f, "cb_namehesab").Text = "علی \"رضایی\"";
@@ -69,7 +75,7 @@ namespace FentaTec.Tests
                 Ui.Call(f, "button_save_Click", f, EventArgs.Empty);
                 f.Close();
             }, true, typeof(FfroshjadidAx));
-            Assert.Single(messages);
+            Assert.Equal(2, messages.Count);
             Assert.Equal("صورت حساب علی \"رضایی\"", title);
             Assert.Equal("1", DB.KEY("SELECT COUNT(*) FROM TblHesabFactor"));
             Assert.Equal("501|77", DB.KEY("SELECT CONCAT(HesabCode, '|', ShomareFaktor) FROM TblHesabFactor"));
@@ -94,6 +100,32 @@ namespace FentaTec.Tests
             Assert.Single(messages);
             Assert.Equal("1", DB.KEY("SELECT COUNT(*) FROM gAksFac"));
             Assert.Equal("الف-12", DB.KEY("SELECT hesab FROM gAksFac"));
+        }
+
+        [Fact]
+        public void OfficialInvoiceLinesSuggestTheGoodsNamedByATypedPart()
+        {
+            DB.Execute("DELETE FROM tbl_Kala WHERE KalaId IN (9201, 9202, 9203)");
+            DB.Execute("INSERT INTO tbl_Kala (KalaId, KalaName) VALUES (9201, 'پیچ تستی کوتاه'), (9202, 'پیچ تستی بلند'), (9203, 'مهره تستی')");
+            string[] suggested = null;
+            try
+            {
+                Ui.Scenario(() =>
+                {
+                    var f = new FfaktorRasmiAx("الف-12", "شرکت نمونه");
+                    f.Show();
+                    Ui.Field<Control>(f, "txtShKala").Text = "پیچ تستی";
+                    var panel = Ui.Field<Panel>(f, "panelSuggestions");
+                    for (int i = 0; i < 100 && panel.Controls.Count == 0; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                    suggested = panel.Controls.OfType<UC_Kala>().Select(u => u._Title).OrderBy(t => t).ToArray();
+                    f.Close();
+                });
+            }
+            finally
+            {
+                DB.Execute("DELETE FROM tbl_Kala WHERE KalaId IN (9201, 9202, 9203)");
+            }
+            Assert.Equal(new[] { "پیچ تستی بلند", "پیچ تستی کوتاه" }, suggested);
         }
     }
 }

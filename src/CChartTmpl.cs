@@ -36,9 +36,8 @@ namespace FentaTec
             chart.ChartAreas.Add(area);
             area.BackColor = Color.White;
             area.AxisX.Interval = 1;
-            // A 0.1 step on the value axis gives many gridlines when values run into the
-            // thousands.
-            area.AxisY.Interval = 0.1;
+            // A zero step lets the chart pick the value-axis interval from the data range.
+            area.AxisY.Interval = 0;
             area.AxisX.LabelStyle.Font = new Font("Tahoma", 10, FontStyle.Regular);
             area.AxisX.LabelStyle.ForeColor = Color.Black;
             area.AxisY.LabelStyle.ForeColor = Color.FromArgb(95, 100, 115);  // اعداد محور کمی پررنگ‌تر

@@ -23,13 +23,15 @@ namespace FentaTec
             Pnl_UcControl.Controls.Clear();
 
             // Keeps only digits so the value can be spliced into "SELECT Top n" as a number; for
-            // example "1 0x" becomes "10". An empty or digit-free input leaves nothing between Top
-            // and the column list.
+            // example "1 0x" becomes "10". An empty or digit-free input becomes "100 PERCENT", so
+            // every row is kept.
             TopCount = new string((TopCount ?? "").Where(char.IsDigit).ToArray());
-            // Quotes and # are removed because the dates are pasted straight into the SQL text,
-            // once inside '...' and once between #...# date delimiters.
+            if (TopCount == "") TopCount = "100 PERCENT";
+            // Quotes and # are removed because the dates are pasted straight into the SQL text
+            // between #...# date delimiters.
             DateFrom = (DateFrom ?? "").Replace("'", "").Replace("#", "");
             DateTo = (DateTo ?? "").Replace("'", "").Replace("#", "");
+            string dateFilter = DateFrom == "" ? "true" : "(f_date>=#" + DateFrom + "#" + (DateTo == "" ? "" : " and f_date<=#" + DateTo + "#") + ")";
 
             string qry = "";
             string qry2 = "";
@@ -43,13 +45,13 @@ namespace FentaTec
                     seriesName = "مبالغ به ریال ";
                     serieName2 = "مبالغ";
                     Label = "تومان -";
-                    // When DateFrom is empty the iif yields true and every row matches. DateTo is
-                    // checked only when DateFrom is given, so a start date with no end date still
-                    // splices an empty #...# into the query.
-                    qry = "SELECT Top " + TopCount + " cn, Format(sumis,'###,###,###') as Forosh FROM qry_mojudy_froshAndKharid where f_type=-1 and iif('" + DateFrom + "'='',true, ( f_date>= #" + DateFrom + "# and f_date<=#" + DateTo + "# )) ORDER BY sumis DESC;";
+                    // When DateFrom is empty the filter is true and every row matches. DateTo is
+                    // checked only when DateFrom is given, so a start date with no end date keeps
+                    // every row from that date on.
+                    qry = "SELECT Top " + TopCount + " cn, Format(Sum(sumis),'###,###,###') as Forosh FROM qry_mojudy_froshAndKharid where f_type=-1 and " + dateFilter + " GROUP BY cn ORDER BY Sum(sumis) DESC;";
                     // qry2 drops the Top limit so the pie and the share list cover every customer,
                     // while the bar chart shows only the ranked top rows.
-                    qry2 = "SELECT cn, Format(sumis,'###,###,###')  as Forosh FROM qry_mojudy_froshAndKharid where f_type=-1 and iif('" + DateFrom + "'='',true, ( f_date>=#" + DateFrom + "# and f_date<=#" + DateTo + "# )) ORDER BY sumis DESC;";
+                    qry2 = "SELECT cn, Format(Sum(sumis),'###,###,###')  as Forosh FROM qry_mojudy_froshAndKharid where f_type=-1 and " + dateFilter + " GROUP BY cn ORDER BY Sum(sumis) DESC;";
                     break;
                 case CustomerReportType.Profit:
                     seriesName = "مبالغ به ریال ";
@@ -58,15 +60,15 @@ namespace FentaTec
                     // Profit is summed per customer as profitis times m1, so a row with profit
                     // 2,000 and quantity 3 adds 6,000. The Format call returns text, so the chart
                     // receives the grouped string rather than a number.
-                    qry = "SELECT Top " + TopCount + " cn, Format(Sum(profitis*m1),'###,###,###') as Forosh FROM  qry_mojudy_froshAndKharid where f_type=-1 and iif('" + DateFrom + "'='',true, (f_date >= #" + DateFrom + "# and f_date<=#" + DateTo + "#)) GROUP BY cn ORDER BY Sum(profitis*m1) DESC;";
-                    qry2 = "SELECT cn, Format(Sum(profitis*m1),'###,###,###') as Forosh FROM  qry_mojudy_froshAndKharid where f_type=-1 and iif('" + DateFrom + "'='',true, (f_date>= #" + DateFrom + "# and f_date<=#" + DateTo + "#)) GROUP BY cn ORDER BY Sum(profitis*m1) DESC;";
+                    qry = "SELECT Top " + TopCount + " cn, Format(Sum(profitis*m1),'###,###,###') as Forosh FROM  qry_mojudy_froshAndKharid where f_type=-1 and " + dateFilter + " GROUP BY cn ORDER BY Sum(profitis*m1) DESC;";
+                    qry2 = "SELECT cn, Format(Sum(profitis*m1),'###,###,###') as Forosh FROM  qry_mojudy_froshAndKharid where f_type=-1 and " + dateFilter + " GROUP BY cn ORDER BY Sum(profitis*m1) DESC;";
                     break;
                 case CustomerReportType.InvoiceCount:
                     seriesName = "تعداد فاکتور ";
                     serieName2 = "تعداد";
                     Label = "فاکتور -";
-                    qry = "SELECT Top " + TopCount + " cn, count(idh) as Foroshcount FROM qry_forosh_factor where f_type=-1 and iif('" + DateFrom + "'='',true, ( f_date>=#" + DateFrom + "# and f_date<=#" + DateTo + "# )) GROUP BY cn order by count(idh) DESC;";
-                    qry2 = "SELECT cn, count(idh) as Foroshcount FROM qry_forosh_factor where f_type=-1 and iif('" + DateFrom + "'='',true, ( f_date>=#" + DateFrom + "# and f_date<=#" + DateTo + "# )) GROUP BY cn order by count(idh) DESC;";
+                    qry = "SELECT Top " + TopCount + " cn, count(idh) as Foroshcount FROM qry_forosh_factor where f_type=-1 and " + dateFilter + " GROUP BY cn order by count(idh) DESC;";
+                    qry2 = "SELECT cn, count(idh) as Foroshcount FROM qry_forosh_factor where f_type=-1 and " + dateFilter + " GROUP BY cn order by count(idh) DESC;";
                     break;
                 case CustomerReportType.ItemCount:
                     seriesName = "تعداد واحد کالا";
@@ -74,8 +76,8 @@ namespace FentaTec
                     Label = "واحد -";
                     // The query groups by f_type as well as cn. Because the WHERE clause fixes
                     // f_type at -1, each customer still gets a single row.
-                    qry = "SELECT Top " + TopCount + " cn, Sum(m1) AS tedad FROM  qry_mojudy_froshAndKharid WHERE  f_type=-1 AND iif('" + DateFrom + "'='',true, (f_date>=#" + DateFrom + "# And f_date<=#" + DateTo + "#)) GROUP BY cn,f_type ORDER BY Sum(m1) DESC;";
-                    qry2 = "SELECT cn, Sum(m1) AS tedad   FROM  qry_mojudy_froshAndKharid WHERE  f_type=-1 AND iif('" + DateFrom + "'='',true, (f_date>= #" + DateFrom + "# And f_date<=#" + DateTo + "#)) GROUP BY cn,f_type ORDER BY Sum(m1) DESC;";
+                    qry = "SELECT Top " + TopCount + " cn, Sum(m1) AS tedad FROM  qry_mojudy_froshAndKharid WHERE  f_type=-1 AND " + dateFilter + " GROUP BY cn,f_type ORDER BY Sum(m1) DESC;";
+                    qry2 = "SELECT cn, Sum(m1) AS tedad   FROM  qry_mojudy_froshAndKharid WHERE  f_type=-1 AND " + dateFilter + " GROUP BY cn,f_type ORDER BY Sum(m1) DESC;";
                     break;
             }
 
@@ -94,6 +96,9 @@ namespace FentaTec
                 chartBar.Series.Clear();
                 chartBar.ChartAreas.Clear();
                 chartBar.Titles.Clear();
+                chartPie.Series.Clear();
+                chartPie.ChartAreas.Clear();
+                chartPie.Titles.Clear();
 
                 Title ChartTitle = new Title();
                 ChartTitle.Text = "جهت نمایش نمودار اطلاعات ثبت نشده است";

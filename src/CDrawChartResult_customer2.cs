@@ -52,6 +52,9 @@ namespace FentaTec
             // With no rows, the bar chart is replaced by a single grey "no data" title.
             if (dt.Rows.Count == 0)
             {
+                chart2.Series.Clear();
+                chart2.ChartAreas.Clear();
+                chart2.Titles.Clear();
                 chart1.Series.Clear();
                 chart1.ChartAreas.Clear();
                 chart1.Titles.Clear();

@@ -60,6 +60,7 @@ namespace FentaTec.Tests
             Assert.Equal("صفر", CNumberToWords.Convert(0));
             Assert.Equal("یک هزار و دویست و سی و چهار", CNumberToWords.Convert(1234));
             Assert.Equal("یک میلیون و پنج", CNumberToWords.Convert(1000005));
+            Assert.Equal("دو هزار میلیارد", CNumberToWords.Convert(2000000000000));
             Assert.Equal("منفی پانزده", CNumberToWords.Convert(-15));
         }
 

@@ -25,7 +25,7 @@ namespace FentaTec
                 line = Regex.Replace(
                     line,
                     @"\(\s*(.*?)\s*\)",
-                    match => "(" + match.Value + "("
+                    match => "(" + match.Groups[1].Value + ")"
                 );
                 lines.Add("<p>" + line + "</p>");
             }

@@ -13,6 +13,9 @@ namespace FentaTec
         public static void DoJob(string FK_taraf, string AZ, string TA, string TypePrint = "")
         {
 
+            FK_taraf = FK_taraf.Replace("'", "''");
+            AZ = AZ.Replace("'", "''");
+            TA = TA.Replace("'", "''");
             string bes = DB.KEY("sum(Besedhkr) from " + Cvariables.NameTable + " where FK_taraf='" + FK_taraf + "' and Tarikh >='" + AZ + "' and Tarikh<='" + TA + "' and (besedhkar>0);");
             string bed = DB.KEY("sum(BedehKar) from " + Cvariables.NameTable + " where FK_taraf='" + FK_taraf + "' and Tarikh >='" + AZ + "' and Tarikh<='" + TA + "' and (BedehKar>0);");
             
@@ -37,6 +40,8 @@ namespace FentaTec
             foreach (string Item in Tarikhs1)
             {
                 string Tmp = Item;
+                Kon = true;
+                NamTamp = Tmp;
                 foreach (string DatCheck in Tarikhs)
                 {
                     if (Tmp == DatCheck)
@@ -128,7 +133,7 @@ namespace FentaTec
         {
             string Takhfif = DB.KEY("ysnTakhfifFaktor from "+Cvariables.TableMoshtari+";");
 
-            string[] val = DB.KEY2("B,A from "+Cvariables.TableMoshtari+" where Code="+Takhfif);
+            string[] val = DB.KEY2("B,A,NamModir from "+Cvariables.TableMoshtari+" where Code="+code);
             double KolBedehkar = Convert.ToDouble(val[0].ToString());
             double KolbesedhKar = Convert.ToDouble(val[1].ToString());
             NamMoshtari = val[2].ToString();

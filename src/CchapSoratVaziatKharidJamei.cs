@@ -84,7 +84,7 @@ namespace FentaTec
             // fixed-width, year-first format.
             DateList.Sort();
 
-            int i = 0;
+            int i = TypePrint == "" ? 1 : 0;
 
             string tData = "";
 

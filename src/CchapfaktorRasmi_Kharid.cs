@@ -47,7 +47,7 @@ namespace FentaTec
 
             // The indexes below follow the column order of this SELECT. Reordering the columns
             // moves the values into the wrong keys.
-            string[] ArrF = DB.KEY2("select VAZIAT_FAKTOR,CODE_REJECTED,E_PARDAKHT,TEXT_KHOROJ,SUMBOL,MABLAGH_KHAM,DISCUNT,TAKHFIF_SABET,CODE_AFRAD_KHAHESH,CODE_MAHSAB_TAMIN_KONANDEH from [FACTOR_KHAHESH_KHAM]");
+            string[] ArrF = ReadRow("select VAZIAT_FAKTOR,CODE_REJECTED,E_PARDAKHT,TEXT_KHOROJ,SUMBOL,MABLAGH_KHAM,DISCUNT,TAKHFIF_SABET,CODE_AFRAD_KHAHESH,CODE_MAHSAB_TAMIN_KONANDEH from [FACTOR_KHAHESH_KHAM] where ID = ?", ID);
             string VAZIAT_FAKTOR = ArrF[0].ToString();
             string CODE_REJECTED = ArrF[1].ToString();
             string E_PARDAKHT = ArrF[2].ToString();

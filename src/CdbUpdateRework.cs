@@ -42,12 +42,12 @@ namespace FentaTec
             try
             {
                 // This renames a legacy 'VersionNumber' row to 'DBVersion' and then sets that
-                // row's Value to "0". Both statements run on every start, so any stored
-                // 'DBVersion' is reset to "0" here, before it is read back at line 48.
+                // row's Value to "0" when it has none. Both statements run on every start; a stored
+                // 'DBVersion' value is kept as it is and read back at line 48.
                 DB.ExecuteNonQueryUpdate("Update SettingTbl set Param = 'DBVersion' where Param = 'VersionNumber'");
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("Value", "0");
-                DB.Update("SettingTbl", "WHERE Param = 'DBVersion'", true);
+                DB.Update("SettingTbl", "WHERE Param = 'DBVersion' AND Value IS NULL", true);
             }
             catch { }
 
@@ -235,9 +235,9 @@ namespace FentaTec
                 {
                 }
 
-                // This replaces the old 'Ps' label text with the newer wording. It inserts a 'Ps'
-                // row with the new text, then updates every 'Ps' row to the current value of key
-                // "1". The match uses the exact old Persian string, so any other stored value is
+                // This replaces the old 'Ps' label text with the newer wording. It updates the 'Ps'
+                // row to the new text, then writes the current value of key "1" to every 'Ps'
+                // row. The match uses the exact old Persian string, so any other stored value is
                 // left as it is.
                 try
                 {
@@ -248,7 +248,7 @@ namespace FentaTec
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add("Param", "Ps");
                         DB.MyDictionary.Add("Value", "بدهکاری تسهیلاتی به بانک");
-                        DB.Insert("SettingTbl", true);
+                        DB.Update("SettingTbl", "WHERE Param = 'Ps'", true);
 
                         string BackValue = DB.KEY("1");
 

@@ -26,8 +26,8 @@ namespace FentaTec {
             if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
                 ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["albums"] != null)) {
-                    base.Tables.Add(new albomsDataTable(ds.Tables["albums"]));
+                if ((ds.Tables["alboms"] != null)) {
+                    base.Tables.Add(new albomsDataTable(ds.Tables["alboms"]));
                 }
                 if ((ds.Tables["bardasht"] != null)) {
                     base.Tables.Add(new bardashtDataTable(ds.Tables["bardasht"]));

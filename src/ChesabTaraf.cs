@@ -14,12 +14,21 @@ namespace FentaTec
 {
     public static class ChesabTaraf
     {
+        private static string Sq(string v)
+        {
+            return "'" + (v ?? "").Replace("'", "''") + "'";
+        }
+
+        private static string SqList(string v)
+        {
+            return string.Join(",", (v ?? "").Split(',').Select(k => Sq(k.Trim())));
+        }
 
 
         public static void ChapPardakhtha(string Fk_taraf, string AZ, string TA)
         {
             Cvariables._ReportTable = "MpardakhtTaraf";
-            Cvariables._ReportQuery = $"Select* from vwPardakhtTaraf where ( Fk_taraf={Fk_taraf} and  Tarikh between '{AZ}' and '{TA}') order by tarikh ,id";
+            Cvariables._ReportQuery = $"Select* from vwPardakhtTaraf where ( Fk_taraf={Sq(Fk_taraf)} and  Tarikh between {Sq(AZ)} and {Sq(TA)}) order by tarikh ,id";
             Cvariables._ReportDescription = $"پرداختهای طرف از تاریخ {AZ} تا تاریخ {TA }";
             var frmLoad = new FBlakUi();
             frmLoad.Show();
@@ -29,7 +38,7 @@ namespace FentaTec
         public static void ChapPardakhthaJamei(string Fk_taraf, string AZ, string TA)
         {
             Cvariables._ReportTable = "MpardakhtTaraf";
-            Cvariables._ReportQuery = $"Select* from vwPardakhtTarafJamei where ( Fk_taraf in ({Fk_taraf}) and  Tarikh between '{AZ}' and '{TA}') order by taraf,tarikh ,id";
+            Cvariables._ReportQuery = $"Select* from vwPardakhtTarafJamei where ( Fk_taraf in ({SqList(Fk_taraf)}) and  Tarikh between {Sq(AZ)} and {Sq(TA)}) order by taraf,tarikh ,id";
             Cvariables._ReportDescription = $"پرداختهای طرف از تاریخ {AZ} تا تاریخ {TA }";
             var frmLoad = new FBlakUi();
             frmLoad.Show();
@@ -55,7 +64,7 @@ namespace FentaTec
 
         public static void ChapVaziatChekha(string Fk_taraf, string AZ, string TA)
         {
-            string Q = $"Select * from vwVaziatChekhaTaraf where fk_taraf ={Fk_taraf} and  Tarikh between '{AZ}' and '{TA}' order by  tarikh,id";
+            string Q = $"Select * from vwVaziatChekhaTaraf where fk_taraf ={Sq(Fk_taraf)} and  Tarikh between {Sq(AZ)} and {Sq(TA)} order by  tarikh,id";
             Cvariables._ReportQuery = Q; Cvariables._ReportTable = "vwVaziatChekha";
             var frmLoad = new FBlakUi();
             frmLoad.Show();
@@ -65,7 +74,7 @@ namespace FentaTec
         public static void ChapVaziatChekhaJamei(string Fk_taraf, string AZ, string TA)
         {
             Fk_taraf = Fk_taraf.Replace("where id ", "where fk_taraf ");
-            string Q = $"Select * from vwVaziatChekhaTaraf {Fk_taraf}  and  Tarikh between '{AZ}' and '{TA}' order by  tarikh,id";
+            string Q = $"Select * from vwVaziatChekhaTaraf {Fk_taraf}  and  Tarikh between {Sq(AZ)} and {Sq(TA)} order by  tarikh,id";
             Cvariables._ReportQuery = Q; Cvariables._ReportTable = "vwVaziatChekha";
             var frmLoad = new FBlakUi();
             frmLoad.Show();

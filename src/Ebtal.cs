@@ -60,16 +60,24 @@ namespace FentaTec
                 });
 
                 var content = new StringContent(jsonString, Encoding.UTF8, "application/json");
-                // Any network or HTTP failure throws here. At that point the cancelling row is
-                // already inserted.
-                var response = await client.PostAsync(URL, content);
-                var responseString = await response.Content.ReadAsStringAsync();
+                // A network or HTTP failure, or a reply that cannot be read, counts as a refusal,
+                // so the cancelling row inserted above is removed below.
+                APIReturnJson Ret;
+                try
+                {
+                    var response = await client.PostAsync(URL, content);
+                    var responseString = await response.Content.ReadAsStringAsync();
 
-                APIReturnJson Ret = JsonSerializer.Deserialize<APIReturnJson>(responseString);
+                    Ret = JsonSerializer.Deserialize<APIReturnJson>(responseString);
+                }
+                catch (Exception)
+                {
+                    Ret = null;
+                }
                 // On success the original invoice gets the tax number and the cancelling row gets
                 // the reference data. The order matters because the two updates share
                 // DB.MyDictionary.
-                if (Ret.status == true)
+                if (Ret != null && Ret.status == true)
                 {
                     string ReferenceNumber = Ret.referenceNumber;
                     string Tax_ID = Ret.tax_id;

@@ -97,6 +97,11 @@ namespace FentaTec.Tests
                     Ebtal.BatelAsync(id);
                     Assert.Equal("2", DB.KEY("SELECT COUNT(*) FROM hesabdari"));
                     Assert.True(until(() => DB.KEY("SELECT COUNT(*) FROM hesabdari") == "1"));
+                    // A tax office that cannot be reached counts as a refusal.
+                    Cvariables._ModianIP = "http://127.0.0.1:1/";
+                    Ebtal.BatelAsync(id);
+                    Assert.True(until(() => DB.KEY("SELECT COUNT(*) FROM hesabdari") == "1"));
+                    Cvariables._ModianIP = tax.Url;
                     // The customer's balance is kept (then its linked-account lookup runs a hidden key).
                     Cvariables._ModianToken = "tok";
                     Ebtal.BatelAsync(id);

@@ -168,7 +168,7 @@ WHERE
                 {
                     // Each code from the account list is placed straight into the query text for
                     // its name and its amount.
-                    one_title = DB.KEY("SELECT TOP 1 Account_Name FROM vwAccount WHERE Account_Code LIKE" + number);
+                    one_title = DB.KEY("SELECT TOP 1 Account_Name FROM vwAccount WHERE Account_Code LIKE " + number);
                     one_price =
                         DB.KEY("SELECT SUM (ISNULL(tbl.Allow,0)) - SUM (ISNULL(tbl.Violation,0)) AS Sum_Price" +
                                " FROM vwMaxtrialbalanceMain AS tbl WHERE REPLACE(tbl.Accountgrp_Code,'-','') <> '0'" + n +

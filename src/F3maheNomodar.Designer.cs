@@ -299,7 +299,7 @@ namespace FentaTec
             "2",
             "3",
             "4"});
-            this.cmbStatus2.Location = new System.Drawing.Point(1041, 62);
+            this.cmbStatus2.Location = new System.Drawing.Point(454, 62);
             this.cmbStatus2.Name = "cmbReportStatus";
             this.cmbStatus2.OriginalChange = false;
             this.cmbStatus2.Size = new System.Drawing.Size(189, 28);

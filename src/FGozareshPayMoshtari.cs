@@ -73,9 +73,9 @@ namespace FentaTec
                 + mskduraFrom.Text + TitleRead(145415) + mskduraTo.Text + TitleRead(67833) + qq;
             DB.ShowData(Cwhere, dg1, TitleRead(145468), TitleRead3(57000));
 
-            if (cmbFranchiseGozareshPaye.SelectedItem.ToString() != TitleRead(113151)) qq = TitleRead(145513) + cmbFranchiseGozareshPaye.Text + TitleRead(67833);
+            if (cmbFranchiseGozareshPaye.SelectedItem.ToString() != TitleRead(113151)) qq = TitleRead(145513) + cmbFranchiseGozareshPaye.Text.Replace("'", "''") + TitleRead(67833);
             string Cwhere2 = TitleRead(145564) + TitleRead(145982) +
-                mskduraFrom.Text + TitleRead(146029) + mskduraTo.Text +
+                mskduraFrom.Text.Replace("'", "''") + TitleRead(146029) + mskduraTo.Text.Replace("'", "''") +
                 TitleRead(67833) + qq + TitleRead(146078);
             long i = dg1.Rows.Count;
             OleDbConnection cacess = new OleDbConnection(Cvariables.ConnectionString);

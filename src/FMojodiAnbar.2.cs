@@ -334,7 +334,7 @@ namespace FentaTec
             // 
             totalStyle.Font = new System.Drawing.Font("Tahoma", 9.75F);
             totalStyle.ForeColor = System.Drawing.Color.Maroon;
-            totalStyle.Format = "1,111";
+            totalStyle.Format = "#,0";
             colTotal.DefaultCellStyle = totalStyle;
             colTotal.FillWeight = 90F;
             colTotal.HeaderText = "قیمت کل";
@@ -345,7 +345,7 @@ namespace FentaTec
             // colChanges
             // 
             changesStyle.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            changesStyle.Format = "1,12";
+            changesStyle.Format = "#,0.##";
             colChanges.DefaultCellStyle = changesStyle;
             colChanges.HeaderText = "تغییرات احتمالی";
             colChanges.Name = "ceef1520dcfa94bad744d6878cfb5e1bc";

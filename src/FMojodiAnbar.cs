@@ -286,7 +286,8 @@ namespace FentaTec
                 {
                     int kalaId = Convert.ToInt32(gridMojodi.CurrentRow.Cells["col24uyh98yh0ijhguy7y"].Value.ToString());
                     double currentStock = Convert.ToDouble(System.Text.RegularExpressions.Regex.Match(gridMojodi.CurrentRow.Cells["col09i8u9ilksdfjoijsdfoy"].Value.ToString(), @"[\d\.]+").Value);
-                    double pack = Convert.ToDouble(gridMojodi.CurrentRow.Cells["cold56dkpbtu7_0c5a529rpy"].Value.ToString());
+                    string packText = gridMojodi.CurrentRow.Cells["cold56dkpbtu7_0c5a529rpy"].Value.ToString();
+                    double pack = Convert.ToDouble(packText == "" ? "1" : packText);
                     List<string> prices = GetPurchasePricesByCurrentStock(kalaId, currentStock, pack);
                     if (prices.Count == 0)
                     {

@@ -106,8 +106,8 @@ public class FTarafChoose : FInheritance
 			// Duplicates are looked up and added once per list entry; an empty list just closes.
 			foreach (string item in lstSelected.Items)
 			{
-				// Each entry is matched on LoginUser, not on the Mvalue used when it was picked.
-				string taraf = DB.KEY("SELECT  * FROM Taraf where LoginUser='" + item.Replace("'", "''") + "'");
+				// Each entry is matched on the Mvalue used when it was picked.
+				string taraf = DB.KEY("SELECT  * FROM Taraf where Mvalue='" + item.Replace("'", "''") + "'");
 				try
 				{
 					Cvariables.TatafListSorat.Add(taraf);

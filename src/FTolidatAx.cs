@@ -129,22 +129,22 @@ namespace FentaTec
                 // Positions in this result set the fields below. L[2] feeds txtMojoodi, and
                 // Mojoodi also fills L[7] and L[8], so reordering the select list changes which
                 // box gets which column.
-                string[] L = DB.KEY2("Select AnbarID,Moshakhasat,Mojoodi,TarikhMani,Tolid,Qeymat,MablaghKol,Mojoodi,Mojoodi,Barcode,Kod,KalaCode,Tozihat,IDFaktor From KharidFactor where KharidFactorID=" + MKALAsID);
+                string[] L = DB.KEY2("Select AnbarID,Moshakhasat,Mojoodi,TarikhMani,Tolid,Qeymat,MablaghKol,Mojoodi,Mojoodi,Barcode,Kod,KalaCode,Tozihat,IDFaktor,Vahed,ModatImani From KharidFactor where KharidFactorID=" + MKALAsID);
                 string ss = L[0].ToString();
                 string S1 = DB.KEY("Select Anbar from " + _f2 + " where AnbarID=" + ss);
                 cmbBranch.SelectedItem = S1;
                 textBoxMoshakhasat.Text = L[1].ToString();
                 txtMojoodi.Text = L[2].ToString();
-                textBoxVahed.Text = L[3].ToString();
+                textBoxVahed.Text = L[14].ToString();
                 txtTarikhsaz.Text = L[4].ToString();
-                txtModatImani.Text = L[5].ToString();
-                txtTedadZarf.Text = L[6].ToString();
+                txtModatImani.Text = L[15].ToString();
+                txtTedadZarf.Text = L[9].ToString();
                 txtKharidPvp.Text = L[7].ToString();
-                txtfilefaktor.Text = L[8].ToString();
+                txtfilefaktor.Text = L[13].ToString();
                 // "#" marks an empty value in stored fields. It is shown as blank here, and
                 // MorghaDictionary writes "#" back when the box is left empty.
                 if (txtfilefaktor.Text == "#") txtfilefaktor.Text = "";
-                txtBestebandimELVarani.Text = L[9].ToString();
+                txtBestebandimELVarani.Text = L[5].ToString();
                 txtCCod.Text = L[10].ToString();
                 txtPEC.Text = L[11].ToString();
                 // txtPEC_Leave runs after txtPEC is filled from the record, so whatever it derives

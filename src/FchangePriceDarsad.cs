@@ -41,10 +41,10 @@ namespace FentaTec
 
         private void plusTextBox1_Leave(object sender, EventArgs e)
         {
-            // Convert.ToSingle throws on text that is not a number, so this check assumes a
-            // numeric entry. When the value is out of range, focus is sent back so the user cannot
-            // leave the box with a bad value.
-            if (Convert.ToSingle(plusTextBox1.Text) > Numbers.Float(59196) || Convert.ToSingle(plusTextBox1.Text) < Numbers.Float(59200))
+            // Text that is not a number is treated like an out-of-range value. When the value is
+            // out of range, focus is sent back so the user cannot leave the box with a bad value.
+            float darsad;
+            if (!float.TryParse(plusTextBox1.Text, out darsad) || darsad > Numbers.Float(59196) || darsad < Numbers.Float(59200))
             {
                 errorProvider1.SetError(plusTextBox1, Strings.Get(83668));
                 bool focus = plusTextBox1.Focus();

@@ -283,7 +283,7 @@ namespace FentaTec
         /// Copies each newly picked file into the documents folder under a name built from the
         /// record ID, so it must run after ID is known; in btnSave_Click that means after the
         /// insert has returned the new index. Files already loaded from the folder are skipped.
-        /// File.Copy does not overwrite, so a target that already exists throws.
+        /// A target that already exists is overwritten by the newly picked file.
         /// </summary>
         private void SaveFiles()
         {
@@ -296,7 +296,7 @@ namespace FentaTec
                     var d = _DocumentsFilePath + StringTable.Get(312883) + ID + MyList._fileName +
                         StringTable.Get(75997) + MyList._FileType;
 
-                    File.Copy(s, d);
+                    File.Copy(s, d, true);
                     // Marking the entry as saved stops a second SaveFiles call from copying the
                     // same file again.
                     MyList._EditOrAdd = StringTable.Get(184767);

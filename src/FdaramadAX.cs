@@ -227,10 +227,10 @@ namespace FentaTec
                 {
                     var SouceFile = ControlFile._fileNamePath;
                     // Target name is G_ID, then the file name, then the type. For example ID 42,
-                    // name "scan", type "jpg" gives ...\ReportFiles\Fax\42scan.jpg. File.Copy
-                    // throws if that target already exists.
+                    // name "scan", type "jpg" gives ...\ReportFiles\Fax\42scan.jpg. A target that
+                    // already exists is overwritten.
                     var TargetFile = Documents + @"\ReportFiles\Fax\" + G_ID + ControlFile._fileName + "." + ControlFile._FileType;
-                    System.IO.File.Copy(SouceFile, TargetFile);
+                    System.IO.File.Copy(SouceFile, TargetFile, true);
                     // Marking the entry "Edit" keeps a later save from copying the same file
                     // again.
                     ControlFile._EditOrAdd = "Edit";

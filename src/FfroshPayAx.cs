@@ -341,7 +341,7 @@ namespace FentaTec
                     string _oldfilename = item._fileNamePath;  // هر فایل عکس اصلی
                     
                     string _newfilename = destinationfilepath + "\\FfroshPay\\" +Key+ item._fileName + "." + item._FileType;
-                    System.IO.File.Copy(_oldfilename, _newfilename);
+                    System.IO.File.Copy(_oldfilename, _newfilename, true);
                     item._EditOrAdd="";
                 }
             }

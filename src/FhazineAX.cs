@@ -347,10 +347,8 @@ namespace FentaTec
                     // "FhazineFile" prefix and ID, so both must change together.
                     string newPath = GetPath + "FhazineFile" + _FoundationID + file._fileName + "_FileType_" + file._FileType;
 
-                    // File.Copy without overwrite throws if the target already exists, and that
-                    // exception leaves the loop early, so later attachments stay in the "Add"
-                    // state.
-                    File.Copy(oldPath, newPath);
+                    // A target that already exists is overwritten by the newly picked file.
+                    File.Copy(oldPath, newPath, true);
                     // Marks the attachment as stored so a later save does not copy it again.
                     file._EditOrAdd = "Show";
                 }

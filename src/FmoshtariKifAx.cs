@@ -183,8 +183,8 @@ namespace FentaTec
                     string originPath = uC_ReportFiles._fileNamePath;
                     string CopyToPath = path + @"Akhzhesab\" + cb343858edc23bb361897f3fc34e920ef + uC_ReportFiles._fileName + "." + uC_ReportFiles._FileType;
 
-                    // File.Copy without overwrite throws if a file with that name already exists.
-                    System.IO.File.Copy(originPath, CopyToPath);
+                    // A file with that name already there is overwritten.
+                    System.IO.File.Copy(originPath, CopyToPath, true);
                     uC_ReportFiles._EditOrAdd = Constants.EDIT;
                 }
             }

@@ -211,7 +211,7 @@ namespace FentaTec
             // file's name, another piece and the file type. Two attachments with the same name and
             // type on one record would give the same path.
             string destFileName = text + A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(308363) + this.recordId + uc_ReportFiles._fileName + A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(75997) + uc_ReportFiles._FileType;
-            File.Copy(text2, destFileName);
+            File.Copy(text2, destFileName, true);
             // Once copied, an entry is flagged differently so a later save does not copy it again.
             uc_ReportFiles._EditOrAdd = A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(184767);
           }

@@ -55,18 +55,18 @@ namespace FentaTec
 
             maskedTxt1.Text = Cdate.Today();
 
-            // The action buttons are hidden for both new and existing records.
+            // A new record shows only the insert button; an existing record shows update and remove.
             if (G_ID == "")
             {
-                bB_Edit.Visible = false;
+                bB_Edit.Visible = true;
                 bB_Save.Visible = false;
                 bB_Remove.Visible = false;
             }
             else
             {
                 bB_Edit.Visible = false;
-                bB_Save.Visible = false;
-                bB_Remove.Visible = false;
+                bB_Save.Visible = true;
+                bB_Remove.Visible = true;
                 string[] Val = DB.KEY2("SELECT * FROM FAX WHERE ID = " + G_ID);
                 txt_id.Text = Val[1].ToString();
                 txt_Code.Text = Val[2].ToString();

@@ -247,7 +247,7 @@ namespace FentaTec
                     // ID and file name are joined with no separator, e.g. ID 42, name "scan", type
                     // "pdf" gives "Tafzil_42scan.pdf" in the documents folder.
                     string targetPath = picpath + @"\" + "Tafzil_" + ID + obj._fileName + "." + obj._FileType;
-                    System.IO.File.Copy(sourcePath, targetPath);
+                    System.IO.File.Copy(sourcePath, targetPath, true);
                     // Clearing the flag keeps a file from being copied again on a later save.
                     obj._EditOrAdd = "";
                 }

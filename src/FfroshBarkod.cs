@@ -88,6 +88,7 @@ namespace FentaTec
         }
         private  void search(string scan = "")
         {
+            ss = scan;
             string myString = StringPool.Get(242155) + busket_1.Text + StringPool.Get(242262) + busket_2.Text + StringPool.Get(67833) + scan;
             string query = StringPool.Get(242313) + myString;
             DB.ShowData(query, dgv, StringPool.Get(75218), ConstPool.Int(145000));

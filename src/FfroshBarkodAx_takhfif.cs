@@ -104,12 +104,14 @@ namespace FentaTec
             // earlier call out of this delete and the inserts that follow.
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(88198), c08928ed5cd87b7030b07c9be9e2b7a26.Text);
+            double firstPayment = System.Convert.ToDouble(cea7dd01d8790b30f4ac9ce4a3835b9ca.Text);
+            double secondPayment = System.Convert.ToDouble(c172a6cf7eabeb8b826554c9342da7c00.Text);
             // Existing payment rows for this invoice are deleted before new ones are inserted, so
             // re-saving the same invoice replaces its payments rather than adding to them.
             DB.DeleteSingle(A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(142759), A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(53184) != 0);
             // A payment row is written only when the amount in this box is above the threshold, so
             // a side with nothing entered leaves no record.
-            if (System.Convert.ToDouble(cea7dd01d8790b30f4ac9ce4a3835b9ca.Text) > A.cefd057f4c132ec132320284252c18e51.cc47771de1dd9f8b2a121996bc80c21bf(53188))
+            if (firstPayment > A.cefd057f4c132ec132320284252c18e51.cc47771de1dd9f8b2a121996bc80c21bf(53188))
             {
                 string note = "";
                 // When the return flag is set, the note comes from the shared return message;
@@ -138,7 +140,7 @@ namespace FentaTec
             }
             // Same shape as the block above but for the other payment box, with its own note, type
             // value and field; both blocks can run for a split payment.
-            if (System.Convert.ToDouble(c172a6cf7eabeb8b826554c9342da7c00.Text) > A.cefd057f4c132ec132320284252c18e51.cc47771de1dd9f8b2a121996bc80c21bf(53200))
+            if (secondPayment > A.cefd057f4c132ec132320284252c18e51.cc47771de1dd9f8b2a121996bc80c21bf(53200))
             {
                 string cashNote = A.cb7af6cbdeb2d49bdc3588fb3dd54f716.cb50ccf42f192c5aa0bc1fb4f567a319f(142904);
                 DB.MyDictionary.Clear();

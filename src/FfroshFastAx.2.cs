@@ -54,7 +54,7 @@ namespace FentaTec
 
             // UpdateBardashtPrice and the later queries read the product key from this field, so
             // it must be set before they run.
-            ca4d839f5718d4c3a363b384fdf91304c = arrResult[5];
+            ca4d839f5718d4c3a363b384fdf91304c = c6199c4778fc769bf4955bcf8d8312659.Text;
 
             // This keeps the price as loaded, so ChangeLastSellPrice can compare it with the
             // edited price when the form is saved.
@@ -161,11 +161,11 @@ namespace FentaTec
             {
                 string qty = cd0c445c308e97e34478900d222f9767d.Text;
                 string amount = c5885e08d7f815fee3f34e3cecab01955.Text;
-                // This adds to the value already held, so each call to this method raises it
-                // again.
-                c3ca63019d97f31b89a36e3765ff3f09b += c81eb775b5ea9fb22652b93e0e8673de9;
+                // The sum is kept in a local, so the value already held is not changed by this
+                // method.
+                double mojodi = c3ca63019d97f31b89a36e3765ff3f09b + c81eb775b5ea9fb22652b93e0e8673de9;
                 c5328c9be4dad4dec5818b3253db8d341 = CMohasebeDaramadKala.Hesab(ca4d839f5718d4c3a363b384fdf91304c,
-                    c3ca63019d97f31b89a36e3765ff3f09b, cd0c445c308e97e34478900d222f9767d.Text, c8fc28b9a2dadfd7c92adee077ea012a3.Text,
+                    mojodi, cd0c445c308e97e34478900d222f9767d.Text, c8fc28b9a2dadfd7c92adee077ea012a3.Text,
                     ceb77c451fc44ddb4a2c15cd1df45f0b7, c247adb349ddf05603e46bc9a525173c2);
                 // The shared dictionary is cleared first, because Add throws on a key that is
                 // already present.
@@ -362,7 +362,7 @@ namespace FentaTec
                 {
                     // OleDb binds parameters by position, not by name, so the order of these calls
                     // must follow the order of the placeholders in the query.
-                    cmd.Parameters.AddWithValue("@startWithParam", "%" + searchText + "%");
+                    cmd.Parameters.AddWithValue("@startWithParam", searchText + "%");
                     cmd.Parameters.AddWithValue("@containsParam", "%" + searchText + "%");
                     cmd.Parameters.AddWithValue("@endWithParam", searchText + "%");
 

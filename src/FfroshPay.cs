@@ -146,8 +146,8 @@ namespace FentaTec
 
                             // A negative remaining amount is shown without its minus sign, wrapped
                             // in btn218/btn219, so the wording carries the sign instead. Mande
-                            // must parse as an Int32 or this throws.
-                            if (Convert.ToInt32(Mande)<Cnumber.Num(0))
+                            // must parse as a number or this throws.
+                            if (Convert.ToDouble(Mande)<Cnumber.Num(0))
                             {
                                 dataGridView1.Rows[i].Cells[Cnumber.Num(2)].Value = String.Concat(TypeBdBs,Cbtn.btn218, Mande.Replace("-", ""), Cbtn.btn219);
                                 dataGridView1.Rows[i].Cells[Cnumber.Num(2)].Style.ForeColor = Color.Crimson;

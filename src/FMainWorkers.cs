@@ -305,7 +305,7 @@ namespace FentaTec
 		{
 			try
 			{
-				if (e.ColumnIndex == FormProject.GetInt(111096))
+				if (e.ColumnIndex == FormProject.GetInt(111096) && e.RowIndex >= 0)
 				{
 					string rowKey = gridWorkers.CurrentRow.Cells[FormProject.GetInt(111100)].Value.ToString();
 					string text = gridWorkers.CurrentRow.Cells[FormProject.GetInt(111104)].Value.ToString();

@@ -283,7 +283,7 @@ namespace FentaTec
         #region حذف آیتم در دیتاگرید
         private void VmzGridSanaye_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(41788))
+            if (e.ColumnIndex == cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(41788) && e.RowIndex >= 0)
             {
                 if (cb9e05d53657a87490bf5b4f91172b95d=="")
                 {

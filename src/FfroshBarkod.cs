@@ -204,7 +204,7 @@ namespace FentaTec
             try
             {
                 string codeKala = dgv.CurrentRow.Cells[ConstPool.Int(145248)].Value.ToString();
-                if (m.ColumnIndex == ConstPool.Int(145252))
+                if (m.ColumnIndex == ConstPool.Int(145252) && m.RowIndex >= 0)
                 {
                     List<string> list2 = new List<string>();
                     list2 = DB.AddToList(StringPool.Get(180553) + codeKala);

@@ -249,7 +249,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == Cnumber.Num(16))
+                if (e.ColumnIndex == Cnumber.Num(16) && e.RowIndex >= 0)
                 {
                     btnLodeDalete_Click(sender, e);
                 }

@@ -38,7 +38,7 @@ namespace FentaTec
             {
                 // Column indexes are fixed: 21 deletes the line and 20 shows its unit-change
                 // history. Reordering the grid columns changes which action runs.
-                if (e.ColumnIndex == 21) //ستون پاک
+                if (e.ColumnIndex == 21 && e.RowIndex >= 0) //ستون پاک
                 {
                     String ID = dataGridView1.CurrentRow.Cells["شماره کالای فروش"].Value.ToString();
                     // The product code is read before the delete because the row is gone
@@ -53,7 +53,7 @@ namespace FentaTec
                         dataGridShow();
                     }
                 }
-                if (e.ColumnIndex == 20) //ستون تغییرات
+                if (e.ColumnIndex == 20 && e.RowIndex >= 0) //ستون تغییرات
                 {
                     string ID = dataGridView1.CurrentRow.Cells["شماره کالای فروش"].Value.ToString();
                     string mess = DB.KEY("SELECT Tanzim FROM TblKalaFrosh WHERE ID=" + ID);
@@ -221,10 +221,10 @@ namespace FentaTec
 
                     // Reloads the header after the base-invoice dialog, because that dialog may
                     // have changed it.
-                    string[] records = DB.KEY2("select HesabCode, Vaziat, tozihat From tblhesabfactor Where Shomare=" + SqlNumber(txt_shomarehfact.Text));
+                    string[] records = DB.KEY2("select ShomareHesab, Takhfif, Tozihat From tblhesabfactor Where Shomare=" + SqlNumber(txt_shomarehfact.Text));
                     cb_namehesab.Text = records[0].ToString();
                     cb_takhfifhamegani.Text = records[1].ToString();
-                    rtb_kfroshmanTakhfif.Text = records[2].ToString();
+                    txt_tozih.Text = records[2].ToString();
                 }
 
             }

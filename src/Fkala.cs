@@ -207,7 +207,7 @@ namespace FentaTec
                 string FCode_ = dgrd.CurrentRow.Cells[0].Value.ToString();
                 FCode = KeyByCode("select Code from [Anbar] where Code = ?", FCode_);
                 load_grid("");
-                if (e.ColumnIndex == clmnGroupDelete.Index)
+                if (e.ColumnIndex == clmnGroupDelete.Index && e.RowIndex >= 0)
                 {
                     string groupCode = dgrd.CurrentRow.Cells[0].Value.ToString();
                     string countKala = DB.KEY(string.Concat("", groupCode));
@@ -242,7 +242,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == clmnDelete.Index)
+                if (e.ColumnIndex == clmnDelete.Index && e.RowIndex >= 0)
                 {
                     string code = dgrdKala.CurrentRow.Cells[0].Value.ToString();
                     // Goods are deleted only when CanDeleteKala allows it. The grid is refreshed

@@ -652,7 +652,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 0)
+                if (e.ColumnIndex == 0 && e.RowIndex >= 0)
                 {
                     string StrBCHID = Dgv2.CurrentRow.Cells[0].Value.ToString();
                     DB.MyDictionary.Clear();

@@ -53,6 +53,7 @@ namespace FentaTec.Tests
             DB.Execute("DELETE FROM tblhesabtafsili");
             DB.Execute("DELETE FROM TblHesabDetail");
             DB.Execute("DELETE FROM TblHesabFactor");
+            DB.Execute("DELETE FROM TblKalaFrosh");
             DB.Execute("INSERT INTO tblhesabcontrol (Code, CCode, name, islock) VALUES (10, 101, 'فروش', '0'), (11, 102, 'صندوق', '0')");
             DB.Execute("INSERT INTO tblhesabtafsili (ParentCode, ShomareHesabTafsili) VALUES (10, 501)");
             DB.Execute("INSERT INTO TblHesabDetail (Code, Onvan) VALUES (501, 'علی \"رضایی\"')");
@@ -73,12 +74,17 @@ namespace FentaTec.Tests
                 Ui.Field<ComboBox>(f, "cb_namehesab").Text = "علی \"رضایی\"";
                 Ui.Field<Control>(f, "txt_shomarehfact").Text = "77";
                 Ui.Call(f, "button_save_Click", f, EventArgs.Empty);
+                // A click on the header of the lines' delete column deletes no line.
+                DB.Execute("INSERT INTO TblKalaFrosh (Shomare, NameKala) VALUES (77, 'کالا')");
+                Ui.Call(f, "dataGridShow");
+                Ui.Call(f, "dataGridView1_CellContentClick", f, new DataGridViewCellEventArgs(21, -1));
                 f.Close();
             }, true, typeof(FfroshjadidAx));
             Assert.Equal(2, messages.Count);
             Assert.Equal("صورت حساب علی \"رضایی\"", title);
             Assert.Equal("1", DB.KEY("SELECT COUNT(*) FROM TblHesabFactor"));
             Assert.Equal("501|77", DB.KEY("SELECT CONCAT(HesabCode, '|', ShomareFaktor) FROM TblHesabFactor"));
+            Assert.Equal("1", DB.KEY("SELECT COUNT(*) FROM TblKalaFrosh"));
         }
 
         [Fact]

@@ -241,7 +241,7 @@ namespace FentaTec
 
         private void txtraghamkol_click(object sender, EventArgs e)
         {
-            _FormatedReqCode = DB.KEY(Cvariables.Functions_.FormattedRequest_key567 + txtBarcodeTamin.Text + Cvariables.Units_Msg);
+            _FormatedReqCode = DB.KEY(Cvariables.Functions_.FormattedRequest_key567 + txtBarcodeTamin.Text.Replace("'", "''") + Cvariables.Units_Msg);
             if (Cvariables._ShowMojodiSefr == "0")
             {
                 DB.AddToComboBox(Cvariables.Functions_.Get_Kala_GheyrAz_huseyn_ghanonni5+_FormatedReqCode+Cvariables.Functions_.WithKala_msg54, txtNameTamin);

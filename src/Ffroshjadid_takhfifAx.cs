@@ -25,7 +25,7 @@ namespace FentaTec
                         where fmoiin in (select ftafzili from dtafzilihesab where ftafsili=N'" + (cname ?? "").Replace("'", "''") + "') order by fmoiin");
             // ms[0] is fkol and ms[1] is fmoiin, following the column order of the SELECT.
             cmbKol.SelectedItem = ms[0].ToString();
-            cmbMoiin.SelectedItem = cname;
+            cmbMoiin.SelectedItem = ms[1].ToString();
             bChShMoiin = ms[1].ToString();
             panelChShHesab.Visible = false;
             txtNameBed.Text = "";

@@ -668,7 +668,7 @@ namespace FentaTec
             this.statusButton.Font = new System.Drawing.Font("Wonderland", 9F);
             this.statusButton.ForeColor = System.Drawing.Color.Black;
             this.statusButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.statusButton.Location = new System.Drawing.Point(23, 76);
+            this.statusButton.Location = new System.Drawing.Point(23, 8);
             this.statusButton.Name = "statusButton";
             this.statusButton.Rounding = ((short)(0));
             this.statusButton.ShortcutKey = System.Windows.Forms.Keys.None;

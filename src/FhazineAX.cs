@@ -112,7 +112,7 @@ namespace FentaTec
                 // stays empty.
                 if (_CodeIncomeKind != "-")
                 {
-                    item1 = DB.KEY("select  ItemName from CodeDaramad where TvId = " + _CodeIncomeKind);
+                    item1 = DB.KEY("select  ItemName from CodeHazine where TvId = " + _CodeIncomeKind);
                 }
 
                 // Setting the group raises MoneyType_SelectedIndexChanged, which reloads
@@ -140,7 +140,7 @@ namespace FentaTec
             if (txt_note.Text == "-") txt_note.Text = "";
             DB.MyDictionary.Clear();
 
-            // Must run before the parse below, which needs a non-empty balance string.
+            // An empty balance is stored as "-".
             if (txt_Mandeh.Text == "") txt_Mandeh.Text = "-";
             double mandehVam = 0;
 
@@ -168,9 +168,8 @@ namespace FentaTec
 
             // The leading "-" is removed before parsing, so a negative balance such as "-200"
             // reads as 200 and is added to the total; only a zero or a lone "-" (parsed as empty)
-            // takes the else branch, and an empty string here would throw, which is why the line
-            // 132 default must run first.
-            if (Convert.ToInt32(txt_Mandeh.Text.Replace("-", "")) > 0)
+            // takes the else branch.
+            if (txt_Mandeh.Text.Replace("-", "") != "" && Convert.ToInt32(txt_Mandeh.Text.Replace("-", "")) > 0)
             {
                 // Worked example: total 1,500 with balance 200 stores VamMandeh 1,700; with
                 // balance 0 it stores 1,500.

@@ -545,7 +545,7 @@ namespace FentaTec
                                     // The group is matched by the text in column 0. If it is not
                                     // found, a new group is inserted first and its code is read
                                     // back, so the goods row below always gets a group code.
-                                    groupCode = KeyByCode("select Code from [Anbar] where Code = ?", groupName);
+                                    groupCode = KeyByCode("select Code from [Anbar] where Nam = ?", groupName);
                                     if (groupCode == "NO")
                                     {
                                         DB.MyDictionary.Clear();

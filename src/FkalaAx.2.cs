@@ -200,7 +200,7 @@ namespace FentaTec
                     {
                         img.Save(c47fa54eb79d57dd0be84b5ca05cff883, img.RawFormat);
                     }
-                    c984b4d450b11498aece47881e080ce82.Image = System.Drawing.Image.FromStream(c47fa54eb79d57dd0be84b5ca05cff883);
+                    c984b4d450b11498aece47881e080ce82.Image = System.Drawing.Image.FromStream(new MemoryStream(c47fa54eb79d57dd0be84b5ca05cff883.ToArray()));
                     c47fa54eb79d57dd0be84b5ca05cff883.Close();
                 }
             }

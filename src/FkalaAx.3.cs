@@ -74,10 +74,9 @@ namespace FentaTec
             c85f20b643f23be85542936529a8afbd1.BarCode = c7cf4560408ce475a158b2b960a761bae.Text;
             c85f20b643f23be85542936529a8afbd1.SaveImage(System.Windows.Forms.Application.StartupPath + @"\BarCode.jpg");
             c85f20b643f23be85542936529a8afbd1.Visible = false;
-            // The label text is the name, four spaces, the price, then the currency unit. If the
-            // name is "Milk" and the price is "1200", this gives "Milk    1200" followed by the
-            // unit.
-            Cvariables._Pkala = c6199c4778fc769bf4955bcf8d8312659.Text + "    " + c6fad0b4ba1029ad964b3cc86be4af667.Text + Cvariables._VahedPoli;
+            // The bare name is passed as @Pkala so the Name filter below matches the saved item;
+            // the price comes back in SellPrc.
+            Cvariables._Pkala = c6199c4778fc769bf4955bcf8d8312659.Text;
             // OUTER APPLY keeps the item row even when no TblMahDaraei row has IsRsmi = 1; Sal and
             // Moj then come back null. Year is padded to four digits and Month to two, so 2024 and
             // 3 become "2024" and "03".
@@ -98,7 +97,7 @@ namespace FentaTec
             c85f20b643f23be85542936529a8afbd1.BarCode = c7cf4560408ce475a158b2b960a761bae.Text;
             c85f20b643f23be85542936529a8afbd1.SaveImage(System.Windows.Forms.Application.StartupPath + @"\BarCode.jpg");
             c85f20b643f23be85542936529a8afbd1.Visible = false;
-            Cvariables._Pkala = c6199c4778fc769bf4955bcf8d8312659.Text + "    " + c6fad0b4ba1029ad964b3cc86be4af667.Text + Cvariables._VahedPoli;
+            Cvariables._Pkala = c6199c4778fc769bf4955bcf8d8312659.Text;
             Cvariables._ReportQuery = @"SELECT TOP 1 dbo.HKala.Name, dbo.HKala.BarCode, dbo.HKala.HMojoodi, dbo.HKala.ExpDate, dbo.HKala.AtuMbt, dbo.HKala.AtuKct,
                          dbo.HKala.AtuAvr, dbo.HKala.SellPrc, dbo.HKala.TziKArz, dbo.HKala.TziAArz, dbo.HKala.MnsKArz, dbo.HKala.MnsAArz, P.Sal, P.Moj
                          FROM dbo.HKala WITH (NOLOCK) OUTER APPLY (SELECT TOP 1 FORMAT(Year, '0000') Sal, FORMAT(Month, '00') Moj FROM dbo.TblMahDaraei WITH (NOLOCK) WHERE(IsRsmi = 1)) P WHERE(Name = @Pkala)";
@@ -170,8 +169,7 @@ namespace FentaTec
             c85f20b643f23be85542936529a8afbd1.BarCode = c7cf4560408ce475a158b2b960a761bae.Text;
             c85f20b643f23be85542936529a8afbd1.SaveImage(System.Windows.Forms.Application.StartupPath + @"\BarCode.jpg");
             c85f20b643f23be85542936529a8afbd1.Visible = false;
-            // The small label passes the bare name as @Pkala, without the price and currency unit
-            // that the full labels add.
+            // The small label passes the bare name as @Pkala, as the full labels do.
             Cvariables._Pkala = c6199c4778fc769bf4955bcf8d8312659.Text;
             Cvariables._ReportQuery = @"SELECT TOP 1 Name, BarCode, SellPrc, ExpDate FROM dbo.HKala WITH (NOLOCK) WHERE (Name = @Pkala)";
             Cvariables._ReportTable = "HKala";
@@ -201,12 +199,15 @@ namespace FentaTec
         }
         private void txtPargreZarib_Validating(object sender, EventArgs e)
         {
-            // Accepts values from 0 to 100 inclusive. Text that cannot be parsed makes
-            // Convert.ToSingle throw instead of setting the error.
-            if (Convert.ToSingle(cee72ddb5e359bf5df49271a2969d55a6.Text) > 100 || Convert.ToSingle(cee72ddb5e359bf5df49271a2969d55a6.Text) < 0)
+            // Accepts values from 0 to 100 inclusive. Text that cannot be parsed also sets the
+            // error.
+            float pargre;
+            if (!float.TryParse(cee72ddb5e359bf5df49271a2969d55a6.Text, out pargre) || pargre > 100 || pargre < 0)
             {
                 cca3867e04872cbc1c632f57e268395ea.SetError(cee72ddb5e359bf5df49271a2969d55a6, IRC.Require);
                 cee72ddb5e359bf5df49271a2969d55a6.Focus();
+                if (e is System.ComponentModel.CancelEventArgs)
+                    ((System.ComponentModel.CancelEventArgs)e).Cancel = true;
             }
             else
             {

@@ -232,7 +232,7 @@ namespace FentaTec
                 {
                     itemImage.Save(this.imageStream, itemImage.RawFormat);
                 }
-                this.picItem.Image = Image.FromStream(this.imageStream);
+                this.picItem.Image = Image.FromStream(new MemoryStream(this.imageStream.ToArray()));
                 this.imageStream.Close();
                 }
                 catch

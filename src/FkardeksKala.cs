@@ -37,7 +37,7 @@ namespace FentaTec
             lblVahedPoli.Text = Cvariables._VahedPoli;
 
             pnlData.Visible = Cdefine._PreventPrint == 1;
-            pnlBlank.Visible = Cdefine._VahedPoli == 1;
+            pnlBlank.Visible = Cdefine._PreventPrint != 1;
 
             pnlBlank.BackgroundImage = Properties.Resources.blankKardeks;
             pnlBlank.BackgroundImageLayout = ImageLayout.Stretch;

@@ -87,7 +87,7 @@ namespace FentaTec {
 			txtto.Text=Result[2].ToString();
 			txtfrom.Text=Result[1].ToString();
 			IDMoeenSelect=IDNafar;
-			cmbMoeen.SelectedValue=DB.KEY("id in(select head_id from pns where person_id="+IDMoeenSelect);
+			cmbMoeen.SelectedValue=DB.KEY("SELECT ID FROM Ash_People WHERE id in(select head_id from pns where person_id="+IDMoeenSelect+")");
 			cmbMoeen.Enabled=!ProjectModel.CallConfig.isErsal;
 		}
 		void FmoeinFrosh_Load(object sender, EventArgs e) {
@@ -108,7 +108,7 @@ namespace FentaTec {
 
 		void cmbMoeen_SelectedIndexChanged(object sender, EventArgs e) {
 			try {
-				string[] MOeen = DB.KEY2("SELECT top 1 id,Nam,base  FROM Ash_People WHERE  ID =" +cmbMoeen.Text.Replace("'", "''") + "' order by Meghdar");
+				string[] MOeen = DB.KEY2("SELECT top 1 id,Nam,base  FROM Ash_People WHERE  Nam = '" +cmbMoeen.Text.Replace("'", "''") + "' order by Meghdar");
 				if(MOeen==null||MOeen.Length<3)
 					return;
 				IDMoeenSelect = MOeen[0];
@@ -162,7 +162,7 @@ namespace FentaTec {
 		}
 
 		void DataGV_CellClick(object sender, DataGridViewCellEventArgs e) {
-			if(e.ColumnIndex==11) {
+			if(e.RowIndex>=0) {
 				string rowType = DataGV.CurrentRow.Cells[8].Value.ToString();
 				if(rowType=="typekala") {
 					string ids = DataGV.CurrentRow.Cells[9].Value.ToString();
@@ -222,13 +222,13 @@ namespace FentaTec {
 							DB.MyDictionary.Add("ShomareSanad", SHomareSanad);
 							DB.MyDictionary.Add("SHarh", Sharh);
 							DB.MyDictionary.Add("Bed", bed);
-							DB.MyDictionary.Add("Bes", cmbMoeen.Text);
+							DB.MyDictionary.Add("Bes", IDMoeenSelect);
 							DB.MyDictionary.Add("Moein", MojodiHesablbl.Text);
 							DB.Insert("HESABMOSHTARI_MOINTAHLILFREE", false);
 						}
 						Cvariables._ReportQuery = @"
 				SELECT Ash_People.Nam as Moein,Moein_Free.*
-				FROM Ash_People INNER JOIN Moein_Free ON Ash_People.ID = Moein_Free.Bes
+				FROM Ash_People INNER JOIN HESABMOSHTARI_MOINTAHLILFREE AS Moein_Free ON Ash_People.ID = Moein_Free.Bes
 				ORDER BY Tarikh ASC
 				";
 						Cvariables._ReportTable = "Moein_Free";
@@ -341,7 +341,7 @@ AND Yeartakhfif=@yeartakhfif AND  ID_Foroshandeh=@idfroshandeh AND ID_Moein=@idm
 					}
 				}
 				#endregion
-				double MablaghAvalIsDars3 = Convert.ToDouble(Vaziat) +MablaghAval-MablaghAvalIsDars;
+				double MablaghAvalIsDars3 = MojodiHesab +MablaghAval-MablaghAvalIsDars;
 				if(MablaghAvalIsDars3>(0))
 					bed=MablaghAvalIsDars3;
 				else if(MablaghAvalIsDars3<(0))

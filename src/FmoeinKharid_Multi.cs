@@ -54,7 +54,7 @@ namespace FentaTec
             // At least one item must be selected, because this strips the trailing comma left by
             // the loop above. With an empty list, Length - 1 is -1 and Remove throws.
             TafList = TafList.Remove(TafList.Length - 1, 1);
-            string[] TafMoein = DB.KEY2(@"select * from moeen where tafsilid in (" + TafList);
+            string[] TafMoein = DB.KEY2(@"select * from moeen where tafsilid in (" + TafList + ")");
             txt_jamemoeen.Text = TafMoein[0].ToString();
             this.canBe= TafMoein[1].ToString();
             // bedBes holds the raw total before txt_jamemoeen is overwritten with its formatted
@@ -175,7 +175,9 @@ namespace FentaTec
                 string sharh = "سند شماره " + values[1].ToString();
                 string bedValue = values[2].ToString();
                 if (bedValue == "") bedValue = "0";
-                string mande = (Convert.ToDouble(values[3].ToString()) - Convert.ToDouble(bedValue)).ToString();
+                string besValue = values[3].ToString();
+                if (besValue == "") besValue = "0";
+                string mande = (Convert.ToDouble(besValue) - Convert.ToDouble(bedValue)).ToString();
 
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("date", date);
@@ -384,7 +386,8 @@ namespace FentaTec
 
         private void Btn_RenewList_Click(object sender, EventArgs e)
         {
-            BringMoein();
+            if (Cvariables.TatafListSorat.Count > 0)
+                BringMoein();
         }
 
         protected override void Dispose(bool disposing)

@@ -91,9 +91,9 @@ namespace FentaTec
             dgv.Columns[4].Width = 100;
             dgv.Columns[5].Width = 100;
 
-            // The remaining width is the grid width minus 1300 and a 50 px margin; with the 1300
-            // px design width this is negative, which DataGridView rejects.
-            int mande = dgv.Width - 1300 - 50;
+            // The remaining width is the grid width minus the 900 px of the columns above and a
+            // 50 px margin.
+            int mande = dgv.Width - 900 - 50;
             dgv.Columns[6].Width = mande;
         }
 
@@ -130,9 +130,9 @@ namespace FentaTec
             double AzNum = 0;
             string CD = "";
 
-            // Column 3 is zeroed on every branch, so the running total in the next loop always
-            // stays at 0 whatever amounts the statement holds; only the row label in column 2 and
-            // the green colour differ by status.
+            // Column 3 takes the amount from column 4 on unmarked rows and 0 on marked rows, and
+            // the next loop turns it into a running total; the row label in column 2 and the green
+            // colour also differ by status.
             for (int j = 0; j < dgv.Rows.Count; j += 1)
             {
                 // Cell values are read with Value.ToString(), so any null cell in columns 4 to 8
@@ -159,7 +159,7 @@ namespace FentaTec
                 }
                 else
                 {
-                    dgv.Rows[j].Cells[3].Value = "0";
+                    dgv.Rows[j].Cells[3].Value = dgv.Rows[j].Cells[4].Value.ToString() == "" ? "0" : dgv.Rows[j].Cells[4].Value.ToString();
                     if (dgv.Rows[j].Cells[4].Value.ToString() == "") dgv.Rows[j].Cells[4].Value = "";
                     else dgv.Rows[j].Cells[2].Value = "فاک.ش : " + CD;
                 }
@@ -169,10 +169,9 @@ namespace FentaTec
             {
                 Mande = dgv.Rows[j].Cells[4].Value.ToString();
                 AzNum += System.Convert.ToDouble(dgv.Rows[j].Cells[3].Value.ToString());
-                // The running total is written back as text with the address appended, so after
-                // this loop column 3 is no longer numeric and a second pass over it would fail to
-                // parse.
-                dgv.Rows[j].Cells[3].Value = AzNum.ToString() + " " + address;
+                // The running total is written back as text, replacing the row amount in
+                // column 3.
+                dgv.Rows[j].Cells[3].Value = AzNum.ToString();
             }
         }
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -283,7 +282,7 @@ namespace FentaTec
                 }
                 else
                 {
-                    dgv.Rows[j].Cells[3].Value = "0";
+                    dgv.Rows[j].Cells[3].Value = dgv.Rows[j].Cells[4].Value.ToString() == "" ? "0" : dgv.Rows[j].Cells[4].Value.ToString();
                     if (dgv.Rows[j].Cells[4].Value.ToString() == "") dgv.Rows[j].Cells[4].Value = "";
                     else dgv.Rows[j].Cells[2].Value = "فاک.ش : " + CD;
                 }
@@ -293,7 +292,7 @@ namespace FentaTec
             {
                 Mande = dgv.Rows[j].Cells[4].Value.ToString();
                 AzNum += System.Convert.ToDouble(dgv.Rows[j].Cells[3].Value.ToString());
-                dgv.Rows[j].Cells[3].Value = AzNum.ToString() + " " + address;
+                dgv.Rows[j].Cells[3].Value = AzNum.ToString();
             }
         }
 

@@ -914,10 +914,11 @@ namespace FentaTec
 
             try
             {
-                // The reset and the Insert share one try. The Insert adds a new settlement row on
-                // every run where the reset succeeds.
+                // The reset and the Insert share one try. The Insert adds the settlement row only
+                // when no such row exists yet.
                 query = "update [payment_selefpay] set toman = 0,riyal = 0;";
                 DB.ExecuteNonQueryUpdateJustForUpdate(query);
+                DataTable existing = DB.GetDataTable("SELECT [moshtari] FROM [payment_selefpay] WHERE [moshtari] = @p0 AND [type] = @p1 AND [reftype] = @p2", "SELEFPAY", "BED", "PAY");
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("controled", "0");
                 DB.MyDictionary.Add("is_wallet", "0");
@@ -930,7 +931,10 @@ namespace FentaTec
                 DB.MyDictionary.Add("type", value);
                 value = "PAY";
                 DB.MyDictionary.Add("reftype", value);
-                DB.Insert("payment_selefpay", true);
+                if (existing.Rows.Count == 0)
+                {
+                    DB.Insert("payment_selefpay", true);
+                }
             }
             catch
             {
@@ -1231,6 +1235,26 @@ namespace FentaTec
 
             try
             {
+                text = "ALTER TABLE [process] ADD [hesab_coding] NVARCHAR(255)";
+                DB.ExecuteNonQueryUpdateJustForUpdate(text);
+            }
+            catch
+            {
+
+            }
+
+            try
+            {
+                text = "ALTER TABLE [dariaft_kala] ADD [hesab_coding] NVARCHAR(255)";
+                DB.ExecuteNonQueryUpdateJustForUpdate(text);
+            }
+            catch
+            {
+
+            }
+
+            try
+            {
                 text = "delete from formul where type = 'pSelefpay'";
                 DB.ExecuteNonQueryUpdateJustForUpdate(text);
                 DB.MyDictionary.Clear();
@@ -1244,26 +1268,6 @@ namespace FentaTec
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("[hesab_coding]", codingKey);
                 DB.Update("dariaft_kala", "id", true);
-            }
-            catch
-            {
-
-            }
-
-            try
-            {
-                text = "ALTER TABLE [process] ADD [hesab_coding] NVARCHAR(255)";
-                DB.ExecuteNonQueryUpdateJustForUpdate(text);
-            }
-            catch
-            {
-
-            }
-
-            try
-            {
-                text = "ALTER TABLE [dariaft_kala] ADD [hesab_coding] NVARCHAR(255)";
-                DB.ExecuteNonQueryUpdateJustForUpdate(text);
             }
             catch
             {

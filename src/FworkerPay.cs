@@ -114,8 +114,8 @@ namespace FentaTec
                     try
                     {
                         string[] exa = DB.KEY2("select * from salepayment where salepaymentid  =" + bankCheck);
-                        txtCheckNO.Text = exa[3].ToString();
-                        comboBank.Text = exa[4].ToString();
+                        txtCheckNO.Text = exa[2].ToString();
+                        comboBank.Text = exa[3].ToString();
                         txtNameAccount.Text = exa[5].ToString();
                         txtDate2.Text = exa[6].ToString();
                     }
@@ -299,6 +299,7 @@ namespace FentaTec
                     DB.MyDictionary.Add("salepaymentid", "0");
                     DB.MyDictionary.Add("mode", "");
                     DB.Update("salepayment", "CO=" + myKey, false);
+                    if (!checkSelected) Cvariables.IdchekFroshi = myKey;
                     checkSelected = true;
                 }
                 else

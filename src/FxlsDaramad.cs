@@ -88,6 +88,7 @@ namespace FentaTec
             // The file is read on a worker thread to keep the form responsive. The counters and
             // error list are only read after the await, so they are not touched from two threads
             // at once.
+            btnShowFile.Enabled = false;
             await Task.Run(() =>
             {
                 try
@@ -197,11 +198,12 @@ namespace FentaTec
                                             string transKeyCacheKey = $"{cardKey}-{tracking}";
                                             if (!transKeyCache.TryGetValue(transKeyCacheKey, out transKey))
                                             {
-                                                string check = DB.KEY($"ax_CardTrans where CardKey='{tracking.Replace("'", "''")}' and TransactionNo='{cardKey.Replace("'", "''")}'");
+                                                string check = DB.KEY($"ax_CardTrans where CardKey='{cardKey.Replace("'", "''")}' and TransactionNo='{tracking.Replace("'", "''")}'");
                                                 if (check == "0")
                                                 {
                                                     DB.MyDictionary.Clear();
                                                     DB.MyDictionary.Add("CardNo", tracking);
+                                                    DB.MyDictionary.Add("TransactionNo", tracking);
                                                     DB.MyDictionary.Add("CardKey", cardKey);
                                                     DB.Insert("ax_CardTrans", false);
                                                     transKey = DB.KEY("MAX(rowid)");
@@ -256,6 +258,7 @@ namespace FentaTec
                 }
             });
 
+            btnShowFile.Enabled = true;
             // This dialog is modal. The summary and the log appear only after it closes.
             new FPayamAdd().ShowDialog();
             // نمایش نتیجه و خطاها

@@ -67,7 +67,7 @@ namespace FentaTec
 			persianButton4.Location = new System.Drawing.Point(8, 6);
 			persianButton4.Name = "persianButton4";
 			persianButton4.Rounding = 70;
-			persianButton4.ShortcutKey = System.Windows.Forms.Keys.F8;
+			persianButton4.ShortcutKey = System.Windows.Forms.Keys.None;
 			persianButton4.ShortcutText = "";
 			persianButton4.Size = new System.Drawing.Size(113, 30);
 			persianButton4.TabIndex = 25;

@@ -167,7 +167,7 @@ namespace FentaTec
 										if (existedTNV == "0")
 										{
 											DB.MyDictionary.Clear();
-											DB.MyDictionary.Add("name", FEML); DB.MyDictionary.Add("bar", "trl");
+											DB.MyDictionary.Add("name", FEML); DB.MyDictionary.Add("bar", "1");
 											DB.Insert("TNVdet", false);
 											// The new code is taken as the highest cod after the
 											// insert, which relies on no other insert into TNVdet
@@ -195,10 +195,10 @@ namespace FentaTec
 											if (existedroo == "0")
 											{
 												DB.MyDictionary.Clear();
-												DB.MyDictionary.Add("name", FCODEM); DB.MyDictionary.Add("codt", FTNV);
+												DB.MyDictionary.Add("codr", FCODEM); DB.MyDictionary.Add("codt", FTNV);
 												DB.Insert("TNVroo", false);
 												FROD = DB.KEY(
-													"select cod from TNVroo where cod=@@@");
+													$"select cod from TNVroo where codr='{FCODEM.Replace("'", "''")}' and codt={FTNV}");
 											}
 											else
 											{

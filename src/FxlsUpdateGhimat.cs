@@ -182,7 +182,7 @@ namespace FentaTec
             openFileDialog.Filter = "Xls Files|*.xlsx;*.xls";
             openFileDialog.Title = "انتحاب فایل اطلاعات";
             if (openFileDialog.ShowDialog() != DialogResult.OK) return;
-            new iPayam("بروزآوری نام اتاق از طریق کد مالک", "پس از تائید انجام عزملیت هیچ امکان برگشت وجود ندارد", "برای تائید دکمه ی انجام عملیات را کلیک کنید", "کلیک کنید برای انجام عملیات").ShowDialog();
+            if (new iPayam("بروزآوری نام اتاق از طریق کد مالک", "پس از تائید انجام عزملیت هیچ امکان برگشت وجود ندارد", "برای تائید دکمه ی انجام عملیات را کلیک کنید", "کلیک کنید برای انجام عملیات").ShowDialog() != DialogResult.OK) return;
 
             // The backup is taken before any row is written, because the confirmation text warns
             // that the update cannot be undone.
@@ -190,6 +190,7 @@ namespace FentaTec
 
             int successCount = 0, errorCount = 0, rowIndex = 0;
             List<string> errorMsg = new List<string>();
+            btnImport.Enabled = false;
             await Task.Run(() =>
             {
                 try
@@ -322,6 +323,7 @@ namespace FentaTec
                 }
 
             });
+            btnImport.Enabled = true;
 
 
             if (errorMsg.Count > 0)

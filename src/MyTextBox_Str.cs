@@ -13,6 +13,7 @@ namespace FentaTec
 		private static extern bool RedrawWindow(global::System.IntPtr hWnd, global::System.IntPtr rectUpdate, global::System.IntPtr hrgnUpdate, uint flags);
 
 		private global::System.Drawing.Color _borderColor;
+		private bool _borderColorSet;
 		private bool _flag;
 		public bool _AutoComplate;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -51,6 +52,7 @@ namespace FentaTec
 			set
 			{
 				this._borderColor = value;
+				this._borderColorSet = true;
 				RedrawWindow(this.Handle, global::System.IntPtr.Zero, global::System.IntPtr.Zero, (uint)A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(274292));
 			}
 		}
@@ -248,10 +250,12 @@ namespace FentaTec
 
 #pragma warning restore
 			}
-			// This runs on every layout pass and writes the field directly. A colour set through
-			// BorderColor therefore lasts only until the next layout, and no redraw is requested
-			// here.
-			this._borderColor = global::System.Drawing.Color.Silver;
+			// This writes the field directly until a colour is set through BorderColor, which is
+			// then kept across layouts. No redraw is requested here.
+			if (!this._borderColorSet)
+			{
+				this._borderColor = global::System.Drawing.Color.Silver;
+			}
 		}
 
 		protected override void InitLayout()

@@ -33,7 +33,8 @@ namespace FentaTec
         }
         private void btnGenerateData_Click(object sender, EventArgs e)
         {
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -50,7 +51,7 @@ namespace FentaTec
         /// </summary>
         private void GenerateData()
         {
-            panel2.Controls.Clear();
+            Invoke((MethodInvoker)(() => panel2.Controls.Clear()));
 
             var chart = new Chart
             {
@@ -96,7 +97,7 @@ namespace FentaTec
                     case "9": sdateValue = year + "/09/01"; edateValue = year + "/09/30"; break;
                     case "10": sdateValue = year + "/10/01"; edateValue = year + "/10/30"; break;
                     case "11": sdateValue = year + "/11/01"; edateValue = year + "/11/30"; break;
-                    case "12": sdateValue = year + "/12/01"; edateValue = year + "/12/29"; break;
+                    case "12": sdateValue = year + "/12/01"; edateValue = year + "/12/30"; break;
                 }
 
                 // Both bounds are inclusive, and the clause is appended after each query's own

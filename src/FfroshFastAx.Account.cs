@@ -18,10 +18,10 @@ namespace FentaTec
             // The passed value is selected in hesalst directly, not taken from the lookup row.
             hesalst.SelectedItem = tffs;
             doz = ss[A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(149628)].ToString();
-            crsh.Visible = (A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(149632) != 0) ? true : false;
+            crsh.Visible = A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(149632) != 0;
             croshpis.Text = "";
             btnpl.Focus();
-            dt = (A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(149636) != 0) ? true : false;
+            dt = A.cefd057f4c132ec132320284252c18e51.c783b0de62323e27b323b8c4cbdcb952c(149636) != 0;
         }
     }
 }

@@ -100,12 +100,12 @@ namespace FentaTec
 
                 txtAmount.Text = mydata[0].ToString();
                 txtDate.Text = mydata[1].ToString();
-                cmbMode.SelectedItem = (object)mydata[2].ToString();
+                cmbMode.SelectedItem = mydata[2].ToString();
                 description.Text = mydata[3].ToString();
                 string bankCheck = mydata[7].ToString();
                 string ForeignID = mydata[4].ToString();
                 string amount = DB.KEY("select value from tbl_salaryRecords where idRecord =" + ForeignID);
-                cmbEntryType.SelectedItem = (object)amount;
+                cmbEntryType.SelectedItem = amount;
 
                 // Check details are loaded on a best-effort basis; if the linked salepayment row
                 // is missing, the check fields keep their defaults.
@@ -127,7 +127,7 @@ namespace FentaTec
                 textBoxMultiplierOfSalary.Text = mydata[6].ToString();
                 valueSalary.Text = mydata[10].ToString();
                 string stateSalaryLabour = mydata[11].ToString();
-                ComboTarafHesab.SelectedItem = (object)DB.KEY("select Name from suppliertbl where SUPPLIERID=" + stateSalaryLabour);
+                ComboTarafHesab.SelectedItem = DB.KEY("select Name from suppliertbl where SUPPLIERID=" + stateSalaryLabour);
                 display.Text = mydata[12].ToString();
 
 

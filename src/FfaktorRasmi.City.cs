@@ -11,14 +11,13 @@ namespace FentaTec
 {
     public partial class FfaktorRasmi : FInheritance
     {
-        private void SelectCity(string e)
+        private void SelectCity(string cityCode)
         {
-            string m = e;
             abox_city.Text = "";
             key = DB.KEY("UPDATE [dbo].[TBL_City] SET [use_key_single] = 1 WHERE "
-           + "[City_Code] = " + m);
-            abox_city.Text = m;
-            abox_city.SelectedItem = m;
+           + "[City_Code] = " + cityCode);
+            abox_city.Text = cityCode;
+            abox_city.SelectedItem = cityCode;
             Drag_Over(sender, this.e);
             Drag_Drog.Visible = _switch.IndexOf("telephone") != -1;
             attxt_find.Text = "";

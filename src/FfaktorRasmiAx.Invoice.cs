@@ -5,10 +5,8 @@ namespace FentaTec
 {
     public partial class FfaktorRasmiAx : FInheritance
     {
-        private void cfede2a250402f54c2922031c42f0398e(string e)
+        private void cfede2a250402f54c2922031c42f0398e(string factorKHarid)
         {
-            var factorKHarid = e;
-
             // Single quotes are doubled so the invoice number stays inside the SQL literal; a null
             // number becomes an empty pattern.
             var r = DB.KEY2("select * from Factorha where RadifFactor like '" + (factorKHarid ?? "").Replace("'", "''") + "'");

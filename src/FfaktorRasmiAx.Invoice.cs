@@ -5,7 +5,7 @@ namespace FentaTec
 {
     public partial class FfaktorRasmiAx : FInheritance
     {
-        private void cfede2a250402f54c2922031c42f0398e(string factorKHarid)
+        private void SelectInvoice(string factorKHarid)
         {
             // Single quotes are doubled so the invoice number stays inside the SQL literal; a null
             // number becomes an empty pattern.

@@ -12,7 +12,7 @@ namespace FentaTec
         /// list, sets panel visibility from the setting, then readies the entry box for the next
         /// item.
         /// </summary>
-        private void c1550ba211a02648b154eb314b0d6969e(string groupName)
+        private void SelectGroup(string groupName)
         {
             c599e72044b63a7d65f64c30b63e51503.Text = "";
             // Single quotes in the name are doubled so a name like O'Brien stays inside the N'...'

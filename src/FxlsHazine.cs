@@ -190,15 +190,14 @@ namespace FentaTec
 										string FRODTEM = $"{FTNV}_{FCODEM}";
 										if (!map2.TryGetValue(FRODTEM, out FROD))
 										{
-											string existedroo = DB.KEY(
-												$"select cod from TNVroo where codr='{FCODEM.Replace("'", "''")}' and codt={FTNV}");
+											string rooQuery = $"select cod from TNVroo where codr='{FCODEM.Replace("'", "''")}' and codt={FTNV}";
+											string existedroo = DB.KEY(rooQuery);
 											if (existedroo == "0")
 											{
 												DB.MyDictionary.Clear();
 												DB.MyDictionary.Add("codr", FCODEM); DB.MyDictionary.Add("codt", FTNV);
 												DB.Insert("TNVroo", false);
-												FROD = DB.KEY(
-													$"select cod from TNVroo where codr='{FCODEM.Replace("'", "''")}' and codt={FTNV}");
+												FROD = DB.KEY(rooQuery);
 											}
 											else
 											{

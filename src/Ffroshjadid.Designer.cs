@@ -123,7 +123,7 @@ namespace FentaTec
             this.btnUpdatePrices.Text = "بروزرسانی";
             this.dataGridView1.CellContentClick += new DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
             this.dataGridView1.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellMouseDown);
-            this.dataGridView1.CellMouseEnter += new DataGridViewCellEventHandler(this.dataGridView1_CellMouseEnter);
+            this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellMouseEnter);
             this.dataGridView1.DoubleClick += new EventHandler(this.dataGridView1_DoubleClick);
             this.cb_hesabfactor.TextChanged += new EventHandler(this.cb_hesabfactor_TextChanged);
             this.button_save.Click += new EventHandler(this.button_save_Click);

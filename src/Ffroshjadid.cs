@@ -74,8 +74,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Merely moving the mouse into a cell opens the line editor as a modal dialog for that
-        /// row's barcode. The grid position is saved first so it can be restored afterwards.
+        /// A double click on a line opens the line editor as a modal dialog for that row's
+        /// barcode. The grid position is saved first so it can be restored afterwards.
         /// </summary>
         private void dataGridView1_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {

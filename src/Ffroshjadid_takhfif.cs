@@ -47,7 +47,7 @@ namespace FentaTec
 
                 if (m.ColumnIndex == 10)
                 {
-                    var h = c271ff23a24ca3b14664af791fdbc0b37.CurrentRow.Cells[1].Value.ToString();
+                    var h = c271ff23a24ca3b14664af791fdbc0b37.CurrentRow.Cells[0].Value.ToString();
                     var hesabid = DB.KEY($"select hesabid from khtfahid where id={h}");
                     if (hesabid != "0") MessageBox.Show(CTextHelper.FixIncomeText(hesabid), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

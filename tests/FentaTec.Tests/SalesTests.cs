@@ -44,6 +44,21 @@ namespace FentaTec.Tests
             Assert.Equal("چک|1", DB.KEY("SELECT CONCAT(ravesh, '|', moshtarikid) FROM khtfactorha WHERE id=1"));
             Assert.Equal("چک", ravesh);
             Assert.Equal("تحویل فوری", tozihat);
+
+            // A line's info shows the account of that line (its id is the first cell).
+            DB.Execute("INSERT INTO khtfahid (id, hesabid, factorid) VALUES (901, '902', 1), (902, '0', 1)");
+            var info = Ui.Scenario(() =>
+            {
+                var lines = new Ffroshjadid_takhfif();
+                lines.Show();
+                Ui.Field<Control>(lines, "c08928ed5cd87b7030b07c9be9e2b7a26").Text = "1";
+                Ui.Call(lines, "populateitems");
+                var grid = Ui.Field<DataGridView>(lines, "c271ff23a24ca3b14664af791fdbc0b37");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "901").Cells[0];
+                Ui.Call(lines, "dataGridView1_Click", lines, new DataGridViewCellEventArgs(10, 0));
+                lines.Close();
+            });
+            Assert.Single(info);
         }
 
         [Fact]
@@ -58,6 +73,7 @@ namespace FentaTec.Tests
             DB.Execute("INSERT INTO tblhesabtafsili (ParentCode, ShomareHesabTafsili) VALUES (10, 501)");
             DB.Execute("INSERT INTO TblHesabDetail (Code, Onvan) VALUES (501, 'علی \"رضایی\"')");
             string title = null;
+            bool hover = false, editor = false;
             // The line screen's own load runs hidden SQL; its error is not this job's.
             Application.ThreadException += (s, e) => { };
             var messages = Ui.Scenario(() =>
@@ -78,8 +94,19 @@ namespace FentaTec.Tests
                 DB.Execute("INSERT INTO TblKalaFrosh (Shomare, NameKala) VALUES (77, 'کالا')");
                 Ui.Call(f, "dataGridShow");
                 Ui.Call(f, "dataGridView1_CellContentClick", f, new DataGridViewCellEventArgs(21, -1));
+                // Passing the pointer over a line opens nothing; a double click opens its editor over its backdrop.
+                EventHandler seen = (s, e) => editor |= Application.OpenForms.OfType<FBlakUi>().Any();
+                Application.Idle += seen;
+                var grid = Ui.Field<DataGridView>(f, "dataGridView1");
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Ui.Call(grid, "OnCellMouseEnter", new DataGridViewCellEventArgs(1, 0));
+                hover = editor;
+                Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                Application.Idle -= seen;
                 f.Close();
             }, true, typeof(FfroshjadidAx));
+            Assert.False(hover);
+            Assert.True(editor);
             Assert.Equal(2, messages.Count);
             Assert.Equal("صورت حساب علی \"رضایی\"", title);
             Assert.Equal("1", DB.KEY("SELECT COUNT(*) FROM TblHesabFactor"));

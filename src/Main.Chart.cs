@@ -114,7 +114,7 @@ namespace FentaTec
                 daramad = (Convert.ToDouble(daramad) + raghami_Kharid + raghami_Kharid2).ToString();
             }
 
-            List<string> objs = DB.AddToList("select tmp_Faktorhead_ReshteParam from tmp_faktorhead" + where);
+            List<string> objs = DB.AddToList("select distinct tmp_Faktorhead_ReshteParam from tmp_faktorhead" + where);
             this.c733468525d6eab8c8f21f67312b024fa.Series.Add("Data");
             this.c733468525d6eab8c8f21f67312b024fa.Series["Data"].ChartType = SeriesChartType.Bar;
 
@@ -198,19 +198,18 @@ namespace FentaTec
             this.c733468525d6eab8c8f21f67312b024fa.Legends.Clear();
             ((System.Windows.Forms.DataVisualization.Charting.Series)this.c733468525d6eab8c8f21f67312b024fa.Series[0]).Font = new Font("Tahoma", 12F, FontStyle.Bold);
 
-            // showState stays "0" only when no row was added. In that case the chart is made
-            // visible and the placeholder images are set; the Visible settings are the reverse of
-            // what that state suggests, and they are left as written.
+            // showState stays "0" only when no row was added. In that case the chart is hidden
+            // and the placeholder images are set.
             if (showState == "0")
             {
-                this.c733468525d6eab8c8f21f67312b024fa.Visible = true;
+                this.c733468525d6eab8c8f21f67312b024fa.Visible = false;
                 c606df33c03c8bf46dab3a24e9532158c.BackgroundImage = Properties.Resources.Chart_mainpage;
                 cb84cde834c3b4ed25188510e8d585fb1.BackgroundImage = Properties.Resources.ChartDarsad_mainpage;
 
             }
             else
             {
-                this.c733468525d6eab8c8f21f67312b024fa.Visible = false;
+                this.c733468525d6eab8c8f21f67312b024fa.Visible = true;
                 c606df33c03c8bf46dab3a24e9532158c.BackgroundImage = null;
                 cb84cde834c3b4ed25188510e8d585fb1.BackgroundImage = null;
             }

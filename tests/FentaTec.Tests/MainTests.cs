@@ -94,6 +94,30 @@ namespace FentaTec.Tests
         }
 
         [Fact]
+        public void TheIncomeChartShowsEachCategoryOnceWithItsTotal()
+        {
+            DB.Execute("DELETE FROM TMP_FAKTORHEAD");
+            DB.Execute("DELETE FROM TblHesabFactor");
+            DB.Execute("DELETE FROM Reshte WHERE ReshteParam=71");
+            DB.Execute("INSERT INTO Reshte (ReshteParam, ReshteName) VALUES (71, 'خدمات')");
+            // The chart's period mode is never set, so its range is the empty date.
+            DB.Execute("INSERT INTO TMP_FAKTORHEAD (Kind, JalaliDate, tmp_Faktorhead_total, tmp_Faktorhead_ReshteParam) VALUES ('f7', '', 100, 71), ('f7', '', 50, 71)");
+            bool shown = false;
+            string[] rows = null;
+            Ui.Scenario(() =>
+            {
+                var main = new Main();
+                main.Show();
+                Ui.Call(main, "lDaramadChart_Click", main, EventArgs.Empty);
+                shown = Ui.Field<Control>(main, "c733468525d6eab8c8f21f67312b024fa").Visible;
+                rows = Ui.Field<Panel>(main, "cb84cde834c3b4ed25188510e8d585fb1").Controls.OfType<UC_ChartShow>().Select(u => u._Title + " " + u._Cost).ToArray();
+                main.Dispose();
+            });
+            Assert.True(shown);
+            Assert.Equal(new[] { "خدمات " + Caccounting.SeRaghami("150") }, rows);
+        }
+
+        [Fact]
         public void ThePreviousDayOnAFreshMainShowsThatDaysFiguresAndZeroForNone()
         {
             foreach (string t in new[] { "Cash", "TblHesabFactor", "Users_factors", "Users_factors_Detail", "Factor_Detail" })

@@ -267,8 +267,8 @@ public class FTarafChoose : FInheritance
 		lblHint.Text = "روی فایلهایی که  دکمه افزودن و حذف  باهم فعال می شوند دوبار کلیک کنید";
 		lblHint.TextAlign = ContentAlignment.TopRight;
 		pnlTop.BackColor = Color.FromArgb(94, 194, 136);
-		pnlTop.Controls.Add(btnConfirm);
-		pnlTop.Controls.Add(btnExit);
+		base.Controls.Add(btnConfirm);
+		base.Controls.Add(btnExit);
 		pnlTop.Dock = DockStyle.Top;
 		pnlTop.Location = new Point(0, 0);
 		pnlTop.Name = "panel2";
@@ -317,7 +317,7 @@ public class FTarafChoose : FInheritance
 		tbBalance.Text = ".";
 		base.AutoScaleDimensions = new SizeF(6f, 13f);
 		base.AutoScaleMode = AutoScaleMode.Font;
-		base.ClientSize = new Size(834, 238);
+		base.ClientSize = new Size(834, 303);
 		base.Controls.Add(tbBalance);
 		base.Controls.Add(lblHeader);
 		base.Controls.Add(pnlTop);

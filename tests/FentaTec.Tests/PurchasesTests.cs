@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +41,20 @@ namespace FentaTec.Tests
             Assert.Equal("12", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9101 AND AnbarId=@p0", anbar));
             Assert.Equal("4", DB.KEY("SELECT CountMojodi FROM tbl_MojodiAnbar WHERE KalaId=9102 AND AnbarId=@p0", anbar));
             Assert.Equal("12", DB.KEY("SELECT PriceKharid FROM tbl_Kala WHERE KalaId=9101"));
+        }
+
+        [Fact]
+        public void TheLedgersPartyChooserShowsItsButtonsInsideTheWindow()
+        {
+            // The ledger gives the chooser a new list, then opens it.
+            Cvariables.TatafListSorat = new System.Collections.Generic.List<string>();
+            var f = new FTarafChoose();
+            // A button shows only where each of its containers, up to the window, holds it.
+            string[] hidden = new[] { "btnConfirm", "btnExit", "btnAddToList" }.Select(n => Ui.Field<Control>(f, n))
+                .Where(b => { for (Control c = b; c != f; c = c.Parent) if (!c.Parent.ClientRectangle.Contains(c.Bounds)) return true; return false; })
+                .Select(b => b.Text).ToArray();
+            f.Dispose();
+            Assert.Empty(hidden);
         }
 
         [Fact]

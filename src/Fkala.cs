@@ -107,8 +107,8 @@ namespace FentaTec
 
         private void LoadGridGroup()
         {
-            string qry = "select Nam, Code, CodeM, MojodiKol, MalTedad, KharidKol, MalTedad - KharidKol as Diff, Pdt, convert(nvarchar,BHA)+'|'+convert(nvarchar,BHB)+'|'+convert(nvarchar,BHC)+'|'+convert(nvarchar,BHD)+'|'+convert(nvarchar,BHE)+'|'+convert(nvarchar,BHF) from Kala order by Nam ";
-            DB.ShowData(qry, dgrd, "Pdt", 0);
+            string qry = "select Code as clmnGroupCode, Nam as clmnGroupName, (select count(*) from Kala where gorohKala = AnbarList.Code) as clmnGroupCount from AnbarList";
+            DB.ShowData(qry, dgrd, "Nam", 0);
         }
 
         private void load_grid(string where = "")

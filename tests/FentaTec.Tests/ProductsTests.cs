@@ -133,13 +133,17 @@ namespace FentaTec.Tests
             DB.Execute("INSERT INTO tbl_KharidSatr (FactorId, KalaId, AnbarName, Count, Price) VALUES (2, 9102, 'انبار دوم', 4, 10)");
             try
             {
-                string[] offered = null, rows = null;
+                string[] offered = null, rows = null, groups = null;
                 Ui.Scenario(() =>
                 {
                     var warehouse = new Fgrohkala();
                     warehouse.Show();
                     Ui.Field<MyTextBox_Str>(warehouse, "txtName").Text = "انبار دوم";
                     Ui.Call(warehouse, "btnSave_Click", warehouse, EventArgs.Empty);
+                    var goods = new Fkala();
+                    goods.Show();
+                    groups = Ui.Field<DataGridView>(goods, "dgrd").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + "").ToArray();
+                    goods.Close();
                     var buy = new Fkharid();
                     offered = ((DataGridViewComboBoxColumn)Ui.Field<DataGridView>(buy, "dgrdLines").Columns["colAnbar"]).Items.Cast<string>().ToArray();
                     buy.Dispose();
@@ -151,6 +155,7 @@ namespace FentaTec.Tests
                         .Select(r => r.Cells["col24uyh98yh0ijhguy7y"].Value + " " + r.Cells["col09i8u9ilksdfjoijsdfoy"].Value).ToArray();
                     stock.Close();
                 });
+                Assert.Contains("انبار دوم", groups);
                 Assert.Contains("انبار دوم", offered);
                 Assert.Equal(new[] { "9102 4" }, rows.Select(r => r.Trim()).ToArray());
             }

@@ -175,7 +175,9 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Inserts the new hesabdari row. The new id is read back as MAX(ID_faktor).
+        /// Inserts the new hesabdari row. The new id is read back as the largest ID_faktor among
+        /// the rows that hold the values just inserted, so a row another client adds meanwhile is
+        /// not taken.
         /// </summary>
         static string mdGenerateTransactionCode(string EsterPhone,  string FishNo, string Date, string DatePardakht)
         {
@@ -194,7 +196,7 @@ namespace FentaTec
             DB.MyDictionary.Add("MoeinName", true);
             DB.MyDictionary.Add("ref_moadian", "");
             DB.Insert("hesabdari", true);
-            string NewID = DB.KEY("select MAX(ID_faktor) as MAXID from hesabdari");
+            string NewID = DB.KEY("select MAX(ID_faktor) as MAXID from hesabdari where ShomarehFaktor=@p0 and ID_taraf=@p1 and TarikhFaktor=@p2 and TarikhArzeshPardakht=@p3", EsterPhone, FishNo, Date, DatePardakht);
             return NewID;
 
             

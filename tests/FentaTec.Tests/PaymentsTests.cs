@@ -104,7 +104,11 @@ namespace FentaTec.Tests
                     Cvariables._ModianIP = tax.Url;
                     // The customer's balance is kept (then its linked-account lookup runs a hidden key).
                     Cvariables._ModianToken = "tok";
+                    // Another client records a document while the cancelling row's save is reported.
+                    var other = new OtherClient();
+                    Application.AddMessageFilter(other);
                     Ebtal.BatelAsync(id);
+                    Application.RemoveMessageFilter(other);
                     Assert.True(until(() => DB.KEY("SELECT COUNT(*) FROM Moshtari WHERE IDMoshtari='C78'") == "1"));
                     WindowsFormsSynchronizationContext.AutoInstall = true;
                 });
@@ -112,12 +116,27 @@ namespace FentaTec.Tests
                 Assert.Equal("T1000009", tax.Accepted.Single().irtaxid);
             }
             DataTable dt = DB.GetDataTable("SELECT ID_faktor, ref_moadian, Tax_ID, ShomarehFaktor, ID_taraf FROM hesabdari ORDER BY ID_faktor");
-            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(3, dt.Rows.Count);
             Assert.StartsWith("شماره مالیاتی:  T1", dt.Rows[0][1].ToString());
             Assert.Equal("ابطال فاکتور " + id, dt.Rows[1][1].ToString());
             Assert.Equal("C78", dt.Rows[1][3].ToString());
             Assert.Equal(id, dt.Rows[1][4].ToString());
+            Assert.Equal("D5|", dt.Rows[2][3] + "|" + dt.Rows[2][1]);
             Assert.Equal("True", DB.KEY("SELECT MojodiSahamTir FROM m_nerkh WHERE ID_faktor=@p0", id));
+        }
+
+        private class OtherClient : IMessageFilter
+        {
+            private bool done;
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (!done && Application.OpenForms.OfType<FPayamAdd>().Any())
+                {
+                    done = true;
+                    DB.Execute("INSERT INTO hesabdari (ShomarehFaktor, ID_taraf) VALUES ('D5', '0')");
+                }
+                return false;
+            }
         }
 
         private class PostTo : System.Threading.SynchronizationContext

@@ -117,10 +117,10 @@ namespace FentaTec
                         {
                             using (OleDbDataReader reader = cmd.ExecuteReader())
                             {
-                                // The buffer holds 14 slots because the reads below go up to index
-                                // 13. GetValues fills only as many slots as the sheet has columns.
-                                // With fewer columns, the extra slots keep values left over from
-                                // an earlier row.
+                                // The buffer holds 14 slots, more than the 12 template columns
+                                // read below. GetValues fills only as many slots as the sheet has
+                                // columns. With fewer columns, the extra slots keep values left
+                                // over from an earlier row.
                                 object[] values = new object[14];
                                 Dictionary<string, string> cardKeyCache = new Dictionary<string, string>();
                                 Dictionary<string, string> transKeyCache = new Dictionary<string, string>();
@@ -132,8 +132,9 @@ namespace FentaTec
                                     // and logged while the import goes on with the next row.
                                     try
                                     {
-                                        // Columns are read by position, not by header name. Index
-                                        // 1, 11 and 12 are skipped. Changing the sheet's column
+                                        // Columns are read by position, not by header name, in the
+                                        // order of the template this form makes; index 7 (the
+                                        // transaction type) is skipped. Changing the sheet's column
                                         // order changes which value reaches which field.
                                         reader.GetValues(values);
                                         string card = Ccommon.PersianNormalizeString(values[0]?.ToString());
@@ -144,19 +145,19 @@ namespace FentaTec
                                             continue;
                                         }
 
-                                        string tracking = Ccommon.PersianNormalizeString(values[2]?.ToString());
-                                        string terminal = Ccommon.PersianNormalizeString(values[3]?.ToString());
+                                        string tracking = Ccommon.PersianNormalizeString(values[9]?.ToString());
+                                        string terminal = Ccommon.PersianNormalizeString(values[10]?.ToString());
                                         // Amounts pass through GetSafeDouble, so an empty or
                                         // unreadable cell is stored as 0 and the row is not
                                         // reported as an error.
-                                        string income = GetSafeDouble(values[4]?.ToString()).ToString();
-                                        string expense = GetSafeDouble(values[5]?.ToString()).ToString();
+                                        string income = GetSafeDouble(values[5]?.ToString()).ToString();
+                                        string expense = GetSafeDouble(values[4]?.ToString()).ToString();
                                         string balance = GetSafeDouble(values[6]?.ToString()).ToString();
-                                        string description = Ccommon.PersianNormalizeString(values[7]?.ToString());
-                                        string date = Ccommon.NormalizeShamsiDate(values[8]?.ToString());
-                                        string time = Ccommon.NormalizeTime(values[9]?.ToString());
-                                        string iban = Ccommon.PersianNormalizeString(values[10]?.ToString());
-                                        string status = Ccommon.PersianNormalizeString(values[13]?.ToString());
+                                        string description = Ccommon.PersianNormalizeString(values[8]?.ToString());
+                                        string date = Ccommon.NormalizeShamsiDate(values[2]?.ToString());
+                                        string time = Ccommon.NormalizeTime(values[3]?.ToString());
+                                        string iban = Ccommon.PersianNormalizeString(values[1]?.ToString());
+                                        string status = Ccommon.PersianNormalizeString(values[11]?.ToString());
 
                                         // The card cache keeps each card number to one database
                                         // lookup or insert per import. Without it, a card repeated

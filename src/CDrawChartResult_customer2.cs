@@ -31,12 +31,12 @@ namespace FentaTec
             // runs. FieldName is placed into the SQL text as given. The two ? markers are OLE DB
             // positional parameters, so the from date must be added before the to date.
             string query =
-                "SELECT TOP " + int.Parse(TedadKala) + " [" + FieldName + "], SUM([" + FieldName + "]) AS Sum_" + FieldName + " " +
+                "SELECT TOP " + int.Parse(TedadKala) + " [Name], SUM([" + FieldName + "]) AS Sum_" + FieldName + " " +
                 "FROM factor " +
                 "WHERE Checked = true " +
                 " AND DateSh >= ? " +
                 " AND DateSh <= ? " +
-                "GROUP BY [" + FieldName + "] " +
+                "GROUP BY [Name] " +
                 "ORDER BY Sum_" + FieldName + " DESC";
             DataTable dt = new DataTable();
             using (OleDbConnection con = new OleDbConnection(Cvariables.ConnectionString))
@@ -48,7 +48,7 @@ namespace FentaTec
                 da.SelectCommand.Parameters.AddWithValue("@DateTo", _DateTo ?? "");
                 da.Fill(dt);
             }
-            CChartTmpl.DrawBar(chart1, dt, "Name", FieldName, ChartTitle, textFieldName);
+            CChartTmpl.DrawBar(chart1, dt, "Name", "Sum_" + FieldName, ChartTitle, textFieldName);
             // With no rows, the bar chart is replaced by a single grey "no data" title.
             if (dt.Rows.Count == 0)
             {
@@ -69,12 +69,12 @@ namespace FentaTec
                 // Same query without TOP, so the pie and legend cover all groups rather than only
                 // the top N.
                 string query2 =
-                    "SELECT [" + FieldName + "], SUM([" + FieldName + "]) AS Sum_" + FieldName + " " +
+                    "SELECT [Name], SUM([" + FieldName + "]) AS Sum_" + FieldName + " " +
                     "FROM factor " +
                     "WHERE Checked = true " +
                     " AND DateSh >= ? " +
                     " AND DateSh <= ? " +
-                    "GROUP BY [" + FieldName + "] " +
+                    "GROUP BY [Name] " +
                     "ORDER BY Sum_" + FieldName + " DESC";
                 dt = new DataTable();
                 using (OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString))
@@ -84,7 +84,7 @@ namespace FentaTec
                     da2.SelectCommand.Parameters.AddWithValue("@DateTo", _DateTo ?? "");
                     da2.Fill(dt);
                 }
-                List<CChartTmplCategory.ChartCategoryItem> items = CChartTmplCategory.DrawPie(chart2, dt, "Name", FieldName, "بر اساس فاکتور فروش", textFieldName);
+                List<CChartTmplCategory.ChartCategoryItem> items = CChartTmplCategory.DrawPie(chart2, dt, "Name", "Sum_" + FieldName, "بر اساس فاکتور فروش", textFieldName);
                 if (dt.Rows.Count == 0)
                 {
                     chart1.Series.Clear();

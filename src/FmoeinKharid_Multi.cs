@@ -329,10 +329,12 @@ namespace FentaTec
 
                             DB.Insert("chk", false);
                         }
-                        Cvariables._ReportQuery = @"select chk.ID,chk.date as تاریخ,tafsil.[title] as تفصیل ,
+                        // chk.tafsil holds each row's description, not a detail account id, so it
+                        // is printed as it is and the account joins no longer drop the rows.
+                        Cvariables._ReportQuery = @"select chk.ID,chk.date as تاریخ,chk.tafsil as تفصیل ,
                         chk.bed as بدهکار,chk.bes as بستانکار, chk.status as وضعیت, moein.[title] as از,chk.moein as مانده,chk.refTaf as ارجاع  from chk 
-                         INNER JOIN tafsil  ON tafsil.id = chk.tafsil
-                         INNER JOIN moein  ON moein.id = tafsil.refrence
+                         LEFT JOIN tafsil  ON tafsil.id = chk.tafsil
+                         LEFT JOIN moein  ON moein.id = tafsil.refrence
                         ";
                         Cvariables._ReportTable = "chk";
                         // This text places the txt_az value after "تا تاریخ" and the txt_ta value

@@ -162,7 +162,7 @@ namespace FentaTec
         static void C50ShowBedehYaBestan(string fK_taraf, string table)
         {
             string t2 = DB.KEY("SELECT MAX(TA) FROM KHDEDEH ");
-            string[] List = DB.KEY2("SELECT SUM(AN) FROM KHDEDHI WHERE TA <= " + Sql(t2));
+            string[] List = DB.KEY2("SELECT SUM(AN) FROM KHDEDHI WHERE FK_FK_TARAF = '" + Sql(fK_taraf) + "' AND TA <= '" + Sql(t2) + "'");
             double Bes = Convert.ToDouble(List[0].ToString());
             double Bed = Convert.ToDouble(List[1].ToString());
 

@@ -38,15 +38,15 @@ namespace FentaTec
             var n = "";
             string tasvieSaleHesab;
             string tasvieSaleMoien;
-            // Builds the lower bound of the range from three list selections joined with "-" and
-            // quote characters, and compares it with the code column after its dashes are removed;
-            // the upper bound is built the same way.
-            tasvieSaleHesab = (c98258a9bba14dfd216c1f22336ffe2b9.SelectedItem.ToString() + "-" +
-                               "'" + "-" + c6719839cdb6c5c521b5bb0bc2cf41e8b.SelectedItem.ToString() + "-" + "'" +
-                               "-" + c60357e3564ce83a61cfed85b2b41dd8a.SelectedItem.ToString());
-            tasvieSaleMoien = (cb710f3a40a7979416871c331eb4fa38f.SelectedItem.ToString() + "-" + "'" + "-" +
-                               c4ddb321efcca7c7eed4cf57a6077474c.SelectedItem.ToString() + "-" + "'" + "-" +
-                               cf855c80d152a213fca24cc0d14d5b148.SelectedItem.ToString());
+            // Builds the lower bound of the range from three list selections as one quoted code
+            // string, and compares it with the code column after its dashes are removed; the upper
+            // bound is built the same way.
+            tasvieSaleHesab = ("'" + c98258a9bba14dfd216c1f22336ffe2b9.SelectedItem.ToString() +
+                               c6719839cdb6c5c521b5bb0bc2cf41e8b.SelectedItem.ToString() +
+                               c60357e3564ce83a61cfed85b2b41dd8a.SelectedItem.ToString() + "'");
+            tasvieSaleMoien = ("'" + cb710f3a40a7979416871c331eb4fa38f.SelectedItem.ToString() +
+                               c4ddb321efcca7c7eed4cf57a6077474c.SelectedItem.ToString() +
+                               cf855c80d152a213fca24cc0d14d5b148.SelectedItem.ToString() + "'");
             // Shared filter for the total, the account list and each row: the selected flow kind
             // plus the code range, so all of them cover the same records.
             n = (" AND (tbl.Account_Code LIKE " + "'" + c35b3633ceaa993a7bfe95f9d0a5ba2e9 + "'" + ") " +

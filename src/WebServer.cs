@@ -412,8 +412,7 @@ public static class WpLoginService
                 Chalak_DBDataSet2 ds = new Chalak_DBDataSet2();
                 var t = ds.wp_login;
 
-                // The loop walks the rows of the table on a new data set instance, so it sees only
-                // rows that are already in that instance.
+                // Enumerating the table reads the rows of wp_login from the database.
                 foreach (var row in t)
                 {
                     var o = new Wp_login

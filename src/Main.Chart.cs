@@ -165,11 +165,10 @@ namespace FentaTec
                 else
                 {
                     // o is a ReshteParam value read from the table and concatenated into the query
-                    // unquoted. Each category query returns only the plain total, without the VAT
-                    // and discount adjustments used for daramad, so the rows need not add up to
-                    // 100%.
+                    // unquoted. Each category sums the same adjusted amount as daramad, so the rows
+                    // add up to its share.
                     t1 = DB.KEY("Select ReshteName from Reshte where ReshteParam=" + o);
-                    t2 = DB.KEY("Select isNull(Sum(TMP_FAKTORHEAD_TOTAL),0) as amount from TMP_FAKTORHEAD" + where + " and tmp_faktorhead_reshteparam = " + o);
+                    t2 = DB.KEY("Select isNull(Sum(tmp_Faktorhead_total-tmp_FaktorHead_VatDiff+Tmp_faktorhead_takhfif),0) as amount from TMP_FAKTORHEAD" + where + " and tmp_faktorhead_reshteparam = " + o);
                     darsad = Math.Round(Convert.ToDouble(t2) / Convert.ToDouble(daramad) * 100, 1);
                 }
 

@@ -102,6 +102,8 @@ namespace FentaTec.Tests
             DB.Execute("INSERT INTO Reshte (ReshteParam, ReshteName) VALUES (71, 'خدمات')");
             // The chart's period mode is never set, so its range is the empty date.
             DB.Execute("INSERT INTO TMP_FAKTORHEAD (Kind, JalaliDate, tmp_Faktorhead_total, tmp_Faktorhead_ReshteParam) VALUES ('f7', '', 100, 71), ('f7', '', 50, 71)");
+            // One invoice carries a VAT difference and a discount; its category takes the adjusted amount.
+            DB.Execute("UPDATE TMP_FAKTORHEAD SET tmp_FaktorHead_VatDiff=10, Tmp_faktorhead_takhfif=30 WHERE tmp_Faktorhead_total=50");
             bool shown = false;
             string[] rows = null;
             Ui.Scenario(() =>
@@ -110,11 +112,11 @@ namespace FentaTec.Tests
                 main.Show();
                 Ui.Call(main, "lDaramadChart_Click", main, EventArgs.Empty);
                 shown = Ui.Field<Control>(main, "c733468525d6eab8c8f21f67312b024fa").Visible;
-                rows = Ui.Field<Panel>(main, "cb84cde834c3b4ed25188510e8d585fb1").Controls.OfType<UC_ChartShow>().Select(u => u._Title + " " + u._Cost).ToArray();
+                rows = Ui.Field<Panel>(main, "cb84cde834c3b4ed25188510e8d585fb1").Controls.OfType<UC_ChartShow>().Select(u => u._Title + " " + u._Cost + " " + u._darsad).ToArray();
                 main.Dispose();
             });
             Assert.True(shown);
-            Assert.Equal(new[] { "خدمات " + Caccounting.SeRaghami("150") }, rows);
+            Assert.Equal(new[] { "خدمات " + Caccounting.SeRaghami("170") + " % 100" }, rows);
         }
 
         [Fact]
